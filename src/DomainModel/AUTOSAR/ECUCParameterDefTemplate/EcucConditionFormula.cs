@@ -1,0 +1,324 @@
+using torneTec;
+using torneTec.Runtime.InterfaceDefinitionLanguage;
+using torneTec.SystemDesk;
+using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.DomainModel;
+using torneTec.SystemDesk.DomainModel.AUTOSAR._4._2._2;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AUTOSARTemplateStatus;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleDescriptionTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.BuildActionProcess;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ComplexDeviceDriverByBswComponents;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.DataDefinitionProperties;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCommunicationResources_Abstraction;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUConfigurationContributionLifeCycleProcess;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUResourceConfiguration;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUResourceExtract;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUSystemConfigurationDescription;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.EcucValueElements;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ExternalReportTemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.Generator;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericRTETemplate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractExpression;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractIdentifiable;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractReferrable;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DataType;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MetaData;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.PostBuildVariantMultiplicity;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.PostBuildVariantPredicate;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.PostBuildVariantValueBinding;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.UnitsAndScalingConstraints.PhysicalDimension;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.UnitsAndScalingConstraints.PhysicalDimension.UnitGroup;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.UnitsAndScalingConstraints.Unit;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.UnitsAndScalingConstraints.VerbalTruncation;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ImplementationTypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.SingleLanguageNode;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.SingleLanguageNode.Constraints;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.NetworkGuardDescriptionDomain;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ServiceInterfaces.ServiceDiscoveryMechanism.SOME_IP;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Conversion;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.APIHelpers;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Documentation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Icons;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Presentation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.PropertyEditor;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Scripting;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.VariantBinding;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
+using torneTec.SystemDesk.DomainModel.InterfaceLayer;
+using torneTec.SystemDesk.DomainModel.InterfaceLayer.SystemDescription;
+using torneTec.SystemDesk.DomainModel.IntermediateChecksums;
+using torneTec.SystemDesk.DomainModel.SoftwareSystems;
+using torneTec.SystemDesk.DomainModel.SoftwareSystems.ConfigurationAdaptations;
+using torneTec.SystemDesk.DomainModel.VariantBinding;
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.XPath;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
+{
+    [DataContract(IsReference = true)]
+    [ContextID(101, 1000, 135)]
+    public class EcucConditionFormula : FormulaExpression, IEcucConditionFormula, IFormulaExpression, IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId
+    {
+        [GeneratedCode("AR", "")]
+        [DataMember(EmitDefaultValue = false, IsRequired=false, Order = int.MaxValue - 2)]
+        private MixedStringContentDescriptor mixedContentDescriptor;
+
+        [GeneratedCode("AR", "")]
+        [DataMember(EmitDefaultValue=false, IsRequired=false, Order=int.MaxValue-3)]
+        private ARListDescriptor<IEcucQuery> ecucQueryRefDescriptor;
+
+        [GeneratedCode("AR", "")]
+        [DataMember(EmitDefaultValue=false, IsRequired=false, Order=int.MaxValue-3)]
+        private ARListDescriptor<IEcucQuery> ecucQueryStringRefDescriptor;
+
+        public override bool CheckCalculate(IList<RawMessage> errorReport, BindingData bindingData = null)
+        {
+             return true;
+        }
+
+        protected override void StringToContent(string value)
+        {
+            EcucQueryRef.Clear();
+            EcucQueryStringRef.Clear();
+            MixedContent.Clear();
+            MixedContent.AddStringContent(value);
+        }
+
+        protected override IMixedStringContentDescriptor GetMixedContent()
+        {
+            return MixedContent;
+        }
+
+        [GeneratedCode("AR", "")]
+        public EcucConditionFormula(BaseElement owner) : base(owner)
+        {
+        }
+
+        [GeneratedCode("AR", "")]
+        protected EcucConditionFormula(EcucConditionFormula source, IBaseElement newOwner, ICopyProtocol copyProtocol) : base(source, newOwner, copyProtocol)
+        {
+        }
+
+        [GeneratedCode("AR", "")]
+        public IMixedStringContentDescriptor MixedContent
+        {
+            get
+            {
+                this.mixedContentDescriptor = this.mixedContentDescriptor ?? new MixedStringContentDescriptor();
+                if (!mixedContentDescriptor.IsInitialized)
+                {
+                    this.mixedContentDescriptor.Initialize(this, MixedContentStatic, true, 0, (byte)0xFF, false);
+                }
+                return mixedContentDescriptor;
+            }
+        }
+
+        [GeneratedCode("AR", "")]
+        public static IMixedContentDescriptorStatic MixedContentStatic
+        {
+            get
+            {
+                IMixedContentDescriptorStatic descriptorStatic = EcucConditionFormulaStatic.MixedContent;
+                if (descriptorStatic == null)
+                {
+                    descriptorStatic = new MixedContentDescriptorStatic("MixedContent");
+                    EcucConditionFormulaStatic.MixedContent = descriptorStatic;
+                }
+                return descriptorStatic;
+            }
+        }
+
+        [GeneratedCode("AR", "")]
+        public IARListDescriptor<IEcucQuery> EcucQueryRef
+        {
+            get
+            {
+                this.ecucQueryRefDescriptor = this.ecucQueryRefDescriptor ?? new ARListDescriptor<IEcucQuery>();
+                if (!this.ecucQueryRefDescriptor.IsInitialized)
+                {
+                    this.ecucQueryRefDescriptor.Initialize(this, EcucQueryRefStatic, true, 0, (byte)0xFF, false, false, false, () => MixedContent);
+                }
+                return this.ecucQueryRefDescriptor;
+            }
+        }
+
+       [GeneratedCode("AR", "")]
+       public static IListDescriptorStatic EcucQueryRefStatic
+        {
+            get
+            {
+                IListDescriptorStatic descriptorStatic = EcucConditionFormulaStatic.EcucQueryRef;
+                if (descriptorStatic == null)
+                {
+                    descriptorStatic = new ListDescriptorStatic("EcucQueryRef");
+                    EcucConditionFormulaStatic.EcucQueryRef = descriptorStatic;
+                }
+                return descriptorStatic;
+            }
+        }
+
+       [GeneratedCode("AR", "")]
+       public IARListDescriptor<IEcucQuery> EcucQueryStringRef
+        {
+            get
+            {
+                this.ecucQueryStringRefDescriptor = this.ecucQueryStringRefDescriptor ?? new ARListDescriptor<IEcucQuery>();
+                if (!this.ecucQueryStringRefDescriptor.IsInitialized)
+                {
+                    this.ecucQueryStringRefDescriptor.Initialize(this, EcucQueryStringRefStatic, true, 0, (byte)0xFF, false, false, false, () => MixedContent);
+                }
+                return this.ecucQueryStringRefDescriptor;
+            }
+        }
+
+       [GeneratedCode("AR", "")]
+       public static IListDescriptorStatic EcucQueryStringRefStatic
+        {
+            get
+            {
+                IListDescriptorStatic descriptorStatic = EcucConditionFormulaStatic.EcucQueryStringRef;
+                if (descriptorStatic == null)
+                {
+                    descriptorStatic = new ListDescriptorStatic("EcucQueryStringRef");
+                    EcucConditionFormulaStatic.EcucQueryStringRef = descriptorStatic;
+                }
+                return descriptorStatic;
+            }
+        }
+
+
+        [GeneratedCode("AR", "")]
+        public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
+        {
+            return new EcucConditionFormula(this, newOwner, copyProtocol);
+        }
+
+        public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
+        {
+            base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
+            if (clearNonSplits)
+            {
+                this.EcucQueryRef.Clear();
+                this.EcucQueryStringRef.Clear();
+            }
+            this.MixedContent.ClearStringContent();
+            foreach (XNode xNode in node.Nodes())
+            {
+                XText xText = xNode as XText;
+                if (xText != null)
+                {
+                    this.MixedContent.AddStringContent(xText.Value);
+                }
+                else
+                {
+                    XElement xElement = xNode as XElement;
+                    if (xElement != null)
+                    {
+                        string shortName;
+                        string baseClassName;
+                        uint? index;
+                        string profile;
+                        switch (xElement.Name.LocalName)
+                        {
+                            case "ECUC-QUERY-REF":
+                                EcucQueryRef.Add(XmlReaderHelper.ReadObjectReferenceContent(xElement, out shortName, out baseClassName, out index, out profile), shortName, baseClassName, index, profile);
+                                break;
+                            case "ECUC-QUERY-STRING-REF":
+                                EcucQueryStringRef.Add(XmlReaderHelper.ReadObjectReferenceContent(xElement, out shortName, out baseClassName, out index, out profile), shortName, baseClassName, index, profile);
+                                break;
+                        }
+                    }
+                }
+            }
+        }
+
+        [GeneratedCode("ARXML", "")]
+        public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
+        {
+            base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
+            if (MixedContent != null && writeNonSplits)
+            {
+                foreach (MixedContentElement mixedContentElement in MixedContent.MixedContentElements)
+                {
+                    if (mixedContentElement.ArAttribute != "MixedContent")
+                    {
+                        writer.WriteStartElement(mixedContentElement.XmlElementName());
+                    }
+                    XmlReaderHelper.WriteMixedContent(mixedContentElement, writer);
+                    if (mixedContentElement.ArAttribute != "MixedContent")
+                    {
+                        writer.WriteEndElement();
+                    }
+                }
+            }
+        }
+
+        protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor> splitKeyList)
+        {
+            base.InternalDeleteNonSplitProperties(splitKeyList);
+            if (!splitKeyList.Contains(MixedContent))
+            {
+                MixedContent.Clear();
+            }
+            if (!splitKeyList.Contains(EcucQueryRef))
+            {
+                EcucQueryRef.Clear();
+            }
+            if (!splitKeyList.Contains(EcucQueryStringRef))
+            {
+                EcucQueryStringRef.Clear();
+            }
+        }
+
+        protected override bool HasNonSplits(XElement node, HashSet<string> splitKeyList)
+        {
+            if (base.HasNonSplits(node, splitKeyList))
+            {
+                return true;
+            }
+
+            if (!splitKeyList.Contains("ECUC-QUERY-REF"))
+            {
+                XElement xElement = node.Element(node.Name.Namespace + "ECUC-QUERY-REF");
+                if (xElement != null && !xElement.IsEmpty)
+                    return true;
+            }
+            if (!splitKeyList.Contains("ECUC-QUERY-STRING-REF"))
+            {
+                XElement xElement = node.Element(node.Name.Namespace + "ECUC-QUERY-STRING-REF");
+                if (xElement != null)
+                    return !xElement.IsEmpty;
+            }
+            return false;
+        }
+
+        protected override bool HasNonSplits(HashSet<IBaseDescriptor> splitKeyList)
+        {
+            if (base.HasNonSplits(splitKeyList))
+            {
+                return true;
+            }
+            return (!splitKeyList.Contains(this.MixedContent) && this.MixedContent.Any()) ||
+                   (!splitKeyList.Contains(this.EcucQueryRef) && this.EcucQueryRef.Any()) ||
+                   (!splitKeyList.Contains(this.EcucQueryStringRef) && this.EcucQueryStringRef.Any());
+        }
+    }
+}
