@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
+{
+    /// <summary>
+    /// An element that stands in a package.
+    /// </summary>
+    public interface IPackageableElement : ICollectableElement
+    {
+    }
+}

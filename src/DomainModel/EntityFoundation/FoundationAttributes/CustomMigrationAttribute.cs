@@ -1,0 +1,18 @@
+namespace torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes
+{
+    using System;
+
+    /// <summary>
+    /// Says how the persistent state of a class is migrated between versions.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class CustomMigrationAttribute : Attribute
+    {
+        public CustomMigrationAttribute(string description)
+        {
+            Description = description;
+        }
+
+        public string Description { get; }
+    }
+}
