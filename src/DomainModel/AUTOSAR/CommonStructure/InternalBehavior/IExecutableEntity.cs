@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior
+{
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+    /// <summary>
+    /// A piece of code that a behavior runs.
+    /// </summary>
+    public interface IExecutableEntity : IIdentifiable
+    {
+    }
+}
