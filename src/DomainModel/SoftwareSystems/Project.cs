@@ -1,10 +1,13 @@
 namespace torneTec.SystemDesk.DomainModel.SoftwareSystems
 {
+    using System;
     using System.Collections.Generic;
     using System.Linq;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.EcuConfigurationHelper;
     using torneTec.SystemDesk.DomainModel.SoftwareSystems.AUTOSAR.ARRoot;
+    using torneTec.SystemDesk.DomainModel.VEcu;
 
     /// <summary>
     /// A project: its name, the file it is stored in and its AUTOSAR roots.
@@ -16,7 +19,7 @@ namespace torneTec.SystemDesk.DomainModel.SoftwareSystems
         private static readonly IListDescriptorStatic AutosarRootsStatic = new ListDescriptorStatic("AutosarRoots");
         private PrimitiveDescriptor<string> nameDescriptor;
         private PrimitiveDescriptor<string> fileDescriptor;
-        private CreateableListDescriptor<IAutosarRoot, AutosarRoot> autosarRootsDescriptor;
+        private AutosarRootsDescriptor autosarRootsDescriptor;
 
         public Project(string name, string file)
             : base((BaseElement)null)
@@ -58,14 +61,14 @@ namespace torneTec.SystemDesk.DomainModel.SoftwareSystems
             }
         }
 
-        public ICreateableListDescriptor<IAutosarRoot> AutosarRoots
+        public AutosarRootsDescriptor AutosarRoots
         {
             get
             {
-                autosarRootsDescriptor = autosarRootsDescriptor ?? new CreateableListDescriptor<IAutosarRoot, AutosarRoot>();
+                autosarRootsDescriptor = autosarRootsDescriptor ?? new AutosarRootsDescriptor();
                 if (!autosarRootsDescriptor.IsInitialized)
                 {
-                    autosarRootsDescriptor.Initialize(this, AutosarRootsStatic, () => new AutosarRoot(this), true, 0, byte.MaxValue, true);
+                    autosarRootsDescriptor.Initialize(this, AutosarRootsStatic, true, 0, byte.MaxValue, true);
                 }
 
                 return autosarRootsDescriptor;
@@ -83,6 +86,54 @@ namespace torneTec.SystemDesk.DomainModel.SoftwareSystems
         public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
         {
             return new Project(this, newOwner, copyProtocol);
+        }
+    
+        /// <summary>
+        /// The AUTOSAR roots of a project, by kind.
+        /// </summary>
+        public class AutosarRootsDescriptor : ListDescriptor<IAutosarRoot, AutosarRoot>
+        {
+            public override IEnumerable<ICreationDelegate> CreateableTypes
+            {
+                get
+                {
+                    yield return new CreationDelegate(typeof(IAutosarRoot), () => AddNewAutosarRoot(), CheckAddNewRoot);
+                    yield return new CreationDelegate(typeof(IEcuConfiguration), () => AddNewEcuConfiguration(), CheckAddNewRoot);
+                    yield return new CreationDelegate(typeof(IClassicVEcu), () => AddNewClassicVEcu(), CheckAddNewRoot);
+                    yield return new CreationDelegate(typeof(IAdaptiveVEcu), () => AddNewAdaptiveVEcu(), CheckAddNewRoot);
+                }
+            }
+
+            public IAutosarRoot AddNewAutosarRoot()
+            {
+                return AddNew(() => new AutosarRoot(Owner));
+            }
+
+            public IEcuConfiguration AddNewEcuConfiguration()
+            {
+                return (IEcuConfiguration)AddNew(() => new EcuConfigurationRoot(Owner));
+            }
+
+            public IClassicVEcu AddNewClassicVEcu()
+            {
+                return (IClassicVEcu)AddNew(() => new ClassicVEcu(Owner));
+            }
+
+            public IAdaptiveVEcu AddNewAdaptiveVEcu()
+            {
+                return (IAdaptiveVEcu)AddNew(() => new AdaptiveVEcu(Owner));
+            }
+
+            public ElementCheckResult CheckAddNewRoot()
+            {
+                return CheckAddNewGeneric(null);
+            }
+
+            private IAutosarRoot AddNew(Func<AutosarRoot> create)
+            {
+                BaseElement.EvaluateResultForException(TryAddNewGeneric<AutosarRoot, IAutosarRoot>(create, null, out IAutosarRoot root, false));
+                return root;
+            }
         }
     }
 }

@@ -27,7 +27,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DataType;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MetaData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.PostBuildVariantMultiplicity;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.PostBuildVariantPredicate;

@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
     using System;
     using System.Collections;
     using System.Collections.Generic;
-    using System.Linq;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
     /// <summary>
@@ -126,15 +125,6 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
                 var copy = (PropertyDescriptor<TI, T>)target;
                 copy.Replace((T)BaseElement.CopyTree(value, copy.Owner, copyProtocol, copies));
             }
-        }
-
-        /// <summary>
-        /// Describes creating a value of the kind that <paramref name="setNew"/> returns.
-        /// </summary>
-        protected ICreationDelegate CreateDelegate(ElementType elementType, Func<bool, TI> setNew)
-        {
-            Type type = typeof(TI).Assembly.GetTypes().Single(candidate => candidate.IsInterface && candidate.Name == "I" + elementType);
-            return new CreationDelegate(type, () => setNew(false), () => CheckSetNewGeneric(null));
         }
 
         /// <summary>

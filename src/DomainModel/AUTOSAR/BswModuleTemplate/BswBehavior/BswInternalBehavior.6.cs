@@ -19,8 +19,6 @@
         /// <summary>
         /// BswInternalBehavior - &lt;p&gt;Top level container of a BswInternalBehavior, determines functionality of a BSW module.&lt;/p&gt;
         /// </summary>
-        [ContextID(101, 1000, 105)]
-        [DataContract(IsReference = true)]
         public partial class BswInternalBehavior : InternalBehavior, 
         	IBswInternalBehavior
         {
@@ -169,14 +167,9 @@
                 [GeneratedCode("AR", "")]
                 public override IEnumerable<ICreationDelegate> CreateableTypes {
                     get {
-                        yield return new CreationDelegate(typeof(IBswAsynchronousServerCallReturnsEvent), () => AddNewBswAsynchronousServerCallReturnsEvent(), CheckAddNewBswAsynchronousServerCallReturnsEvent);
-                        yield return new CreationDelegate(typeof(IBswBackgroundEvent), () => AddNewBswBackgroundEvent(), CheckAddNewBswBackgroundEvent);
-                        yield return new CreationDelegate(typeof(IBswDataReceivedEvent), () => AddNewBswDataReceivedEvent(), CheckAddNewBswDataReceivedEvent);
-                        yield return new CreationDelegate(typeof(IBswExternalTriggerOccurredEvent), () => AddNewBswExternalTriggerOccurredEvent(), CheckAddNewBswExternalTriggerOccurredEvent);
-                        yield return new CreationDelegate(typeof(IBswInternalTriggerOccurredEvent), () => AddNewBswInternalTriggerOccurredEvent(), CheckAddNewBswInternalTriggerOccurredEvent);
-                        yield return new CreationDelegate(typeof(IBswInterruptEvent), () => AddNewBswInterruptEvent(), CheckAddNewBswInterruptEvent);
-                        yield return new CreationDelegate(typeof(IBswModeManagerErrorEvent), () => AddNewBswModeManagerErrorEvent(), CheckAddNewBswModeManagerErrorEvent);
-                        yield return new CreationDelegate(typeof(IBswModeSwitchEvent), () => AddNewBswModeSwitchEvent(), null);
+                        foreach (ICreationDelegate creationDelegate in GetEnumerator()) {
+                            yield return creationDelegate;
+                        }
                     }
                 }
                 /// <summary>Creates a new object of type BswAsynchronousServerCallReturnsEvent and adds to the collection.</summary>

@@ -356,157 +356,157 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 return SetNewWarningIndicatorRequestedBitNeeds(false);
             }
 
-            private BswMgrNeeds DoGetNewAsBswMgrNeeds()
+            private BswMgrNeeds CreateBswMgrNeeds()
             {
                 return new BswMgrNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private ComMgrUserNeeds DoGetNewAsComMgrUserNeeds()
+            private ComMgrUserNeeds CreateComMgrUserNeeds()
             {
                 return new ComMgrUserNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private CryptoCertificateKeySlotNeeds DoGetNewAsCryptoCertificateKeySlotNeeds()
+            private CryptoCertificateKeySlotNeeds CreateCryptoCertificateKeySlotNeeds()
             {
                 return new CryptoCertificateKeySlotNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private CryptoKeyManagementNeeds DoGetNewAsCryptoKeyManagementNeeds()
+            private CryptoKeyManagementNeeds CreateCryptoKeyManagementNeeds()
             {
                 return new CryptoKeyManagementNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private CryptoServiceJobNeeds DoGetNewAsCryptoServiceJobNeeds()
+            private CryptoServiceJobNeeds CreateCryptoServiceJobNeeds()
             {
                 return new CryptoServiceJobNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private CryptoServiceNeeds DoGetNewAsCryptoServiceNeeds()
+            private CryptoServiceNeeds CreateCryptoServiceNeeds()
             {
                 return new CryptoServiceNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticClearConditionNeeds DoGetNewAsDiagnosticClearConditionNeeds()
+            private DiagnosticClearConditionNeeds CreateDiagnosticClearConditionNeeds()
             {
                 return new DiagnosticClearConditionNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticCommunicationManagerNeeds DoGetNewAsDiagnosticCommunicationManagerNeeds()
+            private DiagnosticCommunicationManagerNeeds CreateDiagnosticCommunicationManagerNeeds()
             {
                 return new DiagnosticCommunicationManagerNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticComponentNeeds DoGetNewAsDiagnosticComponentNeeds()
+            private DiagnosticComponentNeeds CreateDiagnosticComponentNeeds()
             {
                 return new DiagnosticComponentNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticControlNeeds DoGetNewAsDiagnosticControlNeeds()
+            private DiagnosticControlNeeds CreateDiagnosticControlNeeds()
             {
                 return new DiagnosticControlNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticEnableConditionNeeds DoGetNewAsDiagnosticEnableConditionNeeds()
+            private DiagnosticEnableConditionNeeds CreateDiagnosticEnableConditionNeeds()
             {
                 return new DiagnosticEnableConditionNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticEventInfoNeeds DoGetNewAsDiagnosticEventInfoNeeds()
+            private DiagnosticEventInfoNeeds CreateDiagnosticEventInfoNeeds()
             {
                 return new DiagnosticEventInfoNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticEventManagerNeeds DoGetNewAsDiagnosticEventManagerNeeds()
+            private DiagnosticEventManagerNeeds CreateDiagnosticEventManagerNeeds()
             {
                 return new DiagnosticEventManagerNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticEventNeeds DoGetNewAsDiagnosticEventNeeds()
+            private DiagnosticEventNeeds CreateDiagnosticEventNeeds()
             {
                 return new DiagnosticEventNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticGenericUdsNeeds DoGetNewAsDiagnosticGenericUdsNeeds()
+            private DiagnosticGenericUdsNeeds CreateDiagnosticGenericUdsNeeds()
             {
                 return new DiagnosticGenericUdsNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticIndicatorNeeds DoGetNewAsDiagnosticIndicatorNeeds()
+            private DiagnosticIndicatorNeeds CreateDiagnosticIndicatorNeeds()
             {
                 return new DiagnosticIndicatorNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticIoControlNeeds DoGetNewAsDiagnosticIoControlNeeds()
+            private DiagnosticIoControlNeeds CreateDiagnosticIoControlNeeds()
             {
                 return new DiagnosticIoControlNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticOperationCycleNeeds DoGetNewAsDiagnosticOperationCycleNeeds()
+            private DiagnosticOperationCycleNeeds CreateDiagnosticOperationCycleNeeds()
             {
                 return new DiagnosticOperationCycleNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticRequestFileTransferNeeds DoGetNewAsDiagnosticRequestFileTransferNeeds()
+            private DiagnosticRequestFileTransferNeeds CreateDiagnosticRequestFileTransferNeeds()
             {
                 return new DiagnosticRequestFileTransferNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticRoutineNeeds DoGetNewAsDiagnosticRoutineNeeds()
+            private DiagnosticRoutineNeeds CreateDiagnosticRoutineNeeds()
             {
                 return new DiagnosticRoutineNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticStorageConditionNeeds DoGetNewAsDiagnosticStorageConditionNeeds()
+            private DiagnosticStorageConditionNeeds CreateDiagnosticStorageConditionNeeds()
             {
                 return new DiagnosticStorageConditionNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticUploadDownloadNeeds DoGetNewAsDiagnosticUploadDownloadNeeds()
+            private DiagnosticUploadDownloadNeeds CreateDiagnosticUploadDownloadNeeds()
             {
                 return new DiagnosticUploadDownloadNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticValueNeeds DoGetNewAsDiagnosticValueNeeds()
+            private DiagnosticValueNeeds CreateDiagnosticValueNeeds()
             {
                 return new DiagnosticValueNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticsCommunicationSecurityNeeds DoGetNewAsDiagnosticsCommunicationSecurityNeeds()
+            private DiagnosticsCommunicationSecurityNeeds CreateDiagnosticsCommunicationSecurityNeeds()
             {
                 return new DiagnosticsCommunicationSecurityNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DltUserNeeds DoGetNewAsDltUserNeeds()
+            private DltUserNeeds CreateDltUserNeeds()
             {
                 return new DltUserNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DoIpActivationLineNeeds DoGetNewAsDoIpActivationLineNeeds()
+            private DoIpActivationLineNeeds CreateDoIpActivationLineNeeds()
             {
                 return new DoIpActivationLineNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DoIpGidNeeds DoGetNewAsDoIpGidNeeds()
+            private DoIpGidNeeds CreateDoIpGidNeeds()
             {
                 return new DoIpGidNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DoIpGidSynchronizationNeeds DoGetNewAsDoIpGidSynchronizationNeeds()
+            private DoIpGidSynchronizationNeeds CreateDoIpGidSynchronizationNeeds()
             {
                 return new DoIpGidSynchronizationNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DoIpPowerModeStatusNeeds DoGetNewAsDoIpPowerModeStatusNeeds()
+            private DoIpPowerModeStatusNeeds CreateDoIpPowerModeStatusNeeds()
             {
                 return new DoIpPowerModeStatusNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DoIpRoutingActivationAuthenticationNeeds DoGetNewAsDoIpRoutingActivationAuthenticationNeeds()
+            private DoIpRoutingActivationAuthenticationNeeds CreateDoIpRoutingActivationAuthenticationNeeds()
             {
                 return new DoIpRoutingActivationAuthenticationNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DoIpRoutingActivationConfirmationNeeds DoGetNewAsDoIpRoutingActivationConfirmationNeeds()
+            private DoIpRoutingActivationConfirmationNeeds CreateDoIpRoutingActivationConfirmationNeeds()
             {
                 return new DoIpRoutingActivationConfirmationNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }

@@ -83,18 +83,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
          { 
             get 
             { 
-               yield return CreateDelegate(ElementType.ServiceNeeds, SetNewServiceNeeds);
-               yield return CreateDelegate(ElementType.BswMgrNeeds, SetNewBswMgrNeeds);
-               yield return CreateDelegate(ElementType.ComMgrUserNeeds, SetNewComMgrUserNeeds);
-               yield return CreateDelegate(ElementType.CryptoCertificateKeySlotNeeds, SetNewCryptoCertificateKeySlotNeeds);
-               yield return CreateDelegate(ElementType.CryptoKeyManagementNeeds, SetNewCryptoKeyManagementNeeds);
-               yield return CreateDelegate(ElementType.CryptoServiceJobNeeds, SetNewCryptoServiceJobNeeds);
-               yield return CreateDelegate(ElementType.CryptoServiceNeeds, SetNewCryptoServiceNeeds);
-               yield return CreateDelegate(ElementType.DiagnosticClearConditionNeeds, SetNewDiagnosticClearConditionNeeds);
-               yield return CreateDelegate(ElementType.DiagnosticCommunicationManagerNeeds, SetNewDiagnosticCommunicationManagerNeeds);
-               yield return CreateDelegate(ElementType.DiagnosticComponentNeeds, SetNewDiagnosticComponentNeeds);
-               yield return CreateDelegate(ElementType.DiagnosticControlNeeds, SetNewDiagnosticControlNeeds);
-               yield return CreateDelegate(ElementType.DiagnosticEnableConditionNeeds, SetNewDiagnosticEnableConditionNeeds);
+               foreach (ICreationDelegate creationDelegate in (IEnumerable<ICreationDelegate>)this)
+               {
+                  yield return creationDelegate;
+               }
             }
          }
          

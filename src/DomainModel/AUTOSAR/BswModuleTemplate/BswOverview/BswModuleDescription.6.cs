@@ -35,7 +35,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview 
   public partial class BswModuleDescription : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARElement, global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ISupportsDependencyDeletion, global::torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview.IBswModuleDescription, global::torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.IHasAdminData, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes.IObjectRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.ILcObjectRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.IUseInsteadRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.IFirstElementRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.ISecondElementRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes.ISdxRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes.IValueRef, global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ISplitCarrier, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.IElementRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.ISourceElementRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes.IEvaluatedElementRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.IAtpBlueprint, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes.IDerivedFromBlueprintRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.BlueprintMappingSubtypes.IBlueprintRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.IAtpBlueprintable, global::torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.BlueprintMappingSubtypes.IDerivedObjectRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.IAtpClassifier, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.IAtpFeature, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.IContextElementRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.ITargetRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.IAtpStructureElement, global::torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes.IContainedArElementRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes.IRequiredArElementRefs {
     #region BlueprintPolicys
     [GeneratedCode("AR", "")]
-    [DataContract]internal class BlueprintPolicysDescriptor : ListDescriptor<Autosar.StandardizationTemplate.IBlueprintPolicy, StandardizationTemplate.BlueprintPolicy>, global::torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.AtpBlueprintDescriptors.IBlueprintPolicysDescriptor {
+    [DataContract]internal class BlueprintPolicysDescriptor : ListDescriptor<AUTOSAR.StandardizationTemplate.IBlueprintPolicy, StandardizationTemplate.BlueprintPolicy>, global::torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.AtpBlueprintDescriptors.IBlueprintPolicysDescriptor {
       [GeneratedCode("AR", "")]
       public override Collections.IEnumerable<torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreationDelegate> CreateableTypes {
         get {
@@ -50,8 +50,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview 
       #region Creates a BlueprintPolicyList as IBlueprintPolicyList
       [GeneratedCode("AR", "")]
       public global::torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.IBlueprintPolicyList AddNewBlueprintPolicyList(bool configure = false) {
-        Autosar.StandardizationTemplate.IBlueprintPolicyList tmp;
-        Core.BaseElement.EvaluateResultForException(this.TryAddNewBlueprintPolicyList(out tmp, configure));
+        AUTOSAR.StandardizationTemplate.IBlueprintPolicyList tmp;
+        BaseElement.EvaluateResultForException(this.TryAddNewBlueprintPolicyList(out tmp, configure));
         return tmp;
       }
       
@@ -76,7 +76,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview 
       /// ElementCheckResult.Error/AR-0100448 object belongs to a different AutosarProjectFile than owner
       /// </returns>
       [GeneratedCode("AR", "")]
-      public ElementCheckResult TryAddNewBlueprintPolicyList(out Autosar.StandardizationTemplate.IBlueprintPolicyList value, bool configure = false) {
+      public ElementCheckResult TryAddNewBlueprintPolicyList(out AUTOSAR.StandardizationTemplate.IBlueprintPolicyList value, bool configure = false) {
         return base.TryAddNewGeneric(()=>new StandardizationTemplate.BlueprintPolicyList(this.Owner), null, out value, configure);
       }
       #endregion
@@ -84,8 +84,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview 
       #region Creates a BlueprintPolicyNotModifiable as IBlueprintPolicyNotModifiable
       [GeneratedCode("AR", "")]
       public global::torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.IBlueprintPolicyNotModifiable AddNewBlueprintPolicyNotModifiable(bool configure = false) {
-        Autosar.StandardizationTemplate.IBlueprintPolicyNotModifiable tmp;
-        Core.BaseElement.EvaluateResultForException(this.TryAddNewBlueprintPolicyNotModifiable(out tmp, configure));
+        AUTOSAR.StandardizationTemplate.IBlueprintPolicyNotModifiable tmp;
+        BaseElement.EvaluateResultForException(this.TryAddNewBlueprintPolicyNotModifiable(out tmp, configure));
         return tmp;
       }
       
@@ -110,7 +110,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview 
       /// ElementCheckResult.Error/AR-0100448 object belongs to a different AutosarProjectFile than owner
       /// </returns>
       [GeneratedCode("AR", "")]
-      public ElementCheckResult TryAddNewBlueprintPolicyNotModifiable(out Autosar.StandardizationTemplate.IBlueprintPolicyNotModifiable value, bool configure = false) {
+      public ElementCheckResult TryAddNewBlueprintPolicyNotModifiable(out AUTOSAR.StandardizationTemplate.IBlueprintPolicyNotModifiable value, bool configure = false) {
         return base.TryAddNewGeneric(()=>new StandardizationTemplate.BlueprintPolicyNotModifiable(this.Owner), null, out value, configure);
       }
       #endregion
@@ -118,8 +118,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview 
       #region Creates a BlueprintPolicySingle as IBlueprintPolicySingle
       [GeneratedCode("AR", "")]
       public global::torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.IBlueprintPolicySingle AddNewBlueprintPolicySingle(bool configure = false) {
-        Autosar.StandardizationTemplate.IBlueprintPolicySingle tmp;
-        Core.BaseElement.EvaluateResultForException(this.TryAddNewBlueprintPolicySingle(out tmp, configure));
+        AUTOSAR.StandardizationTemplate.IBlueprintPolicySingle tmp;
+        BaseElement.EvaluateResultForException(this.TryAddNewBlueprintPolicySingle(out tmp, configure));
         return tmp;
       }
       
@@ -144,7 +144,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview 
       /// ElementCheckResult.Error/AR-0100448 object belongs to a different AutosarProjectFile than owner
       /// </returns>
       [GeneratedCode("AR", "")]
-      public ElementCheckResult TryAddNewBlueprintPolicySingle(out Autosar.StandardizationTemplate.IBlueprintPolicySingle value, bool configure = false) {
+      public ElementCheckResult TryAddNewBlueprintPolicySingle(out AUTOSAR.StandardizationTemplate.IBlueprintPolicySingle value, bool configure = false) {
         return base.TryAddNewGeneric(()=>new StandardizationTemplate.BlueprintPolicySingle(this.Owner), null, out value, configure);
       }
       #endregion
@@ -227,7 +227,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview 
     /// <param name="owner">The owner of the node.</param>
     /// <param name="node">The XML node used for split key parsing.</param>
     /// <returns>The split key which identifies this type of document.</returns>
-    public static string ParseSplitKey( Autosar.GenericStructure.GeneralTemplateClasses.ARObject owner, XElement node ) {
+    public static string ParseSplitKey( AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject owner, XElement node ) {
       string splitKey = string.Empty;
       var shortName = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
       if (!string.IsNullOrEmpty(shortName)) splitKey = shortName;

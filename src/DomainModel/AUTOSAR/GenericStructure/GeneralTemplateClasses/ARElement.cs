@@ -3,8 +3,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.Xml;
-    using System.Xml.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
@@ -131,21 +129,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             }
 
             return new ISplittable[] { AdminData.Value, VariationPoint.Value }.Concat(Annotations).Where(child => child != null && child.IsSplitable).ToList();
-        }
-
-        public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
-        {
-            base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
-            XmlReaderHelper.ReadCreateable(node.Element(node.Name.Namespace + "VARIATION-POINT"), VariationPoint, ref atElement, protocol, clearNonSplits);
-        }
-
-        public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
-        {
-            base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
-            if (writeNonSplits || splitKeyList?.Contains(VariationPoint) == true)
-            {
-                XmlWriterHelper.WriteCreateable(writer, "VARIATION-POINT", VariationPoint.Value, autosarProjectFile, writeNonSplits);
-            }
         }
 
         public override string SplitKey()

@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior.BswModuleEntityDescriptors
+{
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    /// <summary>
+    /// The access to the call points of a BSW module entity.
+    /// </summary>
+    public interface ICallPointsDescriptor : IListDescriptor<IBswModuleCallPoint>
+    {
+    }
+}

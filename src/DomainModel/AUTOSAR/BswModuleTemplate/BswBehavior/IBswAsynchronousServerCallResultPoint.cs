@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
+{
+    /// <summary>
+    /// A call point at which a BSW module entity takes the result of an asynchronous server call.
+    /// </summary>
+    public interface IBswAsynchronousServerCallResultPoint : IBswModuleCallPoint
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
+{
+    /// <summary>
+    /// A call point at which a BSW module entity calls an entry directly.
+    /// </summary>
+    public interface IBswDirectCallPoint : IBswModuleCallPoint
+    {
+    }
+}

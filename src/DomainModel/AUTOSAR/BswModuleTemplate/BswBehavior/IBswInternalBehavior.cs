@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
+{
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
+
+    /// <summary>
+    /// The internal behavior of a BSW module: its entities, events, policies and service dependencies.
+    /// </summary>
+    public interface IBswInternalBehavior : IInternalBehavior
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
+{
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+
+    /// <summary>
+    /// The policy of a BSW module as the sender of a mode group.
+    /// </summary>
+    public interface IBswModeSenderPolicy : IARObject, ISplitCarrier
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
+{
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
+
+    /// <summary>
+    /// A piece of code of a BSW module that is started by an event or a call.
+    /// </summary>
+    public interface IBswModuleEntity : IExecutableEntity
+    {
+    }
+}

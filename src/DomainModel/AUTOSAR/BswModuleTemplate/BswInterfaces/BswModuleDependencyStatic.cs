@@ -1,0 +1,15 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterfaces
+{
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    internal static class BswModuleDependencyStatic
+    {
+        public static IPrimitiveDescriptorStatic TargetModuleId { get; set; }
+        public static IListDescriptorStatic TargetModuleRefs { get; set; }
+        public static IPropertyDescriptorStatic VariationPoint { get; set; }
+        public static IListDescriptorStatic AutosarProjectFileRefs { get; set; }
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef { get; set; }
+        public static IPropertyDescriptorStatic MainSplitCarrierRef { get; set; }
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
+{
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    internal static class EcucConditionFormulaStatic
+    {
+        public static IMixedContentDescriptorStatic MixedContent { get; set; }
+        public static IListDescriptorStatic EcucQueryRef { get; set; }
+        public static IListDescriptorStatic EcucQueryStringRef { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
+{
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    internal static class EcucDerivationSpecificationStatic
+    {
+        public static IPropertyDescriptorStatic CalculationFormula { get; set; }
+        public static IListDescriptorStatic EcucQuerys { get; set; }
+        public static IPropertyDescriptorStatic InformalFormula { get; set; }
+    }
+}

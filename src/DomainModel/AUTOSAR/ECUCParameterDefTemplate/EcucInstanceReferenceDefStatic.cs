@@ -1,0 +1,14 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
+{
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+    internal static class EcucInstanceReferenceDefStatic
+    {
+        public static IPrimitiveDescriptorStatic DestinationContext { get; set; }
+        public static IPrimitiveDescriptorStatic DestinationType { get; set; }
+        public static IListDescriptorStatic AutosarProjectFileRefs { get; set; }
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef { get; set; }
+        public static IPropertyDescriptorStatic MainSplitCarrierRef { get; set; }
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
+{
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+    /// <summary>
+    /// The configuration definition of one BSW module.
+    /// </summary>
+    public interface IEcucModuleDef : IARElement
+    {
+    }
+}

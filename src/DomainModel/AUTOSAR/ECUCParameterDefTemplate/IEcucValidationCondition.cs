@@ -1,0 +1,11 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
+{
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+    /// <summary>
+    /// A validation condition on ECUC values.
+    /// </summary>
+    public interface IEcucValidationCondition : IIdentifiable
+    {
+    }
+}
