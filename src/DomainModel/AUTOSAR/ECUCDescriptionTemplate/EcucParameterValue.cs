@@ -335,7 +335,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
             {
                 readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
                 if (!readableSplitKeyDescriptor.IsInitialized)
-                    readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, isSplitKey: false, InternalReadableSplitKeyNotificationDescriptors);
+                    readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
                 return readableSplitKeyDescriptor;
             }
         }

@@ -26,7 +26,7 @@ using System.Xml.Linq;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 {
 	/// <summary/>
-	[ContextID(101, 1000, absolutPosition:156)]
+	[ContextID(101, 1000, 156)]
 	[DataContract(IsReference = true)]
 	public abstract partial class EcucAbstractStringParamDefContent : ARObject, IEcucAbstractStringParamDefContent
 	{
@@ -237,7 +237,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 		{
 			base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
 			XAttribute attribute;
-			attribute = node.Attribute("BLUEPRINT-VALUE");
+			attribute = node.Element(node.Name.Namespace + "DEFAULT-VALUE")?.Attribute("BLUEPRINT-VALUE");
 			if (attribute != null)
 			{
 				this.DefaultValueBlueprintValue.Set((string)attribute);

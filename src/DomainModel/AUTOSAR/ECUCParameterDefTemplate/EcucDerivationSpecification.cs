@@ -18,7 +18,7 @@ using System.Xml.Linq;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 {
 	[DataContract(IsReference = true)]
-	[ContextIDAttribute(context: 101, cluster: 1000, contextID: 143)]
+	[ContextIDAttribute(101, 1000, 143)]
 
 	[GeneratedCode("AR", "")]
 	public class EcucDerivationSpecification : ARObject, IEcucDerivationSpecification

@@ -240,7 +240,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
                 autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
                 if (!autosarProjectFileRefsDescriptor.IsInitialized)
                 {
-                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, remote:true);
+                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true);
                 }
 
                 return autosarProjectFileRefsDescriptor;
@@ -282,7 +282,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
                 mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!mainSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, remote:false, inInit:false, getVeto:null, setVeto:CheckSetMainSplitCarrierRef);
+                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef);
                 }
 
                 return mainSplitCarrierRefDescriptor;

@@ -190,7 +190,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
       base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
     
       System.Xml.Linq.XAttribute attribute;
-      if ((attribute = node.Attribute("BLUEPRINT-VALUE")) != null)
+      if ((attribute = node.Element(node.Name.Namespace + "DEFAULT-VALUE")?.Attribute("BLUEPRINT-VALUE")) != null)
       {
         this.DefaultValueBlueprintValue.Set((string)attribute);
       }
@@ -199,7 +199,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
         this.DefaultValueBlueprintValue.Set(null);
       }
       
-      if ((attribute = node.Attribute("NAME-PATTERN")) != null)
+      if ((attribute = node.Element(node.Name.Namespace + "DEFAULT-VALUE")?.Attribute("NAME-PATTERN")) != null)
       {
         this.DefaultValueNamePattern.Set((string)attribute);
       }

@@ -748,7 +748,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 			base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
 			XAttribute nodeAttribute;
 			
-			if ((nodeAttribute = node.Attribute("BLUEPRINT-VALUE")) != null)
+			if ((nodeAttribute = node.Element(node.Name.Namespace + "API-SERVICE-PREFIX")?.Attribute("BLUEPRINT-VALUE")) != null)
 			{
 				this.ApiServicePrefixBlueprintValue.Set((string)nodeAttribute);
 			}
@@ -757,7 +757,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 				this.ApiServicePrefixBlueprintValue.Set(null);
 			}
 			
-			if ((nodeAttribute = node.Attribute("NAME-PATTERN")) != null)
+			if ((nodeAttribute = node.Element(node.Name.Namespace + "API-SERVICE-PREFIX")?.Attribute("NAME-PATTERN")) != null)
 			{
 				this.ApiServicePrefixNamePattern.Set((string)nodeAttribute);
 			}

@@ -96,7 +96,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 				triggerRefDescriptor = triggerRefDescriptor ?? new ARPropertyDescriptor<ITrigger>();
 				if (!triggerRefDescriptor.IsInitialized)
 				{
-					triggerRefDescriptor.Initialize(this, TriggerRefStatic, isReference: true);
+					triggerRefDescriptor.Initialize(this, TriggerRefStatic, true);
 				}
 				return triggerRefDescriptor;
 			}

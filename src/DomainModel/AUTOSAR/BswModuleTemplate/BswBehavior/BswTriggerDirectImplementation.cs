@@ -299,7 +299,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
 			base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
 			XAttribute attribute;
-			if ((attribute = node.Attribute("BLUEPRINT-VALUE")) != null)
+			if ((attribute = node.Element(node.Name.Namespace + "CAT-2-ISR")?.Attribute("BLUEPRINT-VALUE")) != null)
 			{
 				Cat2IsrBlueprintValue.Set((string)attribute);
 			}
@@ -307,7 +307,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			{
 				Cat2IsrBlueprintValue.Set((string)null);
 			}
-			if ((attribute = node.Attribute("NAME-PATTERN")) != null)
+			if ((attribute = node.Element(node.Name.Namespace + "CAT-2-ISR")?.Attribute("NAME-PATTERN")) != null)
 			{
 				Cat2IsrNamePattern.Set((string)attribute);
 			}
@@ -315,7 +315,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			{
 				Cat2IsrNamePattern.Set((string)null);
 			}
-			if ((attribute = node.Attribute("BLUEPRINT-VALUE")) != null)
+			if ((attribute = node.Element(node.Name.Namespace + "TASK")?.Attribute("BLUEPRINT-VALUE")) != null)
 			{
 				TaskBlueprintValue.Set((string)attribute);
 			}
@@ -323,7 +323,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			{
 				TaskBlueprintValue.Set((string)null);
 			}
-			if ((attribute = node.Attribute("NAME-PATTERN")) != null)
+			if ((attribute = node.Element(node.Name.Namespace + "TASK")?.Attribute("NAME-PATTERN")) != null)
 			{
 				TaskNamePattern.Set((string)attribute);
 			}

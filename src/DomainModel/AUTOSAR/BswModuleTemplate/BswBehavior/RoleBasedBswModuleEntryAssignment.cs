@@ -226,7 +226,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
 
             XAttribute attr;
-            if((attr = node.Attribute("BLUEPRINT-VALUE")) != null)
+            if((attr = node.Element(node.Name.Namespace + "ROLE")?.Attribute("BLUEPRINT-VALUE")) != null)
             {
                 RoleBlueprintValue.Set((string)attr);
             }
@@ -235,7 +235,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 RoleBlueprintValue.Set(null);
             }
 
-            if((attr = node.Attribute("NAME-PATTERN")) != null)
+            if((attr = node.Element(node.Name.Namespace + "ROLE")?.Attribute("NAME-PATTERN")) != null)
             {
                 RoleNamePattern.Set((string)attr);
             }

@@ -483,7 +483,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplement
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
 
             XAttribute blueprintattri;
-            if ((blueprintattri = node.Attribute("BLUEPRINT-VALUE")) != null)
+            if ((blueprintattri = node.Element(node.Name.Namespace + "VENDOR-API-INFIX")?.Attribute("BLUEPRINT-VALUE")) != null)
             {
             this.VendorApiInfixBlueprintValue.Set((string)blueprintattri);
             }
@@ -493,7 +493,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplement
             }
 
             XAttribute namePatternAttribute;
-            if ((namePatternAttribute = node.Attribute("NAME-PATTERN")) != null)
+            if ((namePatternAttribute = node.Element(node.Name.Namespace + "VENDOR-API-INFIX")?.Attribute("NAME-PATTERN")) != null)
             {
             this.VendorApiInfixNamePattern.Set((string)namePatternAttribute);
             }

@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
 		
 			    if (!this.fromRefDescriptor.IsInitialized)
 			    {
-                    fromRefDescriptor.Initialize(this, FromRefStatic, splitable: true, isAttribute: false, isRequired: false, isCreated: false); 
+                    fromRefDescriptor.Initialize(this, FromRefStatic, true, false, isRequired: false, isCreated: false); 
 			    }
 			    return fromRefDescriptor;
 			}
@@ -73,7 +73,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
 		
 			    if (!this.toRefDescriptor.IsInitialized)
 			    {
-                    toRefDescriptor.Initialize(this, ToRefStatic, splitable: true, isAttribute: false, isRequired: false, isCreated: false); 
+                    toRefDescriptor.Initialize(this, ToRefStatic, true, false, isRequired: false, isCreated: false); 
 			    }
 			    return toRefDescriptor;
 			}

@@ -694,7 +694,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
             ++atElement;	
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             XAttribute attribute;
-            if ((attribute = node.Attribute("BLUEPRINT-VALUE")) != null)
+            if ((attribute = node.Element(node.Name.Namespace + "ROLE")?.Attribute("BLUEPRINT-VALUE")) != null)
             {
                 RoleBlueprintValue.Set((System.String)attribute);
             }
@@ -703,7 +703,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
 			    RoleBlueprintValue.Set(null);
 		    }
 
-            if ((attribute = node.Attribute("NAME-PATTERN")) != null)
+            if ((attribute = node.Element(node.Name.Namespace + "ROLE")?.Attribute("NAME-PATTERN")) != null)
             {
                 RoleNamePattern.Set((System.String)attribute);
             }

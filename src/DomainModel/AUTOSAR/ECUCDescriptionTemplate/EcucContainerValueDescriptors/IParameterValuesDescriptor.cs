@@ -1,5 +1,7 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucContainerValueDescriptors
 {
+    using System.Collections.Generic;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     /// <summary>
@@ -7,5 +9,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucCo
     /// </summary>
     public interface IParameterValuesDescriptor : IListDescriptor<IEcucParameterValue>
     {
+        IEcucAddInfoParamValue AddNewEcucAddInfoParamValue(bool configure = false);
+
+        IEcucNumericalParamValue AddNewEcucNumericalParamValue(bool configure = false);
+
+        IEcucTextualParamValue AddNewEcucTextualParamValue(bool configure = false);
+
+        ElementCheckResult SortParameters(IEnumerable<IEcucParameterValue> newOrder) => Sort(newOrder);
     }
 }

@@ -1,5 +1,7 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucContainerValueDescriptors
 {
+    using System.Collections.Generic;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     /// <summary>
@@ -7,5 +9,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucCo
     /// </summary>
     public interface IReferenceValuesDescriptor : IListDescriptor<IEcucAbstractReferenceValue>
     {
+        IEcucInstanceReferenceValue AddNewEcucInstanceReferenceValue(bool configure = false);
+
+        IEcucReferenceValue AddNewEcucReferenceValue(bool configure = false);
+
+        ElementCheckResult SortReferences(IEnumerable<IEcucAbstractReferenceValue> newOrder) => Sort(newOrder);
     }
 }

@@ -7,5 +7,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate.EcucM
     /// </summary>
     public interface IContainersDescriptor : IListDescriptor<IEcucContainerDef>
     {
+        IEcucChoiceContainerDef AddNewEcucChoiceContainerDef(bool configure = false);
+
+        IEcucParamConfContainerDef AddNewEcucParamConfContainerDef(bool configure = false);
     }
 }

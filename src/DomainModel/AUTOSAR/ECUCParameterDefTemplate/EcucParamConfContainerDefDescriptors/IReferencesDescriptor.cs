@@ -7,5 +7,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate.EcucP
     /// </summary>
     public interface IReferencesDescriptor : IListDescriptor<IEcucAbstractReferenceDef>
     {
+        IEcucChoiceReferenceDef AddNewEcucChoiceReferenceDef(bool configure = false);
+
+        IEcucForeignReferenceDef AddNewEcucForeignReferenceDef(bool configure = false);
+
+        IEcucInstanceReferenceDef AddNewEcucInstanceReferenceDef(bool configure = false);
+
+        IEcucReferenceDef AddNewEcucReferenceDef(bool configure = false);
+
+        IEcucUriReferenceDef AddNewEcucUriReferenceDef(bool configure = false);
     }
 }

@@ -7,5 +7,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate.EcucP
     /// </summary>
     public interface ISubContainersDescriptor : IListDescriptor<IEcucContainerDef>
     {
+        IEcucChoiceContainerDef AddNewEcucChoiceContainerDef(bool configure = false);
+
+        IEcucParamConfContainerDef AddNewEcucParamConfContainerDef(bool configure = false);
     }
 }

@@ -7,5 +7,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior.
     /// </summary>
     public interface IEntitysDescriptor : IListDescriptor<IBswModuleEntity>
     {
+        IBswCalledEntity AddNewBswCalledEntity(bool configure = false);
+
+        IBswInterruptEntity AddNewBswInterruptEntity(bool configure = false);
+
+        IBswSchedulableEntity AddNewBswSchedulableEntity(bool configure = false);
     }
 }

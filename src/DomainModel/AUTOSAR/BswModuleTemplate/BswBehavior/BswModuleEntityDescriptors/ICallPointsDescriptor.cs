@@ -7,5 +7,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior.
     /// </summary>
     public interface ICallPointsDescriptor : IListDescriptor<IBswModuleCallPoint>
     {
+        IBswAsynchronousServerCallPoint AddNewBswAsynchronousServerCallPoint(bool configure = false);
+
+        IBswAsynchronousServerCallResultPoint AddNewBswAsynchronousServerCallResultPoint(bool configure = false);
+
+        IBswDirectCallPoint AddNewBswDirectCallPoint(bool configure = false);
+
+        IBswSynchronousServerCallPoint AddNewBswSynchronousServerCallPoint(bool configure = false);
     }
 }
