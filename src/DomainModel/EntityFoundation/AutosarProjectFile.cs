@@ -20,17 +20,17 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
 
         public string FilePath { get; }
 
-        public void InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction action, ISplittable element)
+        public void InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction action, IBaseElement element)
         {
             InternalFireSplitAssignmentChanged(action, element, Guid.NewGuid(), null);
         }
 
-        public void InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction action, ISplittable element, Guid operation, ISplittable initiator)
+        public void InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction action, IBaseElement element, Guid operation, ISplittable initiator)
         {
             SplitAssignmentChanged?.Invoke(this, new SplitAssignmentChangedEventArgs(action, element, operation, initiator));
         }
 
-        public void InternalFireStructureChanged(ISplittable element)
+        public void InternalFireStructureChanged(IBaseElement element)
         {
             StructureChanged?.Invoke(this, new SplitAssignmentChangedEventArgs(NotifyCollectionChangedAction.Replace, element, Guid.NewGuid(), null));
         }

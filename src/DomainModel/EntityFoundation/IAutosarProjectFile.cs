@@ -17,10 +17,10 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
 
         string FilePath { get; }
 
-        void InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction action, ISplittable element);
+        void InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction action, IBaseElement element);
 
-        void InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction action, ISplittable element, Guid operation, ISplittable initiator);
+        void InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction action, IBaseElement element, Guid operation, ISplittable initiator);
 
-        void InternalFireStructureChanged(ISplittable element);
+        void InternalFireStructureChanged(IBaseElement element);
     }
 }

@@ -9,7 +9,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
     /// </summary>
     public class SplitAssignmentChangedEventArgs : EventArgs
     {
-        public SplitAssignmentChangedEventArgs(NotifyCollectionChangedAction action, ISplittable element, Guid operation, ISplittable initiator)
+        public SplitAssignmentChangedEventArgs(NotifyCollectionChangedAction action, IBaseElement element, Guid operation, ISplittable initiator)
         {
             Action = action;
             Element = element;
@@ -29,6 +29,6 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
 
         public NotifyCollectionChangedAction Action { get; }
 
-        public ISplittable Element { get; }
+        public IBaseElement Element { get; }
     }
 }

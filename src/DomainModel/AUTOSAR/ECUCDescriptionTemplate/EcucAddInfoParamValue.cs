@@ -3,6 +3,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
     using System;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;

@@ -900,7 +900,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
             }
         }
 
-        [FoundationAttributes.TransientField]
+        [EntityFoundation.FoundationAttributes.TransientField]
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
 
@@ -934,7 +934,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
             }
         }
 
-        [FoundationAttributes.TransientField]
+        [EntityFoundation.FoundationAttributes.TransientField]
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
 

@@ -30,7 +30,7 @@ using VariantHandling = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 {
-	[FoundationAttributes.ContextIDAttribute(101, 1000, 132)]
+	[EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 1000, 132)]
 	[DataContract(IsReference = true)]
 	public class EcucModuleDef : ARElement, IEcucModuleDef, ITargetDeletionObserver, EcucReferenceValueSubtypes.IValueRef, CollectionSubtypes.IElementRefs, CollectionSubtypes.ISourceElementRefs, AclObjectSetSubtypes.IObjectDefinitionRefs, DocumentationContextSubtypes.IIdentifiableRef, BuildActionIoElementSubtypes.IEcucDefinitionRef, AliasNameAssignmentSubtypes.IIdentifiableRef, ViewMapSubtypes.IFirstElementRefs, ViewMapSubtypes.ISecondElementRefs, SdgContentsSubtypes.ISdxRef, AdminData.IHasAdminData, XrefSubtypes.IReferrableRef, ReferrableRefConditionalSubtypes.IReferrableRef, LifeCycleInfoSubtypes.ILcObjectRef, AclObjectSetSubtypes.IObjectRefs, ArtifactLocatorSubtypes.IRepresentedModelElementRef, EcucQueryExpressionSubtypes.IConfigElementDefGlobalRef, EcucQueryExpressionSubtypes.IConfigElementDefLocalRef, LifeCycleInfoSubtypes.IUseInsteadRefs
 	{

@@ -11,16 +11,16 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
     {
         /// <summary>
         /// Gets a short name, built from <paramref name="defaultName"/>, that no element in the
-        /// namespace of <paramref name="owner"/> carries yet and that is not one of
-        /// <paramref name="reservedNames"/>: the default name itself, else the default name with
-        /// the lowest free number appended.
+        /// namespace of <paramref name="owner"/> carries yet, apart from <paramref name="ownName"/>
+        /// (the name of the element that is being named again): the default name itself, else the
+        /// default name with the lowest free number appended.
         /// </summary>
-        public static string CreateNewDefaultName(BaseElement owner, string defaultName, IEnumerable<string> reservedNames = null)
+        public static string CreateNewDefaultName(IBaseElement owner, string defaultName, string ownName = null)
         {
-            var taken = new HashSet<string>(GetNamesInNamespace(owner));
-            if (reservedNames != null)
+            var taken = new HashSet<string>(GetNamesInNamespace(owner as BaseElement));
+            if (ownName != null)
             {
-                taken.UnionWith(reservedNames);
+                taken.Remove(ownName);
             }
 
             if (!taken.Contains(defaultName))

@@ -63,7 +63,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// Gets the file a new split below the carrier goes to: its active split carrier, else its
         /// main split carrier, else its first file.
         /// </summary>
-        public static IAutosarProjectFile GetAutosarProjectFileForNewSplittable(ISplitCarrier carrier)
+        public static IAutosarProjectFile GetAutosarProjectFileForNewSplittable(ISplit carrier)
         {
             var element = (BaseElement)carrier;
             return SplitDescriptors.ActiveSplitCarrierRef(element)?.Value
@@ -71,7 +71,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                 ?? carrier.GetAutosarProjectFileRefs().FirstOrDefault();
         }
 
-        public static ElementCheckResult CanAddSplitToAutosarProjectFile(ISplitCarrier carrier, IAutosarProjectFile target)
+        public static ElementCheckResult CanAddSplitToAutosarProjectFile(ISplit carrier, IAutosarProjectFile target)
         {
             if (target == null || !carrier.IsSplitable)
             {
@@ -90,7 +90,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// Adds a split of the carrier to a file; its owners get splits there too, so the file
         /// holds the path to it. The first file of a carrier becomes its main split carrier.
         /// </summary>
-        public static void AddSplitToAutosarProjectFile(ISplitCarrier carrier, IAutosarProjectFile target, ISplitCarrier initiator = null, Guid operation = default)
+        public static void AddSplitToAutosarProjectFile(ISplit carrier, IAutosarProjectFile target, ISplittable initiator = null, Guid operation = default)
         {
             BaseElement.EvaluateResultForException(CanAddSplitToAutosarProjectFile(carrier, target));
             Guid operationId = operation == Guid.Empty ? Guid.NewGuid() : operation;
@@ -115,7 +115,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             target.InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction.Add, carrier, operationId, initiator);
         }
 
-        public static ElementCheckResult CanMoveToAutosarProjectFile(ISplitCarrier carrier, IAutosarProjectFile source, IAutosarProjectFile target)
+        public static ElementCheckResult CanMoveToAutosarProjectFile(ISplit carrier, IAutosarProjectFile source, IAutosarProjectFile target)
         {
             if (source == null || target == null || !carrier.IsSplitable)
             {
@@ -138,7 +138,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// <summary>
         /// Moves the carrier's split, and the splits below it, from one file to another.
         /// </summary>
-        public static void MoveToAutosarProjectFile(ISplitCarrier carrier, IAutosarProjectFile source, IAutosarProjectFile target)
+        public static void MoveToAutosarProjectFile(ISplit carrier, IAutosarProjectFile source, IAutosarProjectFile target)
         {
             BaseElement.EvaluateResultForException(CanMoveToAutosarProjectFile(carrier, source, target));
             if (source == target)
@@ -148,7 +148,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 
             StoreForMove(carrier);
             ReplaceFile(carrier, source, target);
-            foreach (ISplitCarrier child in SplitCarriersBelow(carrier).Where(child => child.BareInternalGetAutosarProjectFileRefs().Contains(source)).ToList())
+            foreach (ISplit child in SplitCarriersBelow(carrier).Where(child => child.BareInternalGetAutosarProjectFileRefs().Contains(source)).ToList())
             {
                 ReplaceFile(child, source, target);
             }
@@ -169,10 +169,10 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// <summary>
         /// Puts the carrier, and everything below it, into one file only.
         /// </summary>
-        public static void MoveToThisAutosarProjectFileOnly(ISplitCarrier carrier, IAutosarProjectFile target)
+        public static void MoveToThisAutosarProjectFileOnly(ISplit carrier, IAutosarProjectFile target)
         {
             BaseElement.EvaluateResultForException(CanMoveToThisAutosarProjectFileOnly(carrier, target));
-            foreach (ISplitCarrier element in new[] { carrier }.Concat(SplitCarriersBelow(carrier)).ToList())
+            foreach (ISplit element in new[] { carrier }.Concat(SplitCarriersBelow(carrier)).ToList())
             {
                 foreach (IAutosarProjectFile file in element.BareInternalGetAutosarProjectFileRefs().Where(file => file != target).ToList())
                 {
@@ -193,7 +193,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// Makes the files an element belongs to through its owner its own, so that they stay
         /// when the element gets another owner.
         /// </summary>
-        public static void StoreForMove(ISplitCarrier carrier)
+        public static void StoreForMove(ISplit carrier)
         {
             if (carrier.BareInternalGetAutosarProjectFileRefs().Any())
             {
@@ -217,7 +217,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// <summary>
         /// Tells the files of the carrier that its structure changed.
         /// </summary>
-        public static void FireStructureChangedToAutosarProjectFiles(ISplitCarrier carrier)
+        public static void FireStructureChangedToAutosarProjectFiles(ISplit carrier)
         {
             foreach (IAutosarProjectFile file in carrier.GetAutosarProjectFileRefs().ToList())
             {
@@ -234,12 +234,12 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             return new Resumption();
         }
 
-        private static IEnumerable<ISplitCarrier> SplitCarriersBelow(ISplitCarrier carrier)
+        private static IEnumerable<ISplit> SplitCarriersBelow(ISplit carrier)
         {
-            return ((BaseElement)carrier).GetSelfAndDescendants().Skip(1).OfType<ISplitCarrier>();
+            return ((BaseElement)carrier).GetSelfAndDescendants().Skip(1).OfType<ISplit>();
         }
 
-        private static void ReplaceFile(ISplitCarrier element, IAutosarProjectFile source, IAutosarProjectFile target)
+        private static void ReplaceFile(ISplit element, IAutosarProjectFile source, IAutosarProjectFile target)
         {
             var baseElement = (BaseElement)element;
             if (element.BareInternalGetAutosarProjectFileRefs().Contains(source))
@@ -263,7 +263,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             }
         }
 
-        private static void SetOnlyFile(ISplitCarrier element, IAutosarProjectFile target)
+        private static void SetOnlyFile(ISplit element, IAutosarProjectFile target)
         {
             var baseElement = (BaseElement)element;
             if (!element.BareInternalGetAutosarProjectFileRefs().Contains(target))
@@ -276,7 +276,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             SplitDescriptors.ActiveSplitCarrierRef(baseElement)?.Clear();
         }
 
-        private static void AddToOwners(ISplitCarrier carrier, IAutosarProjectFile target)
+        private static void AddToOwners(ISplit carrier, IAutosarProjectFile target)
         {
             for (ISplitCarrier owner = carrier.OwnerSplitCarrier; owner != null && owner.IsSplitable; owner = owner.OwnerSplitCarrier)
             {

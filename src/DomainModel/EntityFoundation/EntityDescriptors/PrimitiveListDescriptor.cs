@@ -12,9 +12,15 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         public int StringMaxLength { get; private set; }
 
-        public void Initialize(BaseElement owner, IPrimitiveListDescriptorStatic readOnlyPropertyDescriptorStatic, bool isDataContractItem = true, int stringMaxLength = int.MaxValue)
+        public long LowerMultiplicity { get; private set; }
+
+        public long UpperMultiplicity { get; private set; }
+
+        public void Initialize(BaseElement owner, IPrimitiveListDescriptorStatic readOnlyPropertyDescriptorStatic, bool isDataContractItem = true, long lowerMultiplicity = 0, long upperMultiplicity = byte.MaxValue, int stringMaxLength = int.MaxValue)
         {
             IsDataContractItem = isDataContractItem;
+            LowerMultiplicity = lowerMultiplicity;
+            UpperMultiplicity = upperMultiplicity;
             StringMaxLength = stringMaxLength;
             InitializeDescriptor(owner, readOnlyPropertyDescriptorStatic);
         }
@@ -22,6 +28,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         public ElementCheckResult CheckAdd(T item)
         {
             ElementCheckResult result = CheckOwnerIsWriteable();
+            if (result && UpperMultiplicity < byte.MaxValue && Count >= UpperMultiplicity)
+            {
+                result = new ElementCheckResult(null, () => new InvalidOperationException($"{Name} holds at most {UpperMultiplicity} values."));
+            }
+
             if (result && item is string text && text.Length > StringMaxLength)
             {
                 result = new ElementCheckResult(null, () => new ArgumentException($"{Name} takes texts of at most {StringMaxLength} characters."));

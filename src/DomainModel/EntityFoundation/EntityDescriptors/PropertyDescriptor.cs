@@ -57,6 +57,16 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         }
 
         /// <summary>
+        /// Checks that a value of kind <typeparamref name="TC"/> can be set.
+        /// </summary>
+        public ElementCheckResult CheckSetNewGeneric<TC>(Func<ElementCheckResult> check)
+            where TC : T
+        {
+            ElementCheckResult result = CheckSetNewGeneric(check);
+            return result && typeof(TC).IsAbstract ? ElementCheckResult.Fail($"No value of the abstract kind {typeof(TC).Name} can be created.") : result;
+        }
+
+        /// <summary>
         /// Creates a value of kind <typeparamref name="TC"/> and makes it the property's value; the
         /// old value is deleted.
         /// </summary>

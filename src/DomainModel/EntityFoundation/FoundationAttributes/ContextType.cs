@@ -5,6 +5,6 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes
     /// </summary>
     public enum ContextType
     {
-        torneTec,
+        torneTec = 1,
     }
 }

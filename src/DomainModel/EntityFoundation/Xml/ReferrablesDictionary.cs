@@ -5,6 +5,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
     using System.Collections.Generic;
     using System.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
     /// <summary>
     /// The items of a list, found by key while a read merges the file's items into the list: by
@@ -45,7 +46,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
         /// <summary>
         /// Finds the item with the given key and its position; gives null and -1 when there is none.
         /// </summary>
-        public ARObject TryGetByKey(string key, out int index)
+        public ARObject TryGetByKey(string key, ref int index)
         {
             if (key != null && byKey.TryGetValue(key, out ARObject item))
             {
@@ -57,24 +58,24 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
             return null;
         }
 
-        public void AddSplittable(ARObject item)
+        public void AddSplittable(ISplittable item)
         {
-            Add(item);
+            Add((ARObject)item);
         }
 
-        public void RemoveSplittable(ARObject item)
+        public void RemoveSplittable(ISplittable item)
         {
-            Remove(item);
+            Remove((ARObject)item);
         }
 
-        public void AddReferrable(ARObject item)
+        public void AddReferrable(ISplittable item)
         {
-            Add(item);
+            Add((ARObject)item);
         }
 
-        public void RemoveReferrable(ARObject item)
+        public void RemoveReferrable(ISplittable item)
         {
-            Remove(item);
+            Remove((ARObject)item);
         }
 
         /// <summary>

@@ -3,16 +3,15 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
     /// <summary>
-    /// The lookup of <see cref="ReferrablesDictionary"/> for callers that keep the found position in
-    /// a variable they update in place.
+    /// The lookup of <see cref="ReferrablesDictionary"/> for callers that receive the found position
+    /// in a new variable.
     /// </summary>
     public static class ReferrablesDictionaryExtensions
     {
-        public static ARObject TryGetByKey(this ReferrablesDictionary dictionary, string key, ref int index)
+        public static ARObject TryGetByKey(this ReferrablesDictionary dictionary, string key, out int index)
         {
-            ARObject item = dictionary.TryGetByKey(key, out int found);
-            index = found;
-            return item;
+            index = -1;
+            return dictionary.TryGetByKey(key, ref index);
         }
     }
 }

@@ -42,7 +42,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
         /// carrier's content beyond its split key: then the file becomes its main split carrier,
         /// and the carrier's content is replaced by what the file holds.
         /// </summary>
-        public bool HandleMainSplitCarrier(XElement node, ISplitCarrier carrier)
+        public bool HandleMainSplitCarrier(XElement node, ISplit carrier)
         {
             if (AutosarProjectFile == null)
             {

@@ -19,7 +19,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
         /// <summary>
         /// Reads a reference element: its path (the text), DEST, INDEX and UUID; returns its BASE.
         /// </summary>
-        public static string ReadObjectReferenceContent(XElement node, out string path, out string dest, out uint? keyOrder, out string id)
+        public static string ReadObjectReferenceContent(this XElement node, out string path, out string dest, out uint? keyOrder, out string id)
         {
             path = node.Value.Trim();
             dest = (string)node.Attribute("DEST");
@@ -31,7 +31,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
         /// <summary>
         /// Writes a reference element with its DEST, BASE, INDEX and UUID.
         /// </summary>
-        public static void WriteObjectReference(XmlWriter writer, AutosarReference reference, string elementName)
+        public static void WriteObjectReference(this XmlWriter writer, AutosarReference reference, string elementName)
         {
             ARPathExportInformation information = reference.ExportInformation;
             if (string.IsNullOrEmpty(information.Path))

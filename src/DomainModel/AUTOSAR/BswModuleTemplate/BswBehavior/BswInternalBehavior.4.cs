@@ -291,7 +291,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                         // A key with no existing item appends a new item. It is added to the
                         // dictionary at once, so a later child with the same key in this file
                         // finds it and does not create another item.
-                        item = ArTypedPerInstanceMemorys.AddNew();
+                        item = (ARObject)ArTypedPerInstanceMemorys.AddNew();
                         (item as IIdentifiable).Uuid.Set(null);
                         // The Uuid is cleared before the child's content is read into the new
                         // item. The policy collections below do not take this step.
@@ -331,7 +331,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child1 in wrapper1.Elements((wrapper1.Name.Namespace + "BSW-PER-INSTANCE-MEMORY-POLICY"))) {
                     ARObject item1 = dictionary1.TryGetByKey(BswPerInstanceMemoryPolicy.ParseSplitKey(this, child1), out collectionIndex);
                     if ((item1 == null)) {
-                        item1 = BswPerInstanceMemoryPolicys.AddNew();
+                        item1 = (ARObject)BswPerInstanceMemoryPolicys.AddNew();
                         dictionary1.AddSplittable(item1);
                     }
                     item1.TouchedByXmlRead = true;
@@ -358,7 +358,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child2 in wrapper2.Elements((wrapper2.Name.Namespace + "BSW-CLIENT-POLICY"))) {
                     ARObject item2 = dictionary2.TryGetByKey(BswClientPolicy.ParseSplitKey(this, child2), out collectionIndex1);
                     if ((item2 == null)) {
-                        item2 = ClientPolicys.AddNew();
+                        item2 = (ARObject)ClientPolicys.AddNew();
                         dictionary2.AddSplittable(item2);
                     }
                     item2.TouchedByXmlRead = true;
@@ -383,7 +383,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child3 in wrapper3.Elements((wrapper3.Name.Namespace + "BSW-EXCLUSIVE-AREA-POLICY"))) {
                     ARObject item3 = dictionary3.TryGetByKey(BswExclusiveAreaPolicy.ParseSplitKey(this, child3), out collectionIndex2);
                     if ((item3 == null)) {
-                        item3 = ExclusiveAreaPolicys.AddNew();
+                        item3 = (ARObject)ExclusiveAreaPolicys.AddNew();
                         dictionary3.AddSplittable(item3);
                     }
                     item3.TouchedByXmlRead = true;
@@ -464,7 +464,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child6 in wrapper6.Elements((wrapper6.Name.Namespace + "BSW-INTERNAL-TRIGGERING-POINT-POLICY"))) {
                     ARObject item4 = dictionary4.TryGetByKey(BswInternalTriggeringPointPolicy.ParseSplitKey(this, child6), out collectionIndex3);
                     if ((item4 == null)) {
-                        item4 = InternalTriggeringPointPolicys.AddNew();
+                        item4 = (ARObject)InternalTriggeringPointPolicys.AddNew();
                         dictionary4.AddSplittable(item4);
                     }
                     item4.TouchedByXmlRead = true;
@@ -489,7 +489,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child7 in wrapper7.Elements((wrapper7.Name.Namespace + "BSW-PARAMETER-POLICY"))) {
                     ARObject item5 = dictionary5.TryGetByKey(BswParameterPolicy.ParseSplitKey(this, child7), out collectionIndex4);
                     if ((item5 == null)) {
-                        item5 = ParameterPolicys.AddNew();
+                        item5 = (ARObject)ParameterPolicys.AddNew();
                         dictionary5.AddSplittable(item5);
                     }
                     item5.TouchedByXmlRead = true;
@@ -514,7 +514,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child8 in wrapper8.Elements((wrapper8.Name.Namespace + "BSW-RELEASED-TRIGGER-POLICY"))) {
                     ARObject item6 = dictionary6.TryGetByKey(BswReleasedTriggerPolicy.ParseSplitKey(this, child8), out collectionIndex5);
                     if ((item6 == null)) {
-                        item6 = ReleasedTriggerPolicys.AddNew();
+                        item6 = (ARObject)ReleasedTriggerPolicys.AddNew();
                         dictionary6.AddSplittable(item6);
                     }
                     item6.TouchedByXmlRead = true;
@@ -539,7 +539,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child9 in wrapper9.Elements((wrapper9.Name.Namespace + "BSW-DATA-SEND-POLICY"))) {
                     ARObject item7 = dictionary7.TryGetByKey(BswDataSendPolicy.ParseSplitKey(this, child9), out collectionIndex6);
                     if ((item7 == null)) {
-                        item7 = SendPolicys.AddNew();
+                        item7 = (ARObject)SendPolicys.AddNew();
                         dictionary7.AddSplittable(item7);
                     }
                     item7.TouchedByXmlRead = true;
@@ -565,7 +565,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child10 in wrapper10.Elements((wrapper10.Name.Namespace + "VARIATION-POINT-PROXY"))) {
                     ARObject item8 = dictionary8.TryGetByKey(VariationPointProxy.ParseSplitKey(this, child10), out collectionIndex7);
                     if ((item8 == null)) {
-                        item8 = VariationPointProxys.AddNew();
+                        item8 = (ARObject)VariationPointProxys.AddNew();
                         (item8 as IIdentifiable).Uuid.Set(null);
                         dictionary8.AddSplittable(item8);
                     }
@@ -592,7 +592,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child11 in wrapper11.Elements((wrapper11.Name.Namespace + "BSW-INTERNAL-TRIGGERING-POINT"))) {
                     ARObject item9 = dictionary9.TryGetByKey(BswInternalTriggeringPoint.ParseSplitKey(this, child11), out idx8);
                     if ((item9 == null)) {
-                        item9 = InternalTriggeringPoints.AddNew();
+                        item9 = (ARObject)InternalTriggeringPoints.AddNew();
                         (item9 as IIdentifiable).Uuid.Set(null);
                         dictionary9.AddSplittable(item9);
                     }
@@ -1014,7 +1014,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child14 in wrapper14.Elements((wrapper14.Name.Namespace + "BSW-TRIGGER-DIRECT-IMPLEMENTATION"))) {
                     ARObject item25 = dictionary12.TryGetByKey(BswTriggerDirectImplementation.ParseSplitKey(this, child14), out collectionIndex20);
                     if ((item25 == null)) {
-                        item25 = TriggerDirectImplementations.AddNew();
+                        item25 = (ARObject)TriggerDirectImplementations.AddNew();
                         dictionary12.AddSplittable(item25);
                     }
                     item25.TouchedByXmlRead = true;
@@ -1040,7 +1040,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child15 in wrapper15.Elements((wrapper15.Name.Namespace + "BSW-MODE-SENDER-POLICY"))) {
                     ARObject item26 = dictionary13.TryGetByKey(BswModeSenderPolicy.ParseSplitKey(this, child15), out property);
                     if ((item26 == null)) {
-                        item26 = ModeSenderPolicys.AddNew();
+                        item26 = (ARObject)ModeSenderPolicys.AddNew();
                         dictionary13.AddSplittable(item26);
                     }
                     item26.TouchedByXmlRead = true;
@@ -1066,7 +1066,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child16 in wrapper16.Elements((wrapper16.Name.Namespace + "BSW-MODE-RECEIVER-POLICY"))) {
                     ARObject item27 = dictionary14.TryGetByKey(BswModeReceiverPolicy.ParseSplitKey(this, child16), out index);
                     if ((item27 == null)) {
-                        item27 = ModeReceiverPolicys.AddNew();
+                        item27 = (ARObject)ModeReceiverPolicys.AddNew();
                         dictionary14.AddSplittable(item27);
                     }
                     item27.TouchedByXmlRead = true;
@@ -1091,7 +1091,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child17 in wrapper17.Elements((wrapper17.Name.Namespace + "BSW-SERVICE-DEPENDENCY"))) {
                     ARObject item28 = dictionary15.TryGetByKey(BswServiceDependency.ParseSplitKey(this, child17), out collectionIndex21);
                     if ((item28 == null)) {
-                        item28 = ServiceDependencys.AddNew();
+                        item28 = (ARObject)ServiceDependencys.AddNew();
                         dictionary15.AddSplittable(item28);
                     }
                     item28.TouchedByXmlRead = true;
@@ -1116,7 +1116,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child18 in wrapper18.Elements((wrapper18.Name.Namespace + "PARAMETER-DATA-PROTOTYPE"))) {
                     ARObject item29 = dictionary16.TryGetByKey(ParameterDataPrototype.ParseSplitKey(this, child18), out idx10);
                     if ((item29 == null)) {
-                        item29 = PerInstanceParameters.AddNew();
+                        item29 = (ARObject)PerInstanceParameters.AddNew();
                         (item29 as IIdentifiable).Uuid.Set(null);
                         dictionary16.AddSplittable(item29);
                     }
@@ -1142,7 +1142,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child19 in wrapper19.Elements((wrapper19.Name.Namespace + "BSW-SCHEDULER-NAME-PREFIX"))) {
                     ARObject item30 = dictionary17.TryGetByKey(BswSchedulerNamePrefix.ParseSplitKey(this, child19), out idx11);
                     if ((item30 == null)) {
-                        item30 = SchedulerNamePrefixs.AddNew();
+                        item30 = (ARObject)SchedulerNamePrefixs.AddNew();
                         dictionary17.AddSplittable(item30);
                     }
                     item30.TouchedByXmlRead = true;
@@ -1168,7 +1168,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child20 in wrapper20.Elements((wrapper20.Name.Namespace + "BSW-QUEUED-DATA-RECEPTION-POLICY"))) {
                     ARObject item31 = dictionary18.TryGetByKey(BswQueuedDataReceptionPolicy.ParseSplitKey(this, child20), out idx12);
                     if ((item31 == null)) {
-                        item31 = ReceptionPolicys.AddNew();
+                        item31 = (ARObject)ReceptionPolicys.AddNew();
                         dictionary18.AddSplittable(item31);
                     }
                     item31.TouchedByXmlRead = true;
@@ -1193,7 +1193,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 foreach (XElement child21 in wrapper21.Elements((wrapper21.Name.Namespace + "BSW-DISTINGUISHED-PARTITION"))) {
                     ARObject item32 = dictionary19.TryGetByKey(BswDistinguishedPartition.ParseSplitKey(this, child21), out idx13);
                     if ((item32 == null)) {
-                        item32 = DistinguishedPartitions.AddNew();
+                        item32 = (ARObject)DistinguishedPartitions.AddNew();
                         dictionary19.AddSplittable(item32);
                     }
                     item32.TouchedByXmlRead = true;

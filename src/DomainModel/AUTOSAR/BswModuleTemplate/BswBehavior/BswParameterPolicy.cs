@@ -132,7 +132,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			XElement element;
 			if ((element = node.Element(node.Name.Namespace + "PER-INSTANCE-PARAMETER-REF")) != null) 
 			{
-				PerInstanceParameterRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out string baseType, out _, out uint? index, out var group));
+				PerInstanceParameterRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out string baseType, out var dest, out uint? index, out var group), baseType, dest, index, group);
 			}
 			else if (clearNonSplits && PerInstanceParameterRef.Value != null)
 			{

@@ -124,7 +124,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             {
                 // None stands for "not set". It is used so that a missing element clears any value
                 // left from an earlier read.
-                this.DiagnosticRelevance.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ServiceDiagnosticRelevanceEnum.None);
+                this.DiagnosticRelevance.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ServiceDiagnosticRelevanceEnum.NONE);
             }
 
             // Properties

@@ -106,7 +106,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
 		
 			    if (!this.bswEntryRelationshipTypeDescriptor.IsInitialized)
 			    {
-                    bswEntryRelationshipTypeDescriptor.Initialize(this, BswEntryRelationshipTypeStatic, splitable: true, isAttribute: false); 
+                    bswEntryRelationshipTypeDescriptor.Initialize(this, BswEntryRelationshipTypeStatic, true, false); 
 			    }
 			    return bswEntryRelationshipTypeDescriptor;
 			}

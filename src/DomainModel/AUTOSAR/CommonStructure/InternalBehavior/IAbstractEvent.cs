@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavi
     /// <summary>
     /// An event that starts an executable entity.
     /// </summary>
-    public interface IAbstractEvent : IIdentifiable
+    public interface IAbstractEvent : IIdentifiable, ISplitCarrier
     {
         ElementType ElementType { get; }
 

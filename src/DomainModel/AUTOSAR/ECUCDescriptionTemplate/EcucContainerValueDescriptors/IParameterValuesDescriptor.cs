@@ -1,7 +1,5 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucContainerValueDescriptors
 {
-    using System.Collections.Generic;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     /// <summary>
@@ -14,7 +12,5 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucCo
         IEcucNumericalParamValue AddNewEcucNumericalParamValue(bool configure = false);
 
         IEcucTextualParamValue AddNewEcucTextualParamValue(bool configure = false);
-
-        ElementCheckResult SortParameters(IEnumerable<IEcucParameterValue> newOrder) => Sort(newOrder);
     }
 }

@@ -1,7 +1,5 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucContainerValueDescriptors
 {
-    using System.Collections.Generic;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     /// <summary>
@@ -12,7 +10,5 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucCo
         IEcucInstanceReferenceValue AddNewEcucInstanceReferenceValue(bool configure = false);
 
         IEcucReferenceValue AddNewEcucReferenceValue(bool configure = false);
-
-        ElementCheckResult SortReferences(IEnumerable<IEcucAbstractReferenceValue> newOrder) => Sort(newOrder);
     }
 }

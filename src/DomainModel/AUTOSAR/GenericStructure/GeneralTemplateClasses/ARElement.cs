@@ -50,25 +50,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         public DateTime? LastChange { get; private set; }
 
         /// <summary>
-        /// Gets the package that holds this element.
-        /// </summary>
-        public ARPackage OwningPackage
-        {
-            get
-            {
-                for (BaseElement element = Owner; element != null; element = element.Owner)
-                {
-                    if (element is ARPackage package)
-                    {
-                        return package;
-                    }
-                }
-
-                return null;
-            }
-        }
-
-        /// <summary>
         /// Gets the user-defined text attributes, kept as the values of an SDG in ADMIN-DATA.
         /// </summary>
         public IEnumerable<CustomStringAttribute> CustomStringAttributes

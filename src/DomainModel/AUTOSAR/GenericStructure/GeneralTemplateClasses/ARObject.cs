@@ -17,7 +17,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     /// The base of all AUTOSAR meta-classes: ARXML reading and writing, the AUTOSAR root and
     /// project an element lives in, and the assignment of split elements to AUTOSAR project files.
     /// </summary>
-    public abstract class ARObject : BaseElement, IARObject
+    public abstract class ARObject : BaseElement, IARObject, ISplit
     {
         private static readonly IListDescriptorStatic AutosarProjectFileRefsStatic = new ListDescriptorStatic("AutosarProjectFileRefs");
         private static readonly IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignmentStatic = new ReadOnlyPropertyDescriptorStatic("UniqueAutosarProjectFileAssignment");
@@ -64,6 +64,25 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
                     if (element is IAutosarRoot root)
                     {
                         return root;
+                    }
+                }
+
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Gets the package that holds this element.
+        /// </summary>
+        public ARPackage OwningPackage
+        {
+            get
+            {
+                for (BaseElement element = Owner; element != null; element = element.Owner)
+                {
+                    if (element is ARPackage package)
+                    {
+                        return package;
                     }
                 }
 
@@ -242,9 +261,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
         public virtual IEnumerable<IAutosarProjectFile> GetAutosarProjectFileRefs()
         {
-            if (this is ISplitCarrier carrier && (carrier.AutosarProjectFileRefs.Any() || !IsSplitable))
+            IORListDescriptor<IAutosarProjectFile> ownFiles = SplitDescriptors.AutosarProjectFileRefs(this);
+            if (this is ISplitCarrier && (ownFiles.Any() || !IsSplitable))
             {
-                return carrier.AutosarProjectFileRefs;
+                return ownFiles;
             }
 
             return (Owner as ISplittable)?.GetAutosarProjectFileRefs() ?? Enumerable.Empty<IAutosarProjectFile>();
@@ -257,7 +277,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
         public bool HasUniqueAutosarProjectFile()
         {
-            return Splittables.HasUniqueAutosarProjectFile(((ISplitCarrier)this).AutosarProjectFileRefs);
+            return Splittables.HasUniqueAutosarProjectFile(SplitDescriptors.AutosarProjectFileRefs(this));
         }
 
         public ElementCheckResult CheckSetMainSplitCarrierRef(IAutosarProjectFile file)
@@ -272,17 +292,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
         public void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
         {
-            Splittables.MoveToAutosarProjectFile((ISplitCarrier)this, source, target);
+            Splittables.MoveToAutosarProjectFile(this, source, target);
         }
 
         public ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
         {
-            return Splittables.CanMoveToAutosarProjectFile((ISplitCarrier)this, source, target);
+            return Splittables.CanMoveToAutosarProjectFile(this, source, target);
         }
 
         public void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target)
         {
-            Splittables.MoveToThisAutosarProjectFileOnly((ISplitCarrier)this, target);
+            Splittables.MoveToThisAutosarProjectFileOnly(this, target);
         }
 
         public ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target)
@@ -292,12 +312,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
         public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
         {
-            Splittables.AddSplitToAutosarProjectFile((ISplitCarrier)this, target);
+            Splittables.AddSplitToAutosarProjectFile(this, target);
         }
 
         public ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target)
         {
-            return Splittables.CanAddSplitToAutosarProjectFile((ISplitCarrier)this, target);
+            return Splittables.CanAddSplitToAutosarProjectFile(this, target);
         }
 
         public IAutosarProjectFile GetAutosarProjectFileForNewSplittable()
@@ -307,17 +327,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
         public void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target)
         {
-            AutosarProjectFileRefs.Add(target);
+            SplitDescriptors.AutosarProjectFileRefs(this).Add(target);
         }
 
         public void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target)
         {
-            AutosarProjectFileRefs.Remove(target);
+            SplitDescriptors.AutosarProjectFileRefs(this).Remove(target);
         }
 
         public IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs()
         {
-            return AutosarProjectFileRefs;
+            return SplitDescriptors.AutosarProjectFileRefs(this);
         }
 
         /// <summary>
@@ -435,7 +455,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
         private ElementCheckResult CheckIsOwnAutosarProjectFile(IAutosarProjectFile file)
         {
-            if (file == null || ((ISplittable)this).GetAutosarProjectFileRefs().Contains(file) || (this as ISplitCarrier)?.AutosarProjectFileRefs.Contains(file) == true)
+            if (file == null || ((ISplittable)this).GetAutosarProjectFileRefs().Contains(file) || ((ISplit)this).BareInternalGetAutosarProjectFileRefs().Contains(file))
             {
                 return ElementCheckResult.Empty;
             }
