@@ -5,6 +5,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
     using System.Xml;
     using System.Xml.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.Annotation;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -12,9 +13,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
     /// <summary>
     /// The value of a reference parameter (ECUC-REFERENCE-VALUE): its optional index (INDEX) and
-    /// the element it refers to (VALUE-REF), besides the definition reference, annotations,
-    /// auto-value flag and variation point of every reference value. It lives in the AUTOSAR
-    /// project file of its container.
+    /// the referrable element it refers to (VALUE-REF), besides the definition reference,
+    /// annotations, auto-value flag and variation point of every reference value. It lives in the
+    /// AUTOSAR project file of its container.
     /// </summary>
     public class EcucReferenceValue : EcucAbstractReferenceValue, IEcucReferenceValue, ISplit, IEcucIndexableValue
     {
@@ -22,7 +23,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
         private static readonly IPropertyDescriptorStatic ValueRefStatic = new PropertyDescriptorStatic("ValueRef");
 
         private PrimitiveDescriptor<uint?> indexDescriptor;
-        private ARPropertyDescriptor<EcucReferenceValueSubtypes.IValueRef> valueRefDescriptor;
+        private ARPropertyDescriptor<IReferrable> valueRefDescriptor;
 
         public EcucReferenceValue(BaseElement owner)
             : base(owner)
@@ -48,11 +49,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
             }
         }
 
-        public IARPropertyDescriptor<EcucReferenceValueSubtypes.IValueRef> ValueRef
+        public IARPropertyDescriptor<IReferrable> ValueRef
         {
             get
             {
-                valueRefDescriptor = valueRefDescriptor ?? new ARPropertyDescriptor<EcucReferenceValueSubtypes.IValueRef>();
+                valueRefDescriptor = valueRefDescriptor ?? new ARPropertyDescriptor<IReferrable>();
                 if (!valueRefDescriptor.IsInitialized)
                 {
                     valueRefDescriptor.Initialize(this, ValueRefStatic, true, false, false, false, null, null);

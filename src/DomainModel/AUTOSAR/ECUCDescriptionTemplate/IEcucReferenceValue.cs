@@ -1,5 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 {
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     /// <summary>
@@ -7,6 +8,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
     /// </summary>
     public interface IEcucReferenceValue : IEcucAbstractReferenceValue, IEcucIndexableValue
     {
-        IARPropertyDescriptor<EcucReferenceValueSubtypes.IValueRef> ValueRef { get; }
+        IARPropertyDescriptor<IReferrable> ValueRef { get; }
     }
 }

@@ -114,20 +114,20 @@ public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProto
         switch (str)
         {
             case "PRECONFIGURED-CONFIGURATION":
-                ConfigVariant.Set(EcucConfigurationVariantEnum.PreconfiguredConfiguration); break;
+                ConfigVariant.Set(EcucConfigurationVariantEnum.PRECONFIGURED_CONFIGURATION); break;
             case "RECOMMENDED-CONFIGURATION":
-                ConfigVariant.Set(EcucConfigurationVariantEnum.RecommendedConfiguration); break;
+                ConfigVariant.Set(EcucConfigurationVariantEnum.RECOMMENDED_CONFIGURATION); break;
             case "VARIANT-LINK-TIME":
-                ConfigVariant.Set(EcucConfigurationVariantEnum.VariantLinkTime); break;
+                ConfigVariant.Set(EcucConfigurationVariantEnum.VARIANT_LINK_TIME); break;
             case "VARIANT-POST-BUILD":
-                ConfigVariant.Set(EcucConfigurationVariantEnum.VariantPostBuild); break;
+                ConfigVariant.Set(EcucConfigurationVariantEnum.VARIANT_POST_BUILD); break;
             case "VARIANT-PRE-COMPILE":
-                ConfigVariant.Set(EcucConfigurationVariantEnum.VariantPreCompile); break;
+                ConfigVariant.Set(EcucConfigurationVariantEnum.VARIANT_PRE_COMPILE); break;
         }
     }
     else if (clearNonSplits)
     {
-        ConfigVariant.Set(EcucConfigurationVariantEnum.Undefined);
+        ConfigVariant.Set(EcucConfigurationVariantEnum.UNKNOWN);
     }
 }
 
@@ -153,15 +153,15 @@ public override void WriteToXml(System.Xml.XmlWriter writer, IAutosarProjectFile
     {
         switch (ConfigVariant.Value)
         {
-            case EcucConfigurationVariantEnum.PreconfiguredConfiguration:
+            case EcucConfigurationVariantEnum.PRECONFIGURED_CONFIGURATION:
                 writer.WriteElementString("CONFIG-VARIANT", "PRECONFIGURED-CONFIGURATION"); break;
-            case EcucConfigurationVariantEnum.RecommendedConfiguration:
+            case EcucConfigurationVariantEnum.RECOMMENDED_CONFIGURATION:
                 writer.WriteElementString("CONFIG-VARIANT", "RECOMMENDED-CONFIGURATION"); break;
-            case EcucConfigurationVariantEnum.VariantLinkTime:
+            case EcucConfigurationVariantEnum.VARIANT_LINK_TIME:
                 writer.WriteElementString("CONFIG-VARIANT", "VARIANT-LINK-TIME"); break;
-            case EcucConfigurationVariantEnum.VariantPostBuild:
+            case EcucConfigurationVariantEnum.VARIANT_POST_BUILD:
                 writer.WriteElementString("CONFIG-VARIANT", "VARIANT-POST-BUILD"); break;
-            case EcucConfigurationVariantEnum.VariantPreCompile:
+            case EcucConfigurationVariantEnum.VARIANT_PRE_COMPILE:
                 writer.WriteElementString("CONFIG-VARIANT", "VARIANT-PRE-COMPILE"); break;
         }
     }
@@ -176,7 +176,7 @@ protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor
     }
     if(!splitKeyList.Contains(ConfigVariant))
     {
-        ConfigVariant.Set(EcucConfigurationVariantEnum.Undefined);
+        ConfigVariant.Set(EcucConfigurationVariantEnum.UNKNOWN);
     }
 }
 protected override bool HasNonSplits(XElement node, HashSet<string> splitKeyList)
@@ -194,7 +194,7 @@ protected override bool HasNonSplits(HashSet<IBaseDescriptor> splitKeyList)
     if(baseHasNonSplits)
         return true;
     return (!splitKeyList.Contains(ConfigClass) && ConfigClass.Value != EcucConfigurationClassEnum.Undefined)
-        || (!splitKeyList.Contains(ConfigVariant) && ConfigVariant.Value != EcucConfigurationVariantEnum.Undefined);
+        || (!splitKeyList.Contains(ConfigVariant) && ConfigVariant.Value != EcucConfigurationVariantEnum.UNKNOWN);
 }
 
 }

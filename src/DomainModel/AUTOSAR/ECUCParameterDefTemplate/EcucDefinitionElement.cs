@@ -416,17 +416,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 				switch (xElement.Value)
 				{
 					case "ECU":
-						Scope.Set(EcucScopeEnum.Ecu);
+						Scope.Set(EcucScopeEnum.ECU);
 						break;
 
 					case "LOCAL":
-						Scope.Set(EcucScopeEnum.Local);
+						Scope.Set(EcucScopeEnum.LOCAL);
 						break;
 				}
 			}
 			else if (clearNonSplits)
 			{
-				Scope.Set(EcucScopeEnum.Unset);
+				Scope.Set(EcucScopeEnum.Undefined);
 			}
 		}
 
@@ -499,11 +499,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 			{
 				switch (Scope.Value)
 				{
-					case EcucScopeEnum.Ecu:
+					case EcucScopeEnum.ECU:
 						writer.WriteElementString("SCOPE", "ECU");
 						break;
 
-					case EcucScopeEnum.Local:
+					case EcucScopeEnum.LOCAL:
 						writer.WriteElementString("SCOPE", "LOCAL");
 						break;
 				}
@@ -543,7 +543,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 			}
 			if (!splitKeyList.Contains(Scope))
 			{
-                Scope.Set(EcucScopeEnum.Unset);
+                Scope.Set(EcucScopeEnum.Undefined);
 			}
 		}
 
@@ -563,7 +563,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 			|| !splitKeyList.Contains(LowerMultiplicity) && LowerMultiplicity.Value != null
 			|| !splitKeyList.Contains(UpperMultiplicity) && UpperMultiplicity.Value != null
 			|| !splitKeyList.Contains(UpperMultiplicityInfinite) && UpperMultiplicityInfinite.Value != null
-			|| !splitKeyList.Contains(Scope) && Scope.Value != EcucScopeEnum.Unset;
+			|| !splitKeyList.Contains(Scope) && Scope.Value != EcucScopeEnum.Undefined;
 
 		#endregion
 

@@ -961,7 +961,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 					switch (xmlItem.Value)
 					{
 						case "PRECONFIGURED-CONFIGURATION":
-							this.SupportedConfigVariants.Add(EcucConfigurationVariantEnum.PRE_CONFIGURED_CONFIGURATION);
+							this.SupportedConfigVariants.Add(EcucConfigurationVariantEnum.PRECONFIGURED_CONFIGURATION);
 							break;
 						case "RECOMMENDED-CONFIGURATION":
 							this.SupportedConfigVariants.Add(EcucConfigurationVariantEnum.RECOMMENDED_CONFIGURATION);
@@ -1310,7 +1310,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 					{
 					switch (value)
 					{
-						case EcucConfigurationVariantEnum.PRE_CONFIGURED_CONFIGURATION:
+						case EcucConfigurationVariantEnum.PRECONFIGURED_CONFIGURATION:
 							writer.WriteElementString("SUPPORTED-CONFIG-VARIANT", "PRECONFIGURED-CONFIGURATION");
 							break;
 						case EcucConfigurationVariantEnum.RECOMMENDED_CONFIGURATION:

@@ -8,9 +8,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplementation;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterfaces;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -179,12 +183,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         {
             private static readonly Dictionary<string, Func<ARPackage, ARElement>> Kinds = new Dictionary<string, Func<ARPackage, ARElement>>
             {
+                ["APPLICATION-PRIMITIVE-DATA-TYPE"] = owner => new ApplicationPrimitiveDataType(owner),
                 ["BSW-IMPLEMENTATION"] = owner => new BswImplementation(owner),
                 ["BSW-MODULE-DESCRIPTION"] = owner => new BswModuleDescription(owner),
                 ["BSW-MODULE-ENTRY"] = owner => new BswModuleEntry(owner),
+                ["BUILD-ACTION-MANIFEST"] = owner => new BuildActionManifest(owner),
+                ["DATA-TYPE-MAPPING-SET"] = owner => new DataTypeMappingSet(owner),
                 ["ECUC-MODULE-CONFIGURATION-VALUES"] = owner => new EcucModuleConfigurationValues(owner),
                 ["ECUC-MODULE-DEF"] = owner => new EcucModuleDef(owner),
                 ["ECUC-VALUE-COLLECTION"] = owner => new EcucValueCollection(owner),
+                ["IMPLEMENTATION-DATA-TYPE"] = owner => new ImplementationDataType(owner),
+                ["MODE-DECLARATION-GROUP"] = owner => new ModeDeclarationGroup(owner),
                 ["SWC-BSW-MAPPING"] = owner => new SwcBswMapping(owner),
             };
 
@@ -192,14 +201,24 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             {
                 get
                 {
+                    yield return new CreationDelegate(typeof(IApplicationPrimitiveDataType), () => AddNewApplicationPrimitiveDataType(), CheckAddNewElement);
                     yield return new CreationDelegate(typeof(IBswImplementation), () => AddNewBswImplementation(), CheckAddNewElement);
                     yield return new CreationDelegate(typeof(IBswModuleDescription), () => AddNewBswModuleDescription(), CheckAddNewElement);
                     yield return new CreationDelegate(typeof(IBswModuleEntry), () => AddNewBswModuleEntry(), CheckAddNewElement);
+                    yield return new CreationDelegate(typeof(IBuildActionManifest), () => AddNewBuildActionManifest(), CheckAddNewElement);
+                    yield return new CreationDelegate(typeof(IDataTypeMappingSet), () => AddNewDataTypeMappingSet(), CheckAddNewElement);
                     yield return new CreationDelegate(typeof(IEcucModuleConfigurationValues), () => AddNewEcucModuleConfigurationValues(), CheckAddNewElement);
                     yield return new CreationDelegate(typeof(IEcucModuleDef), () => AddNewEcucModuleDef(), CheckAddNewElement);
                     yield return new CreationDelegate(typeof(IEcucValueCollection), () => AddNewEcucValueCollection(), CheckAddNewElement);
+                    yield return new CreationDelegate(typeof(IImplementationDataType), () => AddNewImplementationDataType(), CheckAddNewElement);
+                    yield return new CreationDelegate(typeof(IModeDeclarationGroup), () => AddNewModeDeclarationGroup(), CheckAddNewElement);
                     yield return new CreationDelegate(typeof(ISwcBswMapping), () => AddNewSwcBswMapping(), CheckAddNewElement);
                 }
+            }
+
+            public IApplicationPrimitiveDataType AddNewApplicationPrimitiveDataType(bool configure = false)
+            {
+                return AddNew<ApplicationPrimitiveDataType, IApplicationPrimitiveDataType>(configure);
             }
 
             public IBswImplementation AddNewBswImplementation(bool configure = false)
@@ -217,6 +236,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
                 return AddNew<BswModuleEntry, IBswModuleEntry>(configure);
             }
 
+            public IBuildActionManifest AddNewBuildActionManifest(bool configure = false)
+            {
+                return AddNew<BuildActionManifest, IBuildActionManifest>(configure);
+            }
+
+            public IDataTypeMappingSet AddNewDataTypeMappingSet(bool configure = false)
+            {
+                return AddNew<DataTypeMappingSet, IDataTypeMappingSet>(configure);
+            }
+
             public IEcucModuleConfigurationValues AddNewEcucModuleConfigurationValues(bool configure = false)
             {
                 return AddNew<EcucModuleConfigurationValues, IEcucModuleConfigurationValues>(configure);
@@ -230,6 +259,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             public IEcucValueCollection AddNewEcucValueCollection(bool configure = false)
             {
                 return AddNew<EcucValueCollection, IEcucValueCollection>(configure);
+            }
+
+            public IImplementationDataType AddNewImplementationDataType(bool configure = false)
+            {
+                return AddNew<ImplementationDataType, IImplementationDataType>(configure);
+            }
+
+            public IModeDeclarationGroup AddNewModeDeclarationGroup(bool configure = false)
+            {
+                return AddNew<ModeDeclarationGroup, IModeDeclarationGroup>(configure);
             }
 
             public ISwcBswMapping AddNewSwcBswMapping(bool configure = false)

@@ -1,0 +1,12 @@
+namespace torneTec.SystemDesk.DomainModel.SoftwareSystemHelper
+{
+    /// <summary>
+    /// A number that is given as a value or as a formula.
+    /// </summary>
+    public interface IDoubleFormula
+    {
+        double? Value { get; set; }
+
+        string Formula { get; set; }
+    }
+}
