@@ -14,14 +14,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.DeSerialization;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityOperations;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.MixedContent;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Parallelism;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.SplitFileContent;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Versions;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
     /// <summary>

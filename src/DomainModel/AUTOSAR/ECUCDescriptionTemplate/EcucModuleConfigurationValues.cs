@@ -31,7 +31,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions;
 using torneTec.SystemDesk.DomainModel.SoftwareSystems.AUTOSAR.ARRoot;
 using torneTec.SystemDesk.DomainModel.VEcu;
-using torneTec.SystemDesk.DomainModel.VEcu.General;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate

@@ -2,7 +2,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManife
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
-using torneTec.SystemDesk.DomainModel.EcuConfiguration.Internal;
 using torneTec.SystemDesk.DomainModel.EcuConfigurationHelper;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

@@ -11,8 +11,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Interfaces;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Interfaces.Xml;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using torneTec.SystemDesk.DomainModel.SoftwareSystems;
 

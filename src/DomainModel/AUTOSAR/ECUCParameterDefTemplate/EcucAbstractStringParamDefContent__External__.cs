@@ -1,13 +1,7 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.AutosarVersions;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Compare;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Overlapping;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ReadableSplitKey;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Utilities;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate;

@@ -8,11 +8,9 @@ using System.Xml;
 using System.Xml.Linq;
 
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Constraints;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.HLP;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;

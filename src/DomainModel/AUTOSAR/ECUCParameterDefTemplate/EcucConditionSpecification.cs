@@ -9,8 +9,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Validation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Utils;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
 

@@ -6,7 +6,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using System.CodeDom.Compiler;
     using System.Linq;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.ParameterValueSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;

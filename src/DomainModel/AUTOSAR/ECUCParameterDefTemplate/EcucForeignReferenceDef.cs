@@ -29,7 +29,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate {
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.ImageSubtypes;
 
     /// <summary>
     /// The purpose of this meta-class is to reference an element in a different AUTOSAR-Containerisation.

@@ -32,7 +32,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 {
 	[EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 1000, 132)]
 	[DataContract(IsReference = true)]
-	public class EcucModuleDef : ARElement, IEcucModuleDef, ITargetDeletionObserver, EcucReferenceValueSubtypes.IValueRef, CollectionSubtypes.IElementRefs, CollectionSubtypes.ISourceElementRefs, AclObjectSetSubtypes.IObjectDefinitionRefs, DocumentationContextSubtypes.IIdentifiableRef, BuildActionIoElementSubtypes.IEcucDefinitionRef, AliasNameAssignmentSubtypes.IIdentifiableRef, ViewMapSubtypes.IFirstElementRefs, ViewMapSubtypes.ISecondElementRefs, SdgContentsSubtypes.ISdxRef, AdminData.IHasAdminData, XrefSubtypes.IReferrableRef, ReferrableRefConditionalSubtypes.IReferrableRef, LifeCycleInfoSubtypes.ILcObjectRef, AclObjectSetSubtypes.IObjectRefs, ArtifactLocatorSubtypes.IRepresentedModelElementRef, EcucQueryExpressionSubtypes.IConfigElementDefGlobalRef, EcucQueryExpressionSubtypes.IConfigElementDefLocalRef, LifeCycleInfoSubtypes.IUseInsteadRefs
+	public class EcucModuleDef : ARElement, IEcucModuleDef, ITargetDeletionObserver, global::torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes.IValueRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.IElementRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes.ISourceElementRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes.IObjectDefinitionRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest.BuildActionIoElementSubtypes.IEcucDefinitionRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.IFirstElementRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.ISecondElementRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes.ISdxRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.IHasAdminData, global::torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.ILcObjectRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes.IObjectRefs, global::torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef, EcucQueryExpressionSubtypes.IConfigElementDefGlobalRef, EcucQueryExpressionSubtypes.IConfigElementDefLocalRef, global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes.IUseInsteadRefs
 	{
 
 		#region Descriptors
@@ -336,7 +336,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 
 		[DataContract]
 		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
-		internal class BlueprintPolicysDescriptor : ListDescriptor<IBlueprintPolicy, BlueprintPolicy>, AtpBlueprintDescriptors.IBlueprintPolicysDescriptor
+		internal class BlueprintPolicysDescriptor : ListDescriptor<IBlueprintPolicy, BlueprintPolicy>, StandardizationTemplate.AtpBlueprintDescriptors.IBlueprintPolicysDescriptor
 		{
 			[System.CodeDom.Compiler.GeneratedCode("AR", "")]
 			public override IEnumerable<ICreationDelegate> CreateableTypes
@@ -412,7 +412,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 		}
 
 		[System.CodeDom.Compiler.GeneratedCode("AR", "")]
-		public AtpBlueprintDescriptors.IBlueprintPolicysDescriptor BlueprintPolicys
+		public StandardizationTemplate.AtpBlueprintDescriptors.IBlueprintPolicysDescriptor BlueprintPolicys
 		{
 			get
 			{

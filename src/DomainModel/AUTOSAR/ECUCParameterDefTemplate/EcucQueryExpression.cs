@@ -17,10 +17,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.PredefinedAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.GlobalFunctionality;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ModelFoundation.Tracing;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ModelFoundation.VariantManagement;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
     

@@ -14,7 +14,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Exceptions;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {

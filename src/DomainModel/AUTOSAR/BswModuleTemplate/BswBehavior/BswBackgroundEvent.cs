@@ -1,14 +1,10 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.SynchronizationPointConstraint.SynchronizationPointConstraintSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.EOCEventRefSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Bsw;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.FactoryHelper;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.CodeDom.Compiler;
@@ -27,9 +23,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.Ac
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableTplSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior

@@ -6,27 +6,12 @@ using System.Xml.Linq;
 using System.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityCollections;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ServiceNeeds;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ServiceNeeds.MemoryMapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ServiceNeeds.ServiceDependency.EcuResourceDependency;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ServiceNeeds.ServiceDependency.PartitionDependency;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ServiceNeeds.ServiceDependency.PassedApi.Fifo;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ServiceNeeds.ServiceDependency.PassedApi;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ServiceNeeds.ServiceDependency.RunTimeDependency;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior.BswEmbeddedImplementation;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior.BswModuleStateMachine;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior.BswServiceCall;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterfaces;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultiLanguage;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Refinable;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Shared.AUTOSARDataTypes.BaseTypes;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {

@@ -7,8 +7,6 @@ using System.Xml.Linq;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.AtomicComponent;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ComponentInterface;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

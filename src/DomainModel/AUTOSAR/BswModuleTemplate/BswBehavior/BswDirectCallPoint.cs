@@ -15,10 +15,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationUtils;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.Localization;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-  using Res = torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.LocalizationStrings;
 
   /// <summary>
   /// This represents the generated class for &lt;000:BswDirectCallPoint&gt;.

@@ -8,7 +8,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-   using String = torneTec.SystemDesk.DomainModel.EntityFoundation.String;
    using System;
    using System.CodeDom.Compiler;
    using System.Collections.Generic;

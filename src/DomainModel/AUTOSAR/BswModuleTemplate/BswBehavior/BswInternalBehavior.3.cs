@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.AsamMcd1Mcp.Implementation;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;

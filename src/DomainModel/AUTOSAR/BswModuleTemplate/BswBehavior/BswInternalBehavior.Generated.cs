@@ -22,7 +22,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 	using System.Diagnostics;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-	using AtpClassifier = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.AtpClassifier;
 
 	#endregion Using directives
 

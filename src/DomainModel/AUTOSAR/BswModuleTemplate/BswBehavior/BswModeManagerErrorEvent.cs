@@ -7,7 +7,6 @@ using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ModelManagement.ModelManagement_FIBEX;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;

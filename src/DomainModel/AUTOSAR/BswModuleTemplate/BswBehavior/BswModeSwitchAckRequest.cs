@@ -7,12 +7,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     using System.Xml;
     using System.Xml.Linq;
     using torneTec.SystemDesk.Core;
-    using torneTec.SystemDesk.DomainModel.CorePrimitiveTypes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Storage;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 

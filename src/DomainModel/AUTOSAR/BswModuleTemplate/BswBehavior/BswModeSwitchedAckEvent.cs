@@ -5,12 +5,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     using System.Linq;
     using System.Runtime.Serialization;
     using torneTec.SystemDesk.Core;
-    using torneTec.SystemDesk.DomainModel.CorePrimitiveTypes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Storage;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -24,15 +22,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     using System.IO;
     using System.Xml;
     using System.Xml.Linq;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Extensions;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.SynchronizationPointConstraint.SynchronizationPointConstraintSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.EOCEventRefSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 
     /// <summary>

@@ -2,13 +2,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterfaces;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Documentation;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Properties;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucDependency;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;

@@ -9,11 +9,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.LexicalAnalysis;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Types;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Utility;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlConsistency;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {

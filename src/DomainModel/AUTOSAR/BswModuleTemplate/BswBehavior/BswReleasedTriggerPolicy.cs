@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
@@ -15,8 +14,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Clone;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Notifications;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {

@@ -2,11 +2,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
     using System.Collections.Generic;
     using System.Xml.Linq;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using Autosar = torneTec.SystemDesk.DomainModel.AUTOSAR;
-    using AutosarSplittable = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Splittable;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Migration;
 
     public partial class BswSchedulableEntity : BswModuleEntity
     {

@@ -2,21 +2,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
     using System.Runtime.Serialization;
     using System.CodeDom.Compiler;
-    using torneTec.SystemDesk.ComponentModel;
-    using torneTec.SystemDesk.DataModel;
     using System.Xml.Linq;
-    using torneTec.SystemDesk.ChecksumCalculation;
     using System.Collections.Generic;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using Autosar = torneTec.SystemDesk.DomainModel.AUTOSAR;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.CopyProtocols;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Transactions;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
 
   [DataContract(IsReference = true)]

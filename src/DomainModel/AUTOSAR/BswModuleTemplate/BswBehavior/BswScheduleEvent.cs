@@ -2,18 +2,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
     using System.Runtime.Serialization;
     using System.CodeDom.Compiler;
-    using torneTec.SystemDesk.ComponentModel;
-    using torneTec.SystemDesk.DataModel;
-    using torneTec.SystemDesk.ChecksumCalculation;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using Autosar = torneTec.SystemDesk.DomainModel.AUTOSAR;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.CopyProtocols;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Transactions;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
 
   [DataContract(IsReference = true)]

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DiagnosticServiceNeeds;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ArxmlQualityCheck;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

@@ -1,7 +1,6 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DiagnosticServiceNeeds;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.ServiceMapping;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;

@@ -4,11 +4,8 @@ using System.ComponentModel;
 
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Base;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Property;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization;
 
 using System.CodeDom.Compiler;
 

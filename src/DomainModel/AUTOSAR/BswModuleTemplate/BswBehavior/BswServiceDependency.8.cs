@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
   using System.Xml.Serialization;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.InterfaceLayer;
 
 /// <summary>
 /// A functional class representing a BswServiceDependency.

@@ -7,7 +7,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     /// The name that identifies a service dependency of a BSW module (IDENT of a
     /// BSW-SERVICE-DEPENDENCY).
     /// </summary>
-    public class BswServiceDependencyIdent : Referrable, IBswServiceDependencyIdent
+    public class BswServiceDependencyIdent : Identifiable, IBswServiceDependencyIdent
     {
         public BswServiceDependencyIdent(BaseElement owner)
             : this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)

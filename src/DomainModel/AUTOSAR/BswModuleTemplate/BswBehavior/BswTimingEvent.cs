@@ -17,8 +17,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.EOCEventRefSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.SynchronizationPointConstraint.SynchronizationPointConstraintSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;

@@ -5,7 +5,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     /// <summary>
     /// The name that identifies a service dependency of a BSW module.
     /// </summary>
-    public interface IBswServiceDependencyIdent : IReferrable
+    public interface IBswServiceDependencyIdent : IIdentifiable
     {
     }
 }

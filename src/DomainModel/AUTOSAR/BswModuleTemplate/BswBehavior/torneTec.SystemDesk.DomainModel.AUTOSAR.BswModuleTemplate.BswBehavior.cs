@@ -1,6 +1,5 @@
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Services;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

@@ -14,8 +14,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Communication;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Messages;
 using torneTec.SystemDesk.DomainModel.EcuConfiguration.Messages;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterfaces;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

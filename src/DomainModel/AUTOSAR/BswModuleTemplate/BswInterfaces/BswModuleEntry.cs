@@ -21,7 +21,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
     using torneTec.SystemDesk.DomainModel.EcuConfiguration.Messages;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Collections;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;

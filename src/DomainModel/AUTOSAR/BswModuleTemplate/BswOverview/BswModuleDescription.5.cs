@@ -27,7 +27,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SoftwareCompon
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationMetaDecorationAttributes;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
 {

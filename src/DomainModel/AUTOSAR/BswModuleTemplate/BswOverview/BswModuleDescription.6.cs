@@ -21,7 +21,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SoftwareComponentDocumentation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ExceptionGuard;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;

@@ -3,13 +3,7 @@ using torneTec.SystemDesk.DomainModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.FlexrayTopology.EcuInstance;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Software;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareMapping;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Application;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Application.SoftwareSystems;
-using torneTec.SystemDesk.DomainModel.SoftwareSystems.CodeGeneration;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
 {
