@@ -80,6 +80,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             }
 
             InsertItem(element);
+            (element as ARObject)?.InitSplittableAfterCreation();
             if (configure)
             {
                 element.RunConfigure();

@@ -3,6 +3,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
     using System;
     using System.Collections;
     using System.Collections.Generic;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
     /// <summary>
@@ -82,6 +83,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
             TC element = create();
             Replace(element);
+            (element as ARObject)?.InitSplittableAfterCreation();
             if (configure)
             {
                 element.RunConfigure();
