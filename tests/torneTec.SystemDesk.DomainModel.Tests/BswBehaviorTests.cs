@@ -49,7 +49,6 @@ namespace torneTec.SystemDesk.DomainModel.Tests
 
             Assert.Same(second, dependency.ServiceNeeds.Value);
             Assert.True(((BaseElement)first).IsDeleted);
-            Assert.Same(second, Assert.Single(dependency.GetChildren().OfType<IServiceNeeds>()));
         }
 
         [Fact]

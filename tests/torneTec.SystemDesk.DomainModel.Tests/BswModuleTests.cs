@@ -17,6 +17,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using Xunit;
 
@@ -108,6 +109,11 @@ namespace torneTec.SystemDesk.DomainModel.Tests
 
             Assert.True(server.CheckIsCompatible(client, messages));
             Assert.True(server.CheckIsCompatible(server, null));
+            server.Arguments.AddNew().Direction.Set(ArgumentDirectionEnum.IN);
+            client.Arguments.AddNew().Direction.Set(ArgumentDirectionEnum.OUT);
+            Assert.False(server.CheckIsCompatible(client, null));
+            client.Arguments.Single().Direction.Set(ArgumentDirectionEnum.IN);
+            Assert.True(server.CheckIsCompatible(client, null));
             client.ServiceId.Set(3);
             Assert.False(server.CheckIsCompatible(client, null));
             Assert.Empty(messages);
@@ -160,9 +166,12 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             modeMap.ImplementationDataTypeRef.Set(modeType);
             behavior.DataTypeMappingRefs.Add(mappings);
             behavior.ArTypedPerInstanceMemorys.AddNew().TypeTref.Set(memoryType);
+            behavior.PerInstanceParameters.AddNew().TypeTref.Set(applicationType);
             module.RequiredDatas.AddNew().TypeTref.Set(applicationType);
             module.ProvidedModeGroups.AddNew().TypeTref.Set(modeGroup);
             var entry = (BswModuleEntry)package.Elements.AddNewBswModuleEntry();
+            IImplementationDataType elementType = package.Elements.AddNewImplementationDataType();
+            argumentType.SubElements.AddNew().SwDataDefProps.SetNew().SwDataDefPropsVariants.AddNew().ImplementationDataTypeRef.Set(elementType);
             entry.Arguments.AddNew().SwDataDefProps.SetNew().SwDataDefPropsVariants.AddNew().ImplementationDataTypeRef.Set(argumentType);
             module.ImplementedEntrys.AddNew().BswModuleEntryRef.Set(entry);
             var behaviorSet = new HashSet<IAbstractImplementationDataType>();
@@ -171,8 +180,8 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             behavior.GatherUsedIdts(behaviorSet);
             module.GatherUsedIdts(moduleSet);
 
-            Assert.Equal(new[] { memoryType }, behaviorSet);
-            Assert.Equal(new HashSet<IAbstractImplementationDataType> { memoryType, dataType, modeType, argumentType }, moduleSet);
+            Assert.Equal(new HashSet<IAbstractImplementationDataType> { memoryType, dataType }, behaviorSet);
+            Assert.Equal(new HashSet<IAbstractImplementationDataType> { memoryType, dataType, modeType, argumentType, elementType }, moduleSet);
         }
 
         [Fact]
