@@ -116,14 +116,14 @@ namespace torneTec.SystemDesk.DomainModel.Tests
                 Assert.True(kind.CheckCreate());
                 object created = kind.Create();
                 Assert.IsAssignableFrom(kind.Type, created);
-                Assert.Same(kinds(kind), ((BaseElement)created).Owner);
+                Assert.Same(OwnerOf(kind), ((BaseElement)created).Owner);
             }
 
             Assert.Equal(12, behavior.Events.Count);
             ((BaseElement)behavior).Delete();
             Assert.All(events.Concat(needs), kind => Assert.False(kind.CheckCreate()));
 
-            BaseElement kinds(ICreationDelegate kind) => callPoints.Contains(kind) ? entity : needs.Contains(kind) ? dependency : behavior;
+            BaseElement OwnerOf(ICreationDelegate kind) => callPoints.Contains(kind) ? entity : needs.Contains(kind) ? dependency : behavior;
         }
 
         private static BswInternalBehavior NewBehavior(out BswModuleDescription module)
