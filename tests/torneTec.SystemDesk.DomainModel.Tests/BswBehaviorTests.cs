@@ -108,7 +108,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             List<ICreationDelegate> events = ((ListDescriptor<IBswEvent, BswEvent>)behavior.Events).CreateableTypes.ToList();
             List<ICreationDelegate> entities = ((ListDescriptor<IBswModuleEntity, BswModuleEntity>)behavior.Entitys).CreateableTypes.ToList();
             List<ICreationDelegate> callPoints = ((ListDescriptor<IBswModuleCallPoint, BswModuleCallPoint>)entity.CallPoints).CreateableTypes.ToList();
-            List<ICreationDelegate> needs = dependency.ServiceNeeds.ToList();
+            List<ICreationDelegate> needs = ((PropertyDescriptor<IServiceNeeds, ServiceNeeds>)dependency.ServiceNeeds).CreateableTypes.ToList();
 
             Assert.Equal(new[] { 12, 3, 4, 61 }, new[] { events, entities, callPoints, needs }.Select(kinds => kinds.Select(kind => kind.Type).Distinct().Count()));
             foreach (ICreationDelegate kind in events.Concat(entities).Concat(callPoints).Concat(needs))
