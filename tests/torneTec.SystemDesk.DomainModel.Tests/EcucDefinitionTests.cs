@@ -10,6 +10,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using torneTec.SystemDesk.DomainModel.SoftwareSystems.AUTOSAR.ARRoot;
@@ -35,6 +36,22 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Same(general, sub.Owner);
             Assert.Equal("EcucIntegerParamDef", timeout.ShortName.Value);
             Assert.NotEqual(timeout.ShortName.Value, size.ShortName.Value);
+        }
+
+        [Fact]
+        public void CreateableTypes_CreateEveryContainerParameterAndReferenceKind()
+        {
+            var module = (EcucModuleDef)TestModel.NewPackage().Elements.AddNewEcucModuleDef();
+            var policy = (EcucDestinationUriPolicy)new EcucDestinationUriDef("CanIfUri", TestModel.NewPackage()).DestinationUriPolicy.SetNew();
+
+            AssertCreatesEveryKind<IEcucContainerDef, EcucContainerDef>(module.Containers, module, 2);
+            var container = (EcucParamConfContainerDef)module.Containers.OfType<EcucParamConfContainerDef>().Single();
+            AssertCreatesEveryKind<IEcucContainerDef, EcucContainerDef>(container.SubContainers, container, 2);
+            AssertCreatesEveryKind<IEcucParameterDef, EcucParameterDef>(container.Parameters, container, 9);
+            AssertCreatesEveryKind<IEcucAbstractReferenceDef, EcucAbstractReferenceDef>(container.References, container, 5);
+            AssertCreatesEveryKind<IEcucContainerDef, EcucContainerDef>(policy.Containers, policy, 2);
+            AssertCreatesEveryKind<IEcucParameterDef, EcucParameterDef>(policy.Parameters, policy, 9);
+            AssertCreatesEveryKind<IEcucAbstractReferenceDef, EcucAbstractReferenceDef>(policy.References, policy, 5);
         }
 
         [Fact]
@@ -73,6 +90,21 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Same(policy, container.Owner);
             Assert.Same(policy, parameter.Owner);
             Assert.Same(policy, reference.Owner);
+        }
+
+        [Fact]
+        public void RefinedModuleDefRef_StaysAPathWhenTheModuleExists()
+        {
+            ARPackage package = TestModel.NewPackage();
+            var standard = (EcucModuleDef)package.Elements.AddNewEcucModuleDef();
+            standard.ShortName.Set("Can");
+            var vendor = (EcucModuleDef)package.Elements.AddNewEcucModuleDef();
+
+            Assert.True(vendor.RefinedModuleDefRef.TrySet("/Pkg/Can", "ECUC-MODULE-DEF", null));
+            Assert.Null(vendor.RefinedModuleDefRef.Value);
+            Assert.Equal("/Pkg/Can", vendor.RefinedModuleDefRef.AUTOSARReference.AbsolutePath());
+            vendor.RefinedModuleDefRef.Set(standard);
+            Assert.Same(standard, vendor.RefinedModuleDefRef.Value);
         }
 
         [Fact]
@@ -229,6 +261,22 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal("Tx", readContainer.ShortName.Value);
             Assert.Equal("On", ((EcucBooleanParamDef)readPolicy.Parameters.Single()).ShortName.Value);
             Assert.Equal("Dest", ((EcucUriReferenceDef)readPolicy.References.Single()).ShortName.Value);
+        }
+
+        private static void AssertCreatesEveryKind<TI, T>(object list, BaseElement owner, int kinds)
+            where T : BaseElement, TI
+        {
+            var descriptor = (ListDescriptor<TI, T>)list;
+            foreach (ICreationDelegate creation in descriptor.CreateableTypes)
+            {
+                Assert.True(creation.CheckCreate());
+                object created = creation.Create();
+                Assert.IsAssignableFrom(creation.Type, created);
+                Assert.Same(owner, ((BaseElement)created).Owner);
+            }
+
+            Assert.Equal(kinds, descriptor.Select(item => item.GetType()).Distinct().Count());
+            Assert.Equal(kinds, descriptor.Count);
         }
     }
 }

@@ -76,10 +76,14 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         {
             var manager = new WorkingDirectoryManager();
             ServiceProvider.RegisterService<IWorkingDirectoryManager>(manager);
-            var module = (EcucModuleConfigurationValues)TestModel.NewPackage().Elements.AddNewEcucModuleConfigurationValues();
+            ARPackage package = TestModel.NewPackage();
+            var module = (EcucModuleConfigurationValues)package.Elements.AddNewEcucModuleConfigurationValues();
             module.ShortName.Set("CanIf");
+            var configured = (EcucModuleConfigurationValues)package.Elements.AddNewEcucModuleConfigurationValues(true);
 
             Assert.Equal(manager.ModuleConfigurationWorkingDirectory, module.WorkingDirectory.Value);
+            Assert.Null(module.GetAdminDataValue("WorkingDirectory"));
+            Assert.Equal(manager.ModuleConfigurationWorkingDirectory, configured.GetAdminDataValue("WorkingDirectory"));
             module.WorkingDirectory.Set("%ApplicationProject%/Gen");
             Assert.Equal("%ApplicationProject%/Gen", module.WorkingDirectory.Value);
             Assert.Equal("%ApplicationProject%/Gen||Test|||CanIf||", module.ResolveWorkingDirectory());
