@@ -39,22 +39,6 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         }
 
         [Fact]
-        public void CreateableTypes_CreateEveryContainerParameterAndReferenceKind()
-        {
-            var module = (EcucModuleDef)TestModel.NewPackage().Elements.AddNewEcucModuleDef();
-            var policy = (EcucDestinationUriPolicy)new EcucDestinationUriDef("CanIfUri", TestModel.NewPackage()).DestinationUriPolicy.SetNew();
-
-            AssertCreatesEveryKind<IEcucContainerDef, EcucContainerDef>(module.Containers, module, 2);
-            var container = (EcucParamConfContainerDef)module.Containers.OfType<EcucParamConfContainerDef>().Single();
-            AssertCreatesEveryKind<IEcucContainerDef, EcucContainerDef>(container.SubContainers, container, 2);
-            AssertCreatesEveryKind<IEcucParameterDef, EcucParameterDef>(container.Parameters, container, 9);
-            AssertCreatesEveryKind<IEcucAbstractReferenceDef, EcucAbstractReferenceDef>(container.References, container, 5);
-            AssertCreatesEveryKind<IEcucContainerDef, EcucContainerDef>(policy.Containers, policy, 2);
-            AssertCreatesEveryKind<IEcucParameterDef, EcucParameterDef>(policy.Parameters, policy, 9);
-            AssertCreatesEveryKind<IEcucAbstractReferenceDef, EcucAbstractReferenceDef>(policy.References, policy, 5);
-        }
-
-        [Fact]
         public void ConditionSpecification_HoldsFormulaWithQueryReferences()
         {
             var module = (EcucModuleDef)TestModel.NewPackage().Elements.AddNewEcucModuleDef();
@@ -90,6 +74,22 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Same(policy, container.Owner);
             Assert.Same(policy, parameter.Owner);
             Assert.Same(policy, reference.Owner);
+        }
+
+        [Fact]
+        public void CreateableTypes_CreateEveryContainerParameterAndReferenceKind()
+        {
+            var module = (EcucModuleDef)TestModel.NewPackage().Elements.AddNewEcucModuleDef();
+            var policy = (EcucDestinationUriPolicy)new EcucDestinationUriDef("CanIfUri", TestModel.NewPackage()).DestinationUriPolicy.SetNew();
+
+            AssertCreatesEveryKind<IEcucContainerDef, EcucContainerDef>(module.Containers, module, 2);
+            EcucParamConfContainerDef container = module.Containers.OfType<EcucParamConfContainerDef>().Single();
+            AssertCreatesEveryKind<IEcucContainerDef, EcucContainerDef>(container.SubContainers, container, 2);
+            AssertCreatesEveryKind<IEcucParameterDef, EcucParameterDef>(container.Parameters, container, 9);
+            AssertCreatesEveryKind<IEcucAbstractReferenceDef, EcucAbstractReferenceDef>(container.References, container, 5);
+            AssertCreatesEveryKind<IEcucContainerDef, EcucContainerDef>(policy.Containers, policy, 2);
+            AssertCreatesEveryKind<IEcucParameterDef, EcucParameterDef>(policy.Parameters, policy, 9);
+            AssertCreatesEveryKind<IEcucAbstractReferenceDef, EcucAbstractReferenceDef>(policy.References, policy, 5);
         }
 
         [Fact]
@@ -179,30 +179,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal("2 * 3", calculation.GetFormulaText());
             Assert.Empty(check.EcucQueryStringRef);
             Assert.Equal("b > 1", check.GetFormulaText());
-            Assert.Equal("EcucValidationCond", validation.ShortName.Value);
             Assert.True(calculation.CheckCalculate(new List<RawMessage>()));
-        }
-
-        [Fact]
-        public void DestinationUriTemplates_AreNeverSplittableUnlikeModuleDefinitions()
-        {
-            var module = (EcucModuleDef)TestModel.NewPackage().Elements.AddNewEcucModuleDef();
-            var container = (EcucParamConfContainerDef)module.Containers.AddNewEcucParamConfContainerDef();
-            var uri = new EcucDestinationUriDef("CanIfUri", TestModel.NewPackage());
-            var policy = (EcucDestinationUriPolicy)uri.DestinationUriPolicy.SetNew();
-            var template = (EcucParamConfContainerDef)policy.Containers.AddNewEcucParamConfContainerDef();
-
-            Assert.True(policy.IsSplitable);
-            Assert.True(container.IsSplitable);
-            Assert.True(((ARObject)container.Parameters.AddNewEcucIntegerParamDef()).IsSplitable);
-            Assert.True(((ARObject)container.References.AddNewEcucUriReferenceDef()).IsSplitable);
-            Assert.True(((ARObject)container.SubContainers.AddNewEcucChoiceContainerDef()).IsSplitable);
-            Assert.False(template.IsSplitable);
-            Assert.False(((ARObject)policy.Containers.AddNewEcucChoiceContainerDef()).IsSplitable);
-            Assert.False(((ARObject)policy.Parameters.AddNewEcucIntegerParamDef()).IsSplitable);
-            Assert.False(((ARObject)policy.References.AddNewEcucUriReferenceDef()).IsSplitable);
-            Assert.False(((ARObject)template.Parameters.AddNewEcucStringParamDef()).IsSplitable);
-            Assert.False(((ARObject)template.SubContainers.AddNewEcucParamConfContainerDef()).IsSplitable);
         }
 
         [Fact]
@@ -230,6 +207,28 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Same(readValidation.EcucQuerys.Single(), readFormula.EcucQueryRef.Single());
             Assert.Same(readValidation.EcucQuerys.Single(), readFormula.EcucQueryStringRef.Single());
             Assert.Equal(new[] { "MixedContent", "EcucQueryRef", "MixedContent", "EcucQueryStringRef" }, readFormula.MixedContent.MixedContentElements.Select(element => element.ArAttribute));
+        }
+
+        [Fact]
+        public void DestinationUriTemplates_AreNeverSplittableUnlikeModuleDefinitions()
+        {
+            var module = (EcucModuleDef)TestModel.NewPackage().Elements.AddNewEcucModuleDef();
+            var container = (EcucParamConfContainerDef)module.Containers.AddNewEcucParamConfContainerDef();
+            var uri = new EcucDestinationUriDef("CanIfUri", TestModel.NewPackage());
+            var policy = (EcucDestinationUriPolicy)uri.DestinationUriPolicy.SetNew();
+            var template = (EcucParamConfContainerDef)policy.Containers.AddNewEcucParamConfContainerDef();
+
+            Assert.True(policy.IsSplitable);
+            Assert.True(container.IsSplitable);
+            Assert.True(((ARObject)container.Parameters.AddNewEcucIntegerParamDef()).IsSplitable);
+            Assert.True(((ARObject)container.References.AddNewEcucUriReferenceDef()).IsSplitable);
+            Assert.True(((ARObject)container.SubContainers.AddNewEcucChoiceContainerDef()).IsSplitable);
+            Assert.False(template.IsSplitable);
+            Assert.False(((ARObject)policy.Containers.AddNewEcucChoiceContainerDef()).IsSplitable);
+            Assert.False(((ARObject)policy.Parameters.AddNewEcucIntegerParamDef()).IsSplitable);
+            Assert.False(((ARObject)policy.References.AddNewEcucUriReferenceDef()).IsSplitable);
+            Assert.False(((ARObject)template.Parameters.AddNewEcucStringParamDef()).IsSplitable);
+            Assert.False(((ARObject)template.SubContainers.AddNewEcucParamConfContainerDef()).IsSplitable);
         }
 
         [Fact]

@@ -48,30 +48,6 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         }
 
         [Fact]
-        public void ReadableSplitKeys_JoinDefinitionNameShortNameAndVariantLabel()
-        {
-            EcucModuleConfigurationValues module = NewModule(TestModel.NewRoot());
-            var container = (EcucContainerValue)module.Containers.AddNew();
-            container.ShortName.Set("General");
-            container.DefinitionRef.TrySet("/Defs/Can/CanGeneral", "ECUC-PARAM-CONF-CONTAINER-DEF", null);
-            container.VariationPoint.SetNew().ShortLabel.Set("V1");
-            var undefined = (EcucContainerValue)container.SubContainers.AddNew();
-            undefined.ShortName.Set("Sub");
-            var parameter = (EcucTextualParamValue)container.ParameterValues.AddNewEcucTextualParamValue();
-            parameter.DefinitionRef.TrySet("CanGeneral/CanName", "ECUC-STRING-PARAM-DEF", "/Defs/Can");
-            parameter.VariationPoint.SetNew().ShortLabel.Set("V2");
-            var unlabeled = (EcucAddInfoParamValue)container.ParameterValues.AddNewEcucAddInfoParamValue();
-            var reference = (EcucInstanceReferenceValue)container.ReferenceValues.AddNewEcucInstanceReferenceValue();
-            reference.VariationPoint.SetNew().ShortLabel.Set("V3");
-
-            Assert.Equal("CanGeneral,General,V1", container.ReadableSplitKey.Value);
-            Assert.Equal("Sub", undefined.ReadableSplitKey.Value);
-            Assert.Equal("CanName,V2", parameter.ReadableSplitKey.Value);
-            Assert.Equal(string.Empty, unlabeled.ReadableSplitKey.Value);
-            Assert.Equal("V3", reference.ReadableSplitKey.Value);
-        }
-
-        [Fact]
         public void WorkingDirectory_DefaultsToManagerValueAndResolvesThroughIt()
         {
             var manager = new WorkingDirectoryManager();
@@ -106,6 +82,44 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.True(collection.EventMappingDeleteInvalidMappings.Value);
             Assert.Equal(3, collection.EventMappingDefaultPriority.Value);
             Assert.Equal("3", collection.GetAdminDataValue("EventMappingDefaultPriority"));
+        }
+
+        [Fact]
+        public void ReadableSplitKeys_JoinDefinitionNameShortNameAndVariantLabel()
+        {
+            EcucModuleConfigurationValues module = NewModule(TestModel.NewRoot());
+            var container = (EcucContainerValue)module.Containers.AddNew();
+            container.ShortName.Set("General");
+            container.DefinitionRef.TrySet("/Defs/Can/CanGeneral", "ECUC-PARAM-CONF-CONTAINER-DEF", null);
+            container.VariationPoint.SetNew().ShortLabel.Set("V1");
+            var undefined = (EcucContainerValue)container.SubContainers.AddNew();
+            undefined.ShortName.Set("Sub");
+            var parameter = (EcucTextualParamValue)container.ParameterValues.AddNewEcucTextualParamValue();
+            parameter.DefinitionRef.TrySet("CanGeneral/CanName", "ECUC-STRING-PARAM-DEF", "/Defs/Can");
+            parameter.VariationPoint.SetNew().ShortLabel.Set("V2");
+            var unlabeled = (EcucAddInfoParamValue)container.ParameterValues.AddNewEcucAddInfoParamValue();
+            var reference = (EcucInstanceReferenceValue)container.ReferenceValues.AddNewEcucInstanceReferenceValue();
+            reference.VariationPoint.SetNew().ShortLabel.Set("V3");
+
+            Assert.Equal("CanGeneral,General,V1", container.ReadableSplitKey.Value);
+            Assert.Equal("Sub", undefined.ReadableSplitKey.Value);
+            Assert.Equal("CanName,V2", parameter.ReadableSplitKey.Value);
+            Assert.Equal(string.Empty, unlabeled.ReadableSplitKey.Value);
+            Assert.Equal("V3", reference.ReadableSplitKey.Value);
+        }
+
+        [Fact]
+        public void EcucDefEdition_TakesOnlyVersionNumbers()
+        {
+            EcucModuleConfigurationValues module = NewModule(TestModel.NewRoot());
+
+            Assert.False(module.EcucDefEdition.TrySet("4.2"));
+            Assert.False(module.EcucDefEdition.TrySet("4.2.0x"));
+            Assert.False(module.EcucDefEdition.TrySet("R4.2.0"));
+            Assert.Throws<ArgumentException>(() => module.EcucDefEdition.Set("4.2.a"));
+            module.EcucDefEdition.Set("4.2.0");
+            module.EcucDefEdition.Set("10.20.30_rev;2");
+            Assert.Equal("10.20.30_rev;2", module.EcucDefEdition.Value);
         }
 
         [Fact]
