@@ -1,5 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
+    using System;
     using System.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -31,6 +32,8 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal(new IEcucContainerValue[] { source, target }, module.Containers);
             Assert.Equal(new IEcucContainerValue[] { subCopy, copy }, target.SubContainers);
             Assert.Same(target, copy.Owner);
+            Assert.NotEqual("General", copy.ShortName.Value);
+            Assert.Equal("General", subCopy.ShortName.Value);
             Assert.Equal("5", ((IEcucNumericalParamValue)copy.ParameterValues.Single()).Value.Value);
             Assert.Single(subCopy.ReferenceValues);
             Assert.Empty(source.ParameterValues);
@@ -56,6 +59,24 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         }
 
         [Fact]
+        public void MoveContainerTo_OtherRefusals()
+        {
+            EcucModuleConfigurationValues module = NewModule();
+            var top = (EcucContainerValue)module.Containers.AddNew();
+            var sub = (EcucContainerValue)top.SubContainers.AddNew();
+            var sibling = (EcucContainerValue)module.Containers.AddNew();
+            EcucContainerValue foreign = (EcucContainerValue)NewModule().Containers.AddNew();
+
+            Assert.ThrowsAny<InvalidOperationException>(() => module.MoveContainerTo(top, sub));
+            Assert.Equal(1013, module.CheckMoveContainerTo(sub, sibling).Message.MessageId);
+            Assert.Equal(1013, sibling.CheckMoveContainerTo(sub, sibling).Message.MessageId);
+            Assert.False(top.CheckMoveContainerTo(sub, foreign));
+            Assert.Equal(new IEcucContainerValue[] { top, sibling }, module.Containers);
+            Assert.Same(module, top.Owner);
+            Assert.Equal(new IEcucContainerValue[] { sub }, top.SubContainers);
+        }
+
+        [Fact]
         public void SortValuesAccordingToAutosarSpecification_OrdersByDefinitionIndexAndName()
         {
             EcucModuleConfigurationValues module = NewModule();
@@ -66,6 +87,10 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             IEcucTextualParamValue second = AddText(a1, "/Defs/Can/CanA/P", "b");
             IEcucTextualParamValue first = AddText(a1, "/Defs/Can/CanA/P", "a");
             IEcucTextualParamValue other = AddText(a1, "/Defs/Can/CanA/O", "z");
+            IEcucTextualParamValue indexed = AddText(a1, "/Defs/Can/CanA/P", "c");
+            indexed.Index.Set(0);
+            IEcucReferenceValue toB = AddReference(a1, "/x/B");
+            IEcucReferenceValue toA = AddReference(a1, "/x/A");
             var inner2 = (EcucContainerValue)a1.SubContainers.AddNew();
             inner2.ShortName.Set("S2");
             var inner1 = (EcucContainerValue)a1.SubContainers.AddNew();
@@ -74,7 +99,8 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             module.SortValuesAccordingToAutosarSpecification();
 
             Assert.Equal(new IEcucContainerValue[] { a1, a2, aNone, b }, module.Containers);
-            Assert.Equal(new IEcucParameterValue[] { other, first, second }, a1.ParameterValues);
+            Assert.Equal(new IEcucParameterValue[] { other, indexed, first, second }, a1.ParameterValues);
+            Assert.Equal(new IEcucAbstractReferenceValue[] { toA, toB }, a1.ReferenceValues);
             Assert.Equal(new IEcucContainerValue[] { inner1, inner2 }, a1.SubContainers);
         }
 
@@ -91,6 +117,14 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             container.ShortName.Set(name);
             container.Index.Set(index);
             return container;
+        }
+
+        private static IEcucReferenceValue AddReference(EcucContainerValue container, string target)
+        {
+            IEcucReferenceValue reference = container.ReferenceValues.AddNewEcucReferenceValue();
+            reference.DefinitionRef.Set(null, "/Defs/Can/CanA/R", "ECUC-REFERENCE-DEF", null, null);
+            reference.ValueRef.Set(null, target, "ECUC-CONTAINER-VALUE", null, null);
+            return reference;
         }
 
         private static IEcucTextualParamValue AddText(EcucContainerValue container, string definition, string value)

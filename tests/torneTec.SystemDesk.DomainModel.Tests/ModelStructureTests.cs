@@ -1,5 +1,7 @@
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
     using System.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplementation;
@@ -8,8 +10,11 @@ namespace torneTec.SystemDesk.DomainModel.Tests
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.SoftwareSystems.AUTOSAR.ARRoot;
     using Xunit;
 
     /// <summary>
@@ -37,6 +42,30 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         }
 
         [Fact]
+        public void Implementations_KeepToRootOfBehaviorAndTellChanges()
+        {
+            ARPackage package = TestModel.NewPackage();
+            var module = (BswModuleDescription)package.Elements.AddNewBswModuleDescription();
+            var behavior = (BswInternalBehavior)module.InternalBehaviors.AddNew();
+            var otherRoot = (AutosarRoot)behavior.GetProject().AutosarRoots.AddNewAutosarRoot();
+            IBswImplementation foreign = otherRoot.ArPackages.AddNew().Elements.AddNewBswImplementation();
+            foreign.BehaviorRef.Set(behavior);
+            var changes = new List<NotifyCollectionChangedEventArgs>();
+            ((INotifyCollectionChanged)behavior.Implementations).CollectionChanged += (sender, e) => changes.Add(e);
+
+            var implementation = (BswImplementation)package.Elements.AddNewBswImplementation();
+            implementation.BehaviorRef.Set(behavior);
+            Assert.Equal(new IBswImplementation[] { implementation }, behavior.Implementations);
+            implementation.BehaviorRef.Clear();
+            implementation.BehaviorRef.Set(behavior);
+            implementation.Delete();
+
+            Assert.Empty(behavior.Implementations);
+            Assert.Equal(new[] { NotifyCollectionChangedAction.Add, NotifyCollectionChangedAction.Remove, NotifyCollectionChangedAction.Add, NotifyCollectionChangedAction.Remove }, changes.Select(e => e.Action));
+            Assert.All(changes, e => Assert.Same(implementation, (e.NewItems ?? e.OldItems)[0]));
+        }
+
+        [Fact]
         public void GetDeletionDependencies_NameTheDependents()
         {
             ARPackage package = TestModel.NewPackage();
@@ -59,6 +88,26 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal(new IBaseElement[] { mapping }, implementation.GetDeletionDependencies());
             Assert.Equal(new IBaseElement[] { conditional, configuration }, collection.GetDeletionDependencies());
             Assert.Equal(new IBaseElement[] { implementation, module, conditional }, configuration.GetDeletionDependencies());
+        }
+
+        [Fact]
+        public void GetDeletionDependencies_OfModuleConfiguration_SkipsWhatOthersUse()
+        {
+            ARPackage package = TestModel.NewPackage();
+            IBswImplementation implementation = package.Elements.AddNewBswImplementation();
+            var configuration = (EcucModuleConfigurationValues)package.Elements.AddNewEcucModuleConfigurationValues();
+            var other = (EcucModuleConfigurationValues)package.Elements.AddNewEcucModuleConfigurationValues();
+            IEcucModuleConfigurationValues inactive = package.Elements.AddNewEcucModuleConfigurationValues();
+            configuration.ModuleDescriptionRef.Set(implementation);
+            other.ModuleDescriptionRef.Set(implementation);
+            IBuildActionManifest shared = package.Elements.AddNewBuildActionManifest();
+            IBuildActionManifest own = package.Elements.AddNewBuildActionManifest();
+            configuration.BuildActionManifests.Add(shared);
+            configuration.BuildActionManifests.Add(own);
+            other.BuildActionManifests.Add(shared);
+            configuration.InactiveModuleConfigurations.Add(inactive);
+
+            Assert.Equal(new IBaseElement[] { own, inactive }, configuration.GetDeletionDependencies());
         }
 
         [Fact]
@@ -95,6 +144,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             entity.ImplementedEntryRef.Set(entry);
             var timingEvent = (BswEvent)behavior.Events.AddNewBswTimingEvent();
             timingEvent.StartsOnEventRef.Set(entity);
+            entity.AutosarProjectFileRefs.Add(new AutosarProjectFile("Bsw.arxml"));
 
             var copy = (BswModuleDescription)BaseElement.DeepCopy(module, package, new CopyProtocol());
 
@@ -109,6 +159,21 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Same(entityCopy, eventCopy.StartsOnEventRef.Value);
             Assert.Same(entity, timingEvent.StartsOnEventRef.Value);
             Assert.Same(entry, entityCopy.ImplementedEntryRef.Value);
+            Assert.Empty(entityCopy.AutosarProjectFileRefs);
+            Assert.Single(entity.AutosarProjectFileRefs);
+        }
+
+        [Fact]
+        public void DeepCopy_CopiesValueLists()
+        {
+            ARPackage package = TestModel.NewPackage();
+            var definition = (EcucModuleDef)package.Elements.AddNewEcucModuleDef();
+            definition.SupportedConfigVariants.Add(EcucConfigurationVariantEnum.VARIANT_PRE_COMPILE);
+            definition.SupportedConfigVariants.Add(EcucConfigurationVariantEnum.VARIANT_POST_BUILD);
+
+            var copy = (EcucModuleDef)BaseElement.DeepCopy(definition, package, new CopyProtocol());
+
+            Assert.Equal(new[] { EcucConfigurationVariantEnum.VARIANT_PRE_COMPILE, EcucConfigurationVariantEnum.VARIANT_POST_BUILD }, copy.SupportedConfigVariants);
         }
     }
 }

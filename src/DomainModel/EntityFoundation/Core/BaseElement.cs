@@ -103,7 +103,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 
         /// <summary>
         /// Deletes this element and everything it owns, detaches it from its owner and releases
-        /// the references that point into the deleted elements.
+        /// the references that point into the deleted elements; the deleted elements' own
+        /// references keep only their paths.
         /// </summary>
         public void Delete()
         {
@@ -226,6 +227,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 
             IOwningDescriptor holder = owner?.descriptors.OfType<IOwningDescriptor>().FirstOrDefault(descriptor => descriptor.OwnedElements.Contains(this));
             holder?.DetachOwnedElement(this);
+            foreach (AutosarReference reference in descriptors.OfType<IReferenceDescriptor>().SelectMany(descriptor => descriptor.References).Where(reference => reference.BoundTarget != null).ToList())
+            {
+                reference.KeepPathOnly();
+            }
+
             IsDeleted = true;
             OnPropertyChanged(nameof(IsDeleted));
         }

@@ -126,7 +126,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             }
 
             var destination = (ListDescriptor<TI, T>)target;
-            BaseElement.EvaluateResultForException(destination.CheckOwnerIsWriteable() && destination.CheckNotFull());
+            BaseElement.EvaluateResultForException(destination.CheckOwnerIsWriteable() && destination.CheckNotFull() && CheckNotIntoItself(element, destination.Owner));
             BaseElement.EvaluateResultForException(element.TrySetOwner(destination.Owner));
             RemoveItem(item);
             destination.InsertItem(item);
@@ -163,6 +163,19 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             {
                 copy.InsertItem((T)BaseElement.CopyTree((BaseElement)(object)item, copy.Owner, copyProtocol, copies));
             }
+        }
+
+        private static ElementCheckResult CheckNotIntoItself(BaseElement element, BaseElement newOwner)
+        {
+            for (BaseElement owner = newOwner; owner != null; owner = owner.Owner)
+            {
+                if (owner == element)
+                {
+                    return ElementCheckResult.Fail("An element cannot be moved into itself or one of its descendants.");
+                }
+            }
+
+            return ElementCheckResult.Empty;
         }
 
         private ElementCheckResult CheckNotFull()

@@ -1,12 +1,13 @@
 namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 {
     using System;
+    using System.Collections.Generic;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
     /// <summary>
     /// A list of plain values; a text value must stay within the list's maximum length.
     /// </summary>
-    public class PrimitiveListDescriptor<T> : ValueListDescriptor<T>, IPrimitiveListDescriptor<T>
+    public class PrimitiveListDescriptor<T> : ValueListDescriptor<T>, IPrimitiveListDescriptor<T>, ICopyableDescriptor
     {
         public bool IsDataContractItem { get; private set; }
 
@@ -56,6 +57,15 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             }
 
             return result;
+        }
+
+        void ICopyableDescriptor.CopyTo(BaseDescriptor target, ICopyProtocol copyProtocol, List<BaseElement> copies)
+        {
+            var copy = (PrimitiveListDescriptor<T>)target;
+            foreach (T item in Items)
+            {
+                copy.InsertItem(item);
+            }
         }
     }
 }
