@@ -2,9 +2,11 @@ namespace torneTec.SystemDesk.DomainModel.Tests
 {
     using System;
     using System.Linq;
+    using System.Xml.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions;
+    using torneTec.SystemDesk.DomainModel.SoftwareSystems.AUTOSAR.ARRoot;
     using Xunit;
 
     /// <summary>
@@ -41,6 +43,26 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal(new IEcucParameterValue[] { parameter }, target.ParameterValues);
             Assert.Same(target, ((EcucNumericalParamValue)parameter).Owner);
             Assert.Equal(new IEcucAbstractReferenceValue[] { reference }, target.ReferenceValues);
+        }
+
+        [Fact]
+        public void AddContainerCopy_OfReadContainer_PointsInnerReferenceToTheCopy()
+        {
+            XNamespace ns = AutosarRoot.AutosarNamespace;
+            var autosar = new XElement(ns + "AUTOSAR", new XElement(ns + "AR-PACKAGES", new XElement(ns + "AR-PACKAGE",
+                new XElement(ns + "SHORT-NAME", "P"),
+                new XElement(ns + "ELEMENTS", new XElement(ns + "ECUC-MODULE-CONFIGURATION-VALUES",
+                    new XElement(ns + "SHORT-NAME", "M"),
+                    new XElement(ns + "CONTAINERS", new XElement(ns + "ECUC-CONTAINER-VALUE",
+                        new XElement(ns + "SHORT-NAME", "C"),
+                        new XElement(ns + "REFERENCE-VALUES", new XElement(ns + "ECUC-REFERENCE-VALUE",
+                            new XElement(ns + "VALUE-REF", new XAttribute("DEST", "ECUC-CONTAINER-VALUE"), "/P/M/C"))))))))));
+            var package = (ARPackage)TestModel.Read(autosar).ArPackages.Single();
+            var module = (EcucModuleConfigurationValues)package.Elements.Single();
+
+            var copy = (EcucContainerValue)module.AddContainerCopy(module.Containers.Single());
+
+            Assert.Same(copy, ((IEcucReferenceValue)copy.ReferenceValues.Single()).ValueRef.Value);
         }
 
         [Fact]

@@ -121,11 +121,15 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             SetTarget(null);
         }
 
+        /// <summary>
+        /// Takes over another reference; its path is resolved first where allowed, so that a deep
+        /// copy can point a reference into the copied elements to their copies.
+        /// </summary>
         internal void CopyFrom(AutosarReference source)
         {
             KeyOrder = source.KeyOrder;
             Id = source.Id;
-            if (source.target != null)
+            if (source.Target != null)
             {
                 SetTarget(source.target);
             }
