@@ -60,6 +60,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             implementation.BehaviorRef.Set(behavior);
             implementation.Delete();
 
+            Assert.Null(implementation.BehaviorRef.Value);
             Assert.Empty(behavior.Implementations);
             Assert.Equal(new[] { NotifyCollectionChangedAction.Add, NotifyCollectionChangedAction.Remove, NotifyCollectionChangedAction.Add, NotifyCollectionChangedAction.Remove }, changes.Select(e => e.Action));
             Assert.All(changes, e => Assert.Same(implementation, (e.NewItems ?? e.OldItems)[0]));

@@ -23,13 +23,14 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         }
 
         /// <summary>
-        /// Gets the target, resolving the path first where the descriptor allows it.
+        /// Gets the target, resolving the path first where the descriptor allows it; a deleted
+        /// element's references are not resolved.
         /// </summary>
         public BaseElement Target
         {
             get
             {
-                if (target == null && !string.IsNullOrEmpty(path) && !NeverResolve)
+                if (target == null && !string.IsNullOrEmpty(path) && !NeverResolve && descriptor.Owner?.IsDeleted != true)
                 {
                     BaseElement found = ReferenceTracker.Resolve(descriptor.Owner, AbsolutePath());
                     if (found != null && !found.IsDeleted && acceptsTarget(found))
