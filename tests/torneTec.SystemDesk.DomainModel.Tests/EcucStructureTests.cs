@@ -46,59 +46,6 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         }
 
         [Fact]
-        public void AddContainerCopy_OfReadContainer_PointsInnerReferenceToTheCopy()
-        {
-            XNamespace ns = AutosarRoot.AutosarNamespace;
-            var autosar = new XElement(ns + "AUTOSAR", new XElement(ns + "AR-PACKAGES", new XElement(ns + "AR-PACKAGE",
-                new XElement(ns + "SHORT-NAME", "P"),
-                new XElement(ns + "ELEMENTS", new XElement(ns + "ECUC-MODULE-CONFIGURATION-VALUES",
-                    new XElement(ns + "SHORT-NAME", "M"),
-                    new XElement(ns + "CONTAINERS", new XElement(ns + "ECUC-CONTAINER-VALUE",
-                        new XElement(ns + "SHORT-NAME", "C"),
-                        new XElement(ns + "REFERENCE-VALUES", new XElement(ns + "ECUC-REFERENCE-VALUE",
-                            new XElement(ns + "VALUE-REF", new XAttribute("DEST", "ECUC-CONTAINER-VALUE"), "/P/M/C"))))))))));
-            var package = (ARPackage)TestModel.Read(autosar).ArPackages.Single();
-            var module = (EcucModuleConfigurationValues)package.Elements.Single();
-
-            var copy = (EcucContainerValue)module.AddContainerCopy(module.Containers.Single());
-
-            Assert.Same(copy, ((IEcucReferenceValue)copy.ReferenceValues.Single()).ValueRef.Value);
-        }
-
-        [Fact]
-        public void MoveContainerTo_IntoItselfOrDescendant_IsRefused()
-        {
-            EcucModuleConfigurationValues module = NewModule();
-            var top = (EcucContainerValue)module.Containers.AddNew();
-            var moved = (EcucContainerValue)top.SubContainers.AddNew();
-            var below = (EcucContainerValue)moved.SubContainers.AddNew();
-
-            Assert.Equal(1013, top.CheckMoveContainerTo(moved, below).Message.MessageId);
-            Assert.Equal(1013, top.CheckMoveContainerTo(moved, moved).Message.MessageId);
-            Assert.Throws<CannotMoveElementToDestinationlistException>(() => top.MoveContainerTo(moved, below));
-            Assert.Same(top, moved.Owner);
-            Assert.Equal(new IEcucContainerValue[] { moved }, top.SubContainers);
-        }
-
-        [Fact]
-        public void MoveContainerTo_OtherRefusals()
-        {
-            EcucModuleConfigurationValues module = NewModule();
-            var top = (EcucContainerValue)module.Containers.AddNew();
-            var sub = (EcucContainerValue)top.SubContainers.AddNew();
-            var sibling = (EcucContainerValue)module.Containers.AddNew();
-            EcucContainerValue foreign = (EcucContainerValue)NewModule().Containers.AddNew();
-
-            Assert.ThrowsAny<InvalidOperationException>(() => module.MoveContainerTo(top, sub));
-            Assert.Equal(1013, module.CheckMoveContainerTo(sub, sibling).Message.MessageId);
-            Assert.Equal(1013, sibling.CheckMoveContainerTo(sub, sibling).Message.MessageId);
-            Assert.False(top.CheckMoveContainerTo(sub, foreign));
-            Assert.Equal(new IEcucContainerValue[] { top, sibling }, module.Containers);
-            Assert.Same(module, top.Owner);
-            Assert.Equal(new IEcucContainerValue[] { sub }, top.SubContainers);
-        }
-
-        [Fact]
         public void SortValuesAccordingToAutosarSpecification_OrdersByDefinitionIndexAndName()
         {
             EcucModuleConfigurationValues module = NewModule();
@@ -124,6 +71,59 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal(new IEcucParameterValue[] { other, indexed, first, second }, a1.ParameterValues);
             Assert.Equal(new IEcucAbstractReferenceValue[] { toA, toB }, a1.ReferenceValues);
             Assert.Equal(new IEcucContainerValue[] { inner1, inner2 }, a1.SubContainers);
+        }
+
+        [Fact]
+        public void MoveContainerTo_IntoItselfOrDescendant_IsRefused()
+        {
+            EcucModuleConfigurationValues module = NewModule();
+            var top = (EcucContainerValue)module.Containers.AddNew();
+            var moved = (EcucContainerValue)top.SubContainers.AddNew();
+            var below = (EcucContainerValue)moved.SubContainers.AddNew();
+
+            Assert.Equal(1013, top.CheckMoveContainerTo(moved, below).Message.MessageId);
+            Assert.Equal(1013, top.CheckMoveContainerTo(moved, moved).Message.MessageId);
+            Assert.Throws<CannotMoveElementToDestinationlistException>(() => top.MoveContainerTo(moved, below));
+            Assert.Same(top, moved.Owner);
+            Assert.Equal(new IEcucContainerValue[] { moved }, top.SubContainers);
+        }
+
+        [Fact]
+        public void MoveContainerTo_OtherRefusals()
+        {
+            EcucModuleConfigurationValues module = NewModule();
+            var top = (EcucContainerValue)module.Containers.AddNew();
+            var sub = (EcucContainerValue)top.SubContainers.AddNew();
+            var sibling = (EcucContainerValue)module.Containers.AddNew();
+            var foreign = (EcucContainerValue)NewModule().Containers.AddNew();
+
+            Assert.ThrowsAny<InvalidOperationException>(() => module.MoveContainerTo(top, sub));
+            Assert.Equal(1013, module.CheckMoveContainerTo(sub, sibling).Message.MessageId);
+            Assert.Equal(1013, sibling.CheckMoveContainerTo(sub, sibling).Message.MessageId);
+            Assert.False(top.CheckMoveContainerTo(sub, foreign));
+            Assert.Equal(new IEcucContainerValue[] { top, sibling }, module.Containers);
+            Assert.Same(module, top.Owner);
+            Assert.Equal(new IEcucContainerValue[] { sub }, top.SubContainers);
+        }
+
+        [Fact]
+        public void AddContainerCopy_OfReadContainer_PointsInnerReferenceToTheCopy()
+        {
+            XNamespace ns = AutosarRoot.AutosarNamespace;
+            var autosar = new XElement(ns + "AUTOSAR", new XElement(ns + "AR-PACKAGES", new XElement(ns + "AR-PACKAGE",
+                new XElement(ns + "SHORT-NAME", "P"),
+                new XElement(ns + "ELEMENTS", new XElement(ns + "ECUC-MODULE-CONFIGURATION-VALUES",
+                    new XElement(ns + "SHORT-NAME", "M"),
+                    new XElement(ns + "CONTAINERS", new XElement(ns + "ECUC-CONTAINER-VALUE",
+                        new XElement(ns + "SHORT-NAME", "C"),
+                        new XElement(ns + "REFERENCE-VALUES", new XElement(ns + "ECUC-REFERENCE-VALUE",
+                            new XElement(ns + "VALUE-REF", new XAttribute("DEST", "ECUC-CONTAINER-VALUE"), "/P/M/C"))))))))));
+            var package = (ARPackage)TestModel.Read(autosar).ArPackages.Single();
+            var module = (EcucModuleConfigurationValues)package.Elements.Single();
+
+            var copy = (EcucContainerValue)module.AddContainerCopy(module.Containers.Single());
+
+            Assert.Same(copy, ((IEcucReferenceValue)copy.ReferenceValues.Single()).ValueRef.Value);
         }
 
         private static EcucModuleConfigurationValues NewModule()

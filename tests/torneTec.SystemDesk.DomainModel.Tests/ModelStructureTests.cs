@@ -42,31 +42,6 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         }
 
         [Fact]
-        public void Implementations_KeepToRootOfBehaviorAndTellChanges()
-        {
-            ARPackage package = TestModel.NewPackage();
-            var module = (BswModuleDescription)package.Elements.AddNewBswModuleDescription();
-            var behavior = (BswInternalBehavior)module.InternalBehaviors.AddNew();
-            var otherRoot = (AutosarRoot)behavior.GetProject().AutosarRoots.AddNewAutosarRoot();
-            IBswImplementation foreign = otherRoot.ArPackages.AddNew().Elements.AddNewBswImplementation();
-            foreign.BehaviorRef.Set(behavior);
-            var changes = new List<NotifyCollectionChangedEventArgs>();
-            ((INotifyCollectionChanged)behavior.Implementations).CollectionChanged += (sender, e) => changes.Add(e);
-
-            var implementation = (BswImplementation)package.Elements.AddNewBswImplementation();
-            implementation.BehaviorRef.Set(behavior);
-            Assert.Equal(new IBswImplementation[] { implementation }, behavior.Implementations);
-            implementation.BehaviorRef.Clear();
-            implementation.BehaviorRef.Set(behavior);
-            implementation.Delete();
-
-            Assert.Null(implementation.BehaviorRef.Value);
-            Assert.Empty(behavior.Implementations);
-            Assert.Equal(new[] { NotifyCollectionChangedAction.Add, NotifyCollectionChangedAction.Remove, NotifyCollectionChangedAction.Add, NotifyCollectionChangedAction.Remove }, changes.Select(e => e.Action));
-            Assert.All(changes, e => Assert.Same(implementation, (e.NewItems ?? e.OldItems)[0]));
-        }
-
-        [Fact]
         public void GetDeletionDependencies_NameTheDependents()
         {
             ARPackage package = TestModel.NewPackage();
@@ -89,26 +64,6 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal(new IBaseElement[] { mapping }, implementation.GetDeletionDependencies());
             Assert.Equal(new IBaseElement[] { conditional, configuration }, collection.GetDeletionDependencies());
             Assert.Equal(new IBaseElement[] { implementation, module, conditional }, configuration.GetDeletionDependencies());
-        }
-
-        [Fact]
-        public void GetDeletionDependencies_OfModuleConfiguration_SkipsWhatOthersUse()
-        {
-            ARPackage package = TestModel.NewPackage();
-            IBswImplementation implementation = package.Elements.AddNewBswImplementation();
-            var configuration = (EcucModuleConfigurationValues)package.Elements.AddNewEcucModuleConfigurationValues();
-            var other = (EcucModuleConfigurationValues)package.Elements.AddNewEcucModuleConfigurationValues();
-            IEcucModuleConfigurationValues inactive = package.Elements.AddNewEcucModuleConfigurationValues();
-            configuration.ModuleDescriptionRef.Set(implementation);
-            other.ModuleDescriptionRef.Set(implementation);
-            IBuildActionManifest shared = package.Elements.AddNewBuildActionManifest();
-            IBuildActionManifest own = package.Elements.AddNewBuildActionManifest();
-            configuration.BuildActionManifests.Add(shared);
-            configuration.BuildActionManifests.Add(own);
-            other.BuildActionManifests.Add(shared);
-            configuration.InactiveModuleConfigurations.Add(inactive);
-
-            Assert.Equal(new IBaseElement[] { own, inactive }, configuration.GetDeletionDependencies());
         }
 
         [Fact]
@@ -162,6 +117,51 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Same(entry, entityCopy.ImplementedEntryRef.Value);
             Assert.Empty(entityCopy.AutosarProjectFileRefs);
             Assert.Single(entity.AutosarProjectFileRefs);
+        }
+
+        [Fact]
+        public void Implementations_KeepToRootOfBehaviorAndTellChanges()
+        {
+            ARPackage package = TestModel.NewPackage();
+            var module = (BswModuleDescription)package.Elements.AddNewBswModuleDescription();
+            var behavior = (BswInternalBehavior)module.InternalBehaviors.AddNew();
+            var otherRoot = (AutosarRoot)behavior.GetProject().AutosarRoots.AddNewAutosarRoot();
+            IBswImplementation foreign = otherRoot.ArPackages.AddNew().Elements.AddNewBswImplementation();
+            foreign.BehaviorRef.Set(behavior);
+            var changes = new List<NotifyCollectionChangedEventArgs>();
+            ((INotifyCollectionChanged)behavior.Implementations).CollectionChanged += (sender, e) => changes.Add(e);
+
+            var implementation = (BswImplementation)package.Elements.AddNewBswImplementation();
+            implementation.BehaviorRef.Set(behavior);
+            Assert.Equal(new IBswImplementation[] { implementation }, behavior.Implementations);
+            implementation.BehaviorRef.Clear();
+            implementation.BehaviorRef.Set(behavior);
+            implementation.Delete();
+
+            Assert.Null(implementation.BehaviorRef.Value);
+            Assert.Empty(behavior.Implementations);
+            Assert.Equal(new[] { NotifyCollectionChangedAction.Add, NotifyCollectionChangedAction.Remove, NotifyCollectionChangedAction.Add, NotifyCollectionChangedAction.Remove }, changes.Select(e => e.Action));
+            Assert.All(changes, e => Assert.Same(implementation, (e.NewItems ?? e.OldItems)[0]));
+        }
+
+        [Fact]
+        public void GetDeletionDependencies_OfModuleConfiguration_SkipsWhatOthersUse()
+        {
+            ARPackage package = TestModel.NewPackage();
+            IBswImplementation implementation = package.Elements.AddNewBswImplementation();
+            var configuration = (EcucModuleConfigurationValues)package.Elements.AddNewEcucModuleConfigurationValues();
+            var other = (EcucModuleConfigurationValues)package.Elements.AddNewEcucModuleConfigurationValues();
+            IEcucModuleConfigurationValues inactive = package.Elements.AddNewEcucModuleConfigurationValues();
+            configuration.ModuleDescriptionRef.Set(implementation);
+            other.ModuleDescriptionRef.Set(implementation);
+            IBuildActionManifest shared = package.Elements.AddNewBuildActionManifest();
+            IBuildActionManifest own = package.Elements.AddNewBuildActionManifest();
+            configuration.BuildActionManifests.Add(shared);
+            configuration.BuildActionManifests.Add(own);
+            other.BuildActionManifests.Add(shared);
+            configuration.InactiveModuleConfigurations.Add(inactive);
+
+            Assert.Equal(new IBaseElement[] { own, inactive }, configuration.GetDeletionDependencies());
         }
 
         [Fact]
