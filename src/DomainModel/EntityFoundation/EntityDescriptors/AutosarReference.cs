@@ -23,13 +23,14 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         }
 
         /// <summary>
-        /// Gets the target, resolving the path first where the descriptor allows it.
+        /// Gets the target, resolving the path first where the descriptor allows it; a deleted
+        /// element's references are not resolved.
         /// </summary>
         public BaseElement Target
         {
             get
             {
-                if (target == null && !string.IsNullOrEmpty(path) && !NeverResolve)
+                if (target == null && !string.IsNullOrEmpty(path) && !NeverResolve && descriptor.Owner?.IsDeleted != true)
                 {
                     BaseElement found = ReferenceTracker.Resolve(descriptor.Owner, AbsolutePath());
                     if (found != null && !found.IsDeleted && acceptsTarget(found))
@@ -121,11 +122,15 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             SetTarget(null);
         }
 
+        /// <summary>
+        /// Takes over another reference; its path is resolved first where allowed, so that a deep
+        /// copy can point a reference into the copied elements to their copies.
+        /// </summary>
         internal void CopyFrom(AutosarReference source)
         {
             KeyOrder = source.KeyOrder;
             Id = source.Id;
-            if (source.target != null)
+            if (source.Target != null)
             {
                 SetTarget(source.target);
             }
