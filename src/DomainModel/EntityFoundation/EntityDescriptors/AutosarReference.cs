@@ -140,6 +140,15 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             }
         }
 
+        /// <summary>
+        /// Turns a bound reference back into the path of its target, as it was when bound.
+        /// </summary>
+        internal void KeepPathOnly()
+        {
+            ARPathExportInformation information = ExportInformation;
+            SetPath(information.Path, information.Dest, information.Base);
+        }
+
         private void Bind(BaseElement value)
         {
             target = value;
