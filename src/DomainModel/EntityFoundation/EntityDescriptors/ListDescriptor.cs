@@ -149,6 +149,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             }
 
             InsertItem(copy);
+            (copy as ARObject)?.InitSplittableAfterCreation();
             return copy;
         }
 
