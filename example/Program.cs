@@ -29,11 +29,6 @@ namespace Example
                 Console.WriteLine("{0} {1}", ElementNameHelper.GetAutosarPath(element), XmlNames.FromClassName(element.GetType().Name));
             }
 
-            foreach (XElement node in protocol.UnknownElements)
-            {
-                Console.WriteLine("not read: {0}", node.Name.LocalName);
-            }
-
             using (XmlWriter writer = XmlWriter.Create(args[1], new XmlWriterSettings { Indent = true }))
             {
                 root.WriteToXml(writer, null);

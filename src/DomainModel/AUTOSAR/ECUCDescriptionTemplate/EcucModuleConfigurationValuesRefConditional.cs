@@ -141,10 +141,5 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
             return descriptors;
         }
-
-        private static string JoinSplitKey(string path, string shortLabel)
-        {
-            return string.IsNullOrEmpty(shortLabel) ? path : path + "," + shortLabel;
-        }
     }
 }

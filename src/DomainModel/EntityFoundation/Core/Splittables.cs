@@ -102,16 +102,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                 main.Set(target);
             }
 
-            for (ISplitCarrier owner = carrier.OwnerSplitCarrier; owner != null && owner.IsSplitable; owner = owner.OwnerSplitCarrier)
-            {
-                if (!owner.BelongsToAutosarProjectFile(target))
-                {
-                    StoreForMove(owner);
-                    owner.BareInternalSetAutosarProjectFileRef(target);
-                    target.InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction.Add, owner, operationId, initiator ?? carrier);
-                }
-            }
-
+            AddToOwners(carrier, target, operationId, initiator ?? carrier);
             target.InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction.Add, carrier, operationId, initiator);
         }
 
@@ -276,7 +267,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             SplitDescriptors.ActiveSplitCarrierRef(baseElement)?.Clear();
         }
 
-        private static void AddToOwners(ISplit carrier, IAutosarProjectFile target)
+        private static void AddToOwners(ISplit carrier, IAutosarProjectFile target, Guid operation = default, ISplittable initiator = null)
         {
             for (ISplitCarrier owner = carrier.OwnerSplitCarrier; owner != null && owner.IsSplitable; owner = owner.OwnerSplitCarrier)
             {
@@ -284,7 +275,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                 {
                     StoreForMove(owner);
                     owner.BareInternalSetAutosarProjectFileRef(target);
-                    target.InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction.Add, owner);
+                    target.InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction.Add, owner, operation == Guid.Empty ? Guid.NewGuid() : operation, initiator);
                 }
             }
         }

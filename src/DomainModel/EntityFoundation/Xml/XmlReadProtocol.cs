@@ -8,14 +8,13 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
 
     /// <summary>
     /// The state of one ARXML read: the AUTOSAR project file being read (null when the model is
-    /// not split), whether the read replaces what the model holds (import mode), the elements it
-    /// read and the ARXML elements it did not know.
+    /// not split), whether the read replaces what the model holds (import mode), and the elements it
+    /// read.
     /// </summary>
     public class XmlReadProtocol
     {
         private readonly bool importMode;
         private readonly List<ARObject> readElements = new List<ARObject>();
-        private readonly List<XElement> unknownElements = new List<XElement>();
 
         public XmlReadProtocol(IAutosarProjectFile autosarProjectFile = null, bool importMode = false)
         {
@@ -26,8 +25,6 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
         public IAutosarProjectFile AutosarProjectFile { get; }
 
         public IReadOnlyList<ARObject> ReadElements => readElements;
-
-        public IReadOnlyList<XElement> UnknownElements => unknownElements;
 
         /// <summary>
         /// Gets whether the read replaces the content of the model: what it does not touch is deleted.
@@ -80,11 +77,6 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
             {
                 readElements.Add(element);
             }
-        }
-
-        internal void ReportUnknownElement(XElement node)
-        {
-            unknownElements.Add(node);
         }
     }
 }

@@ -158,11 +158,5 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
             base.DeleteElement();
         }
-
-        private static string JoinSplitKey(string key, string shortLabel)
-        {
-            key = key ?? string.Empty;
-            return string.IsNullOrEmpty(shortLabel) ? key : key + "," + shortLabel;
-        }
     }
 }

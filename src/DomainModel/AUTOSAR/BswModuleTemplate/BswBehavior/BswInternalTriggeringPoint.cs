@@ -177,10 +177,5 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
             return ElementCheckResult.Fail($"'{value}' is not an implementation policy; expected one of {string.Join(", ", SwImplPolicyLiterals)}.");
         }
-
-        private static string JoinSplitKey(string shortName, string shortLabel)
-        {
-            return string.IsNullOrEmpty(shortLabel) ? shortName : shortName + "," + shortLabel;
-        }
     }
 }

@@ -164,10 +164,5 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
             return descriptors;
         }
-
-        private static string JoinSplitKey(string shortName, string shortLabel)
-        {
-            return string.IsNullOrEmpty(shortLabel) ? shortName : shortName + "," + shortLabel;
-        }
     }
 }

@@ -204,11 +204,5 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavi
 
             base.DeleteElement();
         }
-
-        private static string JoinSplitKey(string key, string shortLabel)
-        {
-            key = key ?? string.Empty;
-            return string.IsNullOrEmpty(shortLabel) ? key : key + "," + shortLabel;
-        }
     }
 }

@@ -196,11 +196,5 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaratio
 
             base.DeleteElement();
         }
-
-        private static string JoinSplitKey(string key, string shortLabel)
-        {
-            key = key ?? string.Empty;
-            return string.IsNullOrEmpty(shortLabel) ? key : key + "," + shortLabel;
-        }
     }
 }

@@ -142,11 +142,5 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds
 
             base.DeleteElement();
         }
-
-        private static string JoinSplitKey(string role, string shortLabel)
-        {
-            string key = role ?? string.Empty;
-            return string.IsNullOrEmpty(shortLabel) ? key : key + "," + shortLabel;
-        }
     }
 }

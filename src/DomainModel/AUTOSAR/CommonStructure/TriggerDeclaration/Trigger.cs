@@ -157,11 +157,5 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.TriggerDeclara
 
             base.DeleteElement();
         }
-
-        private static string JoinSplitKey(string key, string shortLabel)
-        {
-            key = key ?? string.Empty;
-            return string.IsNullOrEmpty(shortLabel) ? key : key + "," + shortLabel;
-        }
     }
 }

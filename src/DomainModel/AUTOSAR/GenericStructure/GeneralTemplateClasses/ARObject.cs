@@ -463,6 +463,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             return ElementCheckResult.Fail("The AUTOSAR project file is not one of the element's files.");
         }
 
+        /// <summary>
+        /// Joins a split key with the short label of a variation point, as the split keys of
+        /// conditional elements are written: "key,label", or the key alone without a label.
+        /// </summary>
+        protected static string JoinSplitKey(string key, string shortLabel)
+        {
+            key = key ?? string.Empty;
+            return string.IsNullOrEmpty(shortLabel) ? key : key + "," + shortLabel;
+        }
+
         private static string DescribeKey(IBaseDescriptor descriptor)
         {
             switch (descriptor)

@@ -112,7 +112,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
                     item = Elements.AddNew(child.Name.LocalName);
                     if (item == null)
                     {
-                        protocol.ReportUnknownElement(child);
                         continue;
                     }
 

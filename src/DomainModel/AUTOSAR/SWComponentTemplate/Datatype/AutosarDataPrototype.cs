@@ -179,11 +179,5 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 
             base.DeleteElement();
         }
-
-        private static string JoinSplitKey(string key, string shortLabel)
-        {
-            key = key ?? string.Empty;
-            return string.IsNullOrEmpty(shortLabel) ? key : key + "," + shortLabel;
-        }
     }
 }

@@ -224,11 +224,5 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
 
             base.DeleteElement();
         }
-
-        private static string JoinSplitKey(string key, string shortLabel)
-        {
-            key = key ?? string.Empty;
-            return string.IsNullOrEmpty(shortLabel) ? key : key + "," + shortLabel;
-        }
     }
 }
