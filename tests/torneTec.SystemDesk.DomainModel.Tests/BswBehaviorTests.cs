@@ -117,6 +117,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
                 object created = kind.Create();
                 Assert.IsAssignableFrom(kind.Type, created);
                 Assert.Same(OwnerOf(kind), ((BaseElement)created).Owner);
+                Assert.True(!needs.Contains(kind) || created == dependency.ServiceNeeds.Value);
             }
 
             Assert.Equal(12, behavior.Events.Count);

@@ -2,6 +2,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
 {
     using System;
     using System.Collections.Generic;
+    using System.Collections.Specialized;
     using System.Linq;
     using torneTec.SystemDesk.Core;
     using torneTec.SystemDesk.Core.Enumerations;
@@ -62,6 +63,9 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Null(entry.Role.Value);
             entry.Role.Set("Init_1");
             Assert.Equal("Init_1", entry.Role.Value);
+            entry.FunctionPrototypeEmitter.Set("BSW_SCHEDULER");
+            Assert.False(entry.FunctionPrototypeEmitter.TrySet("a b"));
+            Assert.Equal("BSW_SCHEDULER", entry.FunctionPrototypeEmitter.Value);
             Assert.StartsWith("ReleasedTrigger", second.ShortName.Value);
             Assert.NotEqual(first.ShortName.Value, second.ShortName.Value);
 
@@ -69,6 +73,31 @@ namespace torneTec.SystemDesk.DomainModel.Tests
 
             Assert.Same(second, Assert.Single(module.ReleasedTriggers));
             Assert.True(((BaseElement)first).IsDeleted);
+        }
+
+        [Fact]
+        public void ListTryMove_ReordersAndNotifiesBothIndexes()
+        {
+            ARPackage package = TestModel.NewPackage();
+            var module = (BswModuleDescription)package.Elements.AddNewBswModuleDescription();
+            var behavior = (BswInternalBehavior)module.InternalBehaviors.AddNew();
+            ITrigger first = module.ReleasedTriggers.AddNew();
+            ITrigger second = module.ReleasedTriggers.AddNew();
+            IDataTypeMappingSet firstSet = package.Elements.AddNewDataTypeMappingSet();
+            IDataTypeMappingSet secondSet = package.Elements.AddNewDataTypeMappingSet();
+            behavior.DataTypeMappingRefs.Add(firstSet);
+            behavior.DataTypeMappingRefs.Add(secondSet);
+            var moves = new List<NotifyCollectionChangedEventArgs>();
+            ((INotifyCollectionChanged)module.ReleasedTriggers).CollectionChanged += (sender, change) => moves.Add(change);
+            ((INotifyCollectionChanged)behavior.DataTypeMappingRefs).CollectionChanged += (sender, change) => moves.Add(change);
+
+            Assert.True(module.ReleasedTriggers.TryMove(second, 0));
+            Assert.True(behavior.DataTypeMappingRefs.TryMove(firstSet, 0));
+            Assert.True(behavior.DataTypeMappingRefs.TryMove(firstSet, 1));
+
+            Assert.Equal(new[] { second, first }, module.ReleasedTriggers.ToArray());
+            Assert.Equal(new[] { secondSet, firstSet }, behavior.DataTypeMappingRefs.ToArray());
+            Assert.Equal(new[] { (0, 1), (1, 0) }, moves.Select(move => (move.NewStartingIndex, move.OldStartingIndex)));
         }
 
         [Fact]
@@ -182,6 +211,28 @@ namespace torneTec.SystemDesk.DomainModel.Tests
 
             Assert.Equal(new HashSet<IAbstractImplementationDataType> { memoryType, dataType }, behaviorSet);
             Assert.Equal(new HashSet<IAbstractImplementationDataType> { memoryType, dataType, modeType, argumentType, elementType }, moduleSet);
+        }
+
+        [Fact]
+        public void GatherUsedIdts_ExpandsEntryTypesWithoutBehaviorAndAfterPerInstanceMemory()
+        {
+            ARPackage package = TestModel.NewPackage();
+            IImplementationDataType memoryType = package.Elements.AddNewImplementationDataType();
+            IImplementationDataType elementType = package.Elements.AddNewImplementationDataType();
+            memoryType.SubElements.AddNew().SwDataDefProps.SetNew().SwDataDefPropsVariants.AddNew().ImplementationDataTypeRef.Set(elementType);
+            var entry = (BswModuleEntry)package.Elements.AddNewBswModuleEntry();
+            entry.Arguments.AddNew().SwDataDefProps.SetNew().SwDataDefPropsVariants.AddNew().ImplementationDataTypeRef.Set(memoryType);
+            var module = (BswModuleDescription)package.Elements.AddNewBswModuleDescription();
+            module.ImplementedEntrys.AddNew().BswModuleEntryRef.Set(entry);
+            var withoutBehavior = new HashSet<IAbstractImplementationDataType>();
+            var withMemory = new HashSet<IAbstractImplementationDataType>();
+
+            module.GatherUsedIdts(withoutBehavior);
+            ((BswInternalBehavior)module.InternalBehaviors.AddNew()).ArTypedPerInstanceMemorys.AddNew().TypeTref.Set(memoryType);
+            module.GatherUsedIdts(withMemory);
+
+            Assert.Equal(new HashSet<IAbstractImplementationDataType> { memoryType, elementType }, withoutBehavior);
+            Assert.Equal(withoutBehavior, withMemory);
         }
 
         [Fact]

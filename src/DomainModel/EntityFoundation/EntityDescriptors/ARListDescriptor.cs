@@ -153,9 +153,14 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
                 return false;
             }
 
-            references.Remove(reference);
-            references.Insert(index, reference);
-            RaiseCollectionChanged(NotifyCollectionChangedAction.Move, item);
+            int current = references.IndexOf(reference);
+            if (current != index)
+            {
+                references.RemoveAt(current);
+                references.Insert(index, reference);
+                RaiseCollectionChanged(NotifyCollectionChangedAction.Move, item, index, current);
+            }
+
             return true;
         }
 

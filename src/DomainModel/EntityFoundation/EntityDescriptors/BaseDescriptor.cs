@@ -22,11 +22,13 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         public bool IsInitialized { get; private set; }
 
-        internal void RaiseCollectionChanged(NotifyCollectionChangedAction action, object item)
+        internal void RaiseCollectionChanged(NotifyCollectionChangedAction action, object item, int index = -1, int oldIndex = -1)
         {
             NotifyCollectionChangedEventArgs arguments = action == NotifyCollectionChangedAction.Reset || item == null
                 ? new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset)
-                : new NotifyCollectionChangedEventArgs(action, item);
+                : action == NotifyCollectionChangedAction.Move
+                    ? new NotifyCollectionChangedEventArgs(action, item, index, oldIndex)
+                    : new NotifyCollectionChangedEventArgs(action, item);
             CollectionChanged?.Invoke(this, arguments);
             Owner?.RaiseOwnerAfterCollectionChanged(this, arguments.Action, item);
         }

@@ -62,7 +62,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             {
                 items.RemoveAt(current);
                 items.Insert(index, item);
-                RaiseCollectionChanged(NotifyCollectionChangedAction.Move, item);
+                RaiseCollectionChanged(NotifyCollectionChangedAction.Move, item, index, current);
             }
 
             return true;

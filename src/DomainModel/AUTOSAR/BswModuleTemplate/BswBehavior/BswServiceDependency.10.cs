@@ -355,157 +355,157 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 return SetNewWarningIndicatorRequestedBitNeeds(false);
             }
 
-            private BswMgrNeeds CreateBswMgrNeeds()
+            private BswMgrNeeds DoGetNewAsBswMgrNeeds()
             {
                 return new BswMgrNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private ComMgrUserNeeds CreateComMgrUserNeeds()
+            private ComMgrUserNeeds DoGetNewAsComMgrUserNeeds()
             {
                 return new ComMgrUserNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private CryptoCertificateKeySlotNeeds CreateCryptoCertificateKeySlotNeeds()
+            private CryptoCertificateKeySlotNeeds DoGetNewAsCryptoCertificateKeySlotNeeds()
             {
                 return new CryptoCertificateKeySlotNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private CryptoKeyManagementNeeds CreateCryptoKeyManagementNeeds()
+            private CryptoKeyManagementNeeds DoGetNewAsCryptoKeyManagementNeeds()
             {
                 return new CryptoKeyManagementNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private CryptoServiceJobNeeds CreateCryptoServiceJobNeeds()
+            private CryptoServiceJobNeeds DoGetNewAsCryptoServiceJobNeeds()
             {
                 return new CryptoServiceJobNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private CryptoServiceNeeds CreateCryptoServiceNeeds()
+            private CryptoServiceNeeds DoGetNewAsCryptoServiceNeeds()
             {
                 return new CryptoServiceNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticClearConditionNeeds CreateDiagnosticClearConditionNeeds()
+            private DiagnosticClearConditionNeeds DoGetNewAsDiagnosticClearConditionNeeds()
             {
                 return new DiagnosticClearConditionNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticCommunicationManagerNeeds CreateDiagnosticCommunicationManagerNeeds()
+            private DiagnosticCommunicationManagerNeeds DoGetNewAsDiagnosticCommunicationManagerNeeds()
             {
                 return new DiagnosticCommunicationManagerNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticComponentNeeds CreateDiagnosticComponentNeeds()
+            private DiagnosticComponentNeeds DoGetNewAsDiagnosticComponentNeeds()
             {
                 return new DiagnosticComponentNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticControlNeeds CreateDiagnosticControlNeeds()
+            private DiagnosticControlNeeds DoGetNewAsDiagnosticControlNeeds()
             {
                 return new DiagnosticControlNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticEnableConditionNeeds CreateDiagnosticEnableConditionNeeds()
+            private DiagnosticEnableConditionNeeds DoGetNewAsDiagnosticEnableConditionNeeds()
             {
                 return new DiagnosticEnableConditionNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticEventInfoNeeds CreateDiagnosticEventInfoNeeds()
+            private DiagnosticEventInfoNeeds DoGetNewAsDiagnosticEventInfoNeeds()
             {
                 return new DiagnosticEventInfoNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticEventManagerNeeds CreateDiagnosticEventManagerNeeds()
+            private DiagnosticEventManagerNeeds DoGetNewAsDiagnosticEventManagerNeeds()
             {
                 return new DiagnosticEventManagerNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticEventNeeds CreateDiagnosticEventNeeds()
+            private DiagnosticEventNeeds DoGetNewAsDiagnosticEventNeeds()
             {
                 return new DiagnosticEventNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticGenericUdsNeeds CreateDiagnosticGenericUdsNeeds()
+            private DiagnosticGenericUdsNeeds DoGetNewAsDiagnosticGenericUdsNeeds()
             {
                 return new DiagnosticGenericUdsNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticIndicatorNeeds CreateDiagnosticIndicatorNeeds()
+            private DiagnosticIndicatorNeeds DoGetNewAsDiagnosticIndicatorNeeds()
             {
                 return new DiagnosticIndicatorNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticIoControlNeeds CreateDiagnosticIoControlNeeds()
+            private DiagnosticIoControlNeeds DoGetNewAsDiagnosticIoControlNeeds()
             {
                 return new DiagnosticIoControlNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticOperationCycleNeeds CreateDiagnosticOperationCycleNeeds()
+            private DiagnosticOperationCycleNeeds DoGetNewAsDiagnosticOperationCycleNeeds()
             {
                 return new DiagnosticOperationCycleNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticRequestFileTransferNeeds CreateDiagnosticRequestFileTransferNeeds()
+            private DiagnosticRequestFileTransferNeeds DoGetNewAsDiagnosticRequestFileTransferNeeds()
             {
                 return new DiagnosticRequestFileTransferNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticRoutineNeeds CreateDiagnosticRoutineNeeds()
+            private DiagnosticRoutineNeeds DoGetNewAsDiagnosticRoutineNeeds()
             {
                 return new DiagnosticRoutineNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticStorageConditionNeeds CreateDiagnosticStorageConditionNeeds()
+            private DiagnosticStorageConditionNeeds DoGetNewAsDiagnosticStorageConditionNeeds()
             {
                 return new DiagnosticStorageConditionNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticUploadDownloadNeeds CreateDiagnosticUploadDownloadNeeds()
+            private DiagnosticUploadDownloadNeeds DoGetNewAsDiagnosticUploadDownloadNeeds()
             {
                 return new DiagnosticUploadDownloadNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticValueNeeds CreateDiagnosticValueNeeds()
+            private DiagnosticValueNeeds DoGetNewAsDiagnosticValueNeeds()
             {
                 return new DiagnosticValueNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DiagnosticsCommunicationSecurityNeeds CreateDiagnosticsCommunicationSecurityNeeds()
+            private DiagnosticsCommunicationSecurityNeeds DoGetNewAsDiagnosticsCommunicationSecurityNeeds()
             {
                 return new DiagnosticsCommunicationSecurityNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DltUserNeeds CreateDltUserNeeds()
+            private DltUserNeeds DoGetNewAsDltUserNeeds()
             {
                 return new DltUserNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DoIpActivationLineNeeds CreateDoIpActivationLineNeeds()
+            private DoIpActivationLineNeeds DoGetNewAsDoIpActivationLineNeeds()
             {
                 return new DoIpActivationLineNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DoIpGidNeeds CreateDoIpGidNeeds()
+            private DoIpGidNeeds DoGetNewAsDoIpGidNeeds()
             {
                 return new DoIpGidNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DoIpGidSynchronizationNeeds CreateDoIpGidSynchronizationNeeds()
+            private DoIpGidSynchronizationNeeds DoGetNewAsDoIpGidSynchronizationNeeds()
             {
                 return new DoIpGidSynchronizationNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DoIpPowerModeStatusNeeds CreateDoIpPowerModeStatusNeeds()
+            private DoIpPowerModeStatusNeeds DoGetNewAsDoIpPowerModeStatusNeeds()
             {
                 return new DoIpPowerModeStatusNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DoIpRoutingActivationAuthenticationNeeds CreateDoIpRoutingActivationAuthenticationNeeds()
+            private DoIpRoutingActivationAuthenticationNeeds DoGetNewAsDoIpRoutingActivationAuthenticationNeeds()
             {
                 return new DoIpRoutingActivationAuthenticationNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }
 
-            private DoIpRoutingActivationConfirmationNeeds CreateDoIpRoutingActivationConfirmationNeeds()
+            private DoIpRoutingActivationConfirmationNeeds DoGetNewAsDoIpRoutingActivationConfirmationNeeds()
             {
                 return new DoIpRoutingActivationConfirmationNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
             }

@@ -17,82 +17,82 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 // Each entry pairs a need type with its factory and with the check run before a
                 // newly created need is assigned, so the three must always name the same need
                 // kind. A mismatch would build one type and validate it against another.
-                yield return new CreationDelegate(typeof(IBswMgrNeeds), CreateBswMgrNeeds, CheckSetNewBswMgrNeeds);
-                yield return new CreationDelegate(typeof(IComMgrUserNeeds), CreateComMgrUserNeeds, CheckSetNewComMgrUserNeeds);
+                yield return new CreationDelegate(typeof(IBswMgrNeeds), DoSetNewBswMgrNeeds, CheckSetNewBswMgrNeeds);
+                yield return new CreationDelegate(typeof(IComMgrUserNeeds), DoSetNewComMgrUserNeeds, CheckSetNewComMgrUserNeeds);
                 // This type and the other fully qualified ones below come from the
                 // AdaptivePlatform namespaces, which are not imported at the top of the file. They
                 // stay qualified so that no new using directive is needed.
-                yield return new CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign.ICryptoCertificateKeySlotNeeds), CreateCryptoCertificateKeySlotNeeds, CheckSetNewCryptoCertificateKeySlotNeeds);
-                yield return new CreationDelegate(typeof(ICryptoKeyManagementNeeds), CreateCryptoKeyManagementNeeds, CheckSetNewCryptoKeyManagementNeeds);
-                yield return new CreationDelegate(typeof(ICryptoServiceJobNeeds), CreateCryptoServiceJobNeeds, CheckSetNewCryptoServiceJobNeeds);
-                yield return new CreationDelegate(typeof(ICryptoServiceNeeds), CreateCryptoServiceNeeds, CheckSetNewCryptoServiceNeeds);
+                yield return new CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign.ICryptoCertificateKeySlotNeeds), DoSetNewCryptoCertificateKeySlotNeeds, CheckSetNewCryptoCertificateKeySlotNeeds);
+                yield return new CreationDelegate(typeof(ICryptoKeyManagementNeeds), DoSetNewCryptoKeyManagementNeeds, CheckSetNewCryptoKeyManagementNeeds);
+                yield return new CreationDelegate(typeof(ICryptoServiceJobNeeds), DoSetNewCryptoServiceJobNeeds, CheckSetNewCryptoServiceJobNeeds);
+                yield return new CreationDelegate(typeof(ICryptoServiceNeeds), DoSetNewCryptoServiceNeeds, CheckSetNewCryptoServiceNeeds);
                 // Diagnostic entries are split across two namespaces. This one, together with the
                 // generic UDS and indicator entries, comes from the AdaptivePlatform diagnostic
                 // namespace, while the remaining diagnostic needs resolve through the imported
                 // ServiceNeeds namespace.
-                yield return new CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DiagnosticServiceNeeds.IDiagnosticClearConditionNeeds), CreateDiagnosticClearConditionNeeds, CheckSetNewDiagnosticClearConditionNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticCommunicationManagerNeeds), CreateDiagnosticCommunicationManagerNeeds, CheckSetNewDiagnosticCommunicationManagerNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticComponentNeeds), CreateDiagnosticComponentNeeds, CheckSetNewDiagnosticComponentNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticControlNeeds), CreateDiagnosticControlNeeds, CheckSetNewDiagnosticControlNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticEnableConditionNeeds), CreateDiagnosticEnableConditionNeeds, CheckSetNewDiagnosticEnableConditionNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticEventInfoNeeds), CreateDiagnosticEventInfoNeeds, CheckSetNewDiagnosticEventInfoNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticEventManagerNeeds), CreateDiagnosticEventManagerNeeds, CheckSetNewDiagnosticEventManagerNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticEventNeeds), CreateDiagnosticEventNeeds, CheckSetNewDiagnosticEventNeeds);
-                yield return new CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DiagnosticServiceNeeds.IDiagnosticGenericUdsNeeds), CreateDiagnosticGenericUdsNeeds, CheckSetNewDiagnosticGenericUdsNeeds);
-                yield return new CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DiagnosticServiceNeeds.IDiagnosticIndicatorNeeds), CreateDiagnosticIndicatorNeeds, CheckSetNewDiagnosticIndicatorNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticIoControlNeeds), CreateDiagnosticIoControlNeeds, CheckSetNewDiagnosticIoControlNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticOperationCycleNeeds), CreateDiagnosticOperationCycleNeeds, CheckSetNewDiagnosticOperationCycleNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticRequestFileTransferNeeds), CreateDiagnosticRequestFileTransferNeeds, CheckSetNewDiagnosticRequestFileTransferNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticRoutineNeeds), CreateDiagnosticRoutineNeeds, CheckSetNewDiagnosticRoutineNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticStorageConditionNeeds), CreateDiagnosticStorageConditionNeeds, CheckSetNewDiagnosticStorageConditionNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticUploadDownloadNeeds), CreateDiagnosticUploadDownloadNeeds, CheckSetNewDiagnosticUploadDownloadNeeds);
-                yield return new CreationDelegate(typeof(IDiagnosticValueNeeds), CreateDiagnosticValueNeeds, CheckSetNewDiagnosticValueNeeds);
+                yield return new CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DiagnosticServiceNeeds.IDiagnosticClearConditionNeeds), DoSetNewDiagnosticClearConditionNeeds, CheckSetNewDiagnosticClearConditionNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticCommunicationManagerNeeds), DoSetNewDiagnosticCommunicationManagerNeeds, CheckSetNewDiagnosticCommunicationManagerNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticComponentNeeds), DoSetNewDiagnosticComponentNeeds, CheckSetNewDiagnosticComponentNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticControlNeeds), DoSetNewDiagnosticControlNeeds, CheckSetNewDiagnosticControlNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticEnableConditionNeeds), DoSetNewDiagnosticEnableConditionNeeds, CheckSetNewDiagnosticEnableConditionNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticEventInfoNeeds), DoSetNewDiagnosticEventInfoNeeds, CheckSetNewDiagnosticEventInfoNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticEventManagerNeeds), DoSetNewDiagnosticEventManagerNeeds, CheckSetNewDiagnosticEventManagerNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticEventNeeds), DoSetNewDiagnosticEventNeeds, CheckSetNewDiagnosticEventNeeds);
+                yield return new CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DiagnosticServiceNeeds.IDiagnosticGenericUdsNeeds), DoSetNewDiagnosticGenericUdsNeeds, CheckSetNewDiagnosticGenericUdsNeeds);
+                yield return new CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DiagnosticServiceNeeds.IDiagnosticIndicatorNeeds), DoSetNewDiagnosticIndicatorNeeds, CheckSetNewDiagnosticIndicatorNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticIoControlNeeds), DoSetNewDiagnosticIoControlNeeds, CheckSetNewDiagnosticIoControlNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticOperationCycleNeeds), DoSetNewDiagnosticOperationCycleNeeds, CheckSetNewDiagnosticOperationCycleNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticRequestFileTransferNeeds), DoSetNewDiagnosticRequestFileTransferNeeds, CheckSetNewDiagnosticRequestFileTransferNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticRoutineNeeds), DoSetNewDiagnosticRoutineNeeds, CheckSetNewDiagnosticRoutineNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticStorageConditionNeeds), DoSetNewDiagnosticStorageConditionNeeds, CheckSetNewDiagnosticStorageConditionNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticUploadDownloadNeeds), DoSetNewDiagnosticUploadDownloadNeeds, CheckSetNewDiagnosticUploadDownloadNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticValueNeeds), DoSetNewDiagnosticValueNeeds, CheckSetNewDiagnosticValueNeeds);
                 // "Diagnostics" is plural in this type name, so it sorts after
                 // DiagnosticValueNeeds and not among the other diagnostic entries.
-                yield return new CreationDelegate(typeof(IDiagnosticsCommunicationSecurityNeeds), CreateDiagnosticsCommunicationSecurityNeeds, CheckSetNewDiagnosticsCommunicationSecurityNeeds);
-                yield return new CreationDelegate(typeof(IDltUserNeeds), CreateDltUserNeeds, CheckSetNewDltUserNeeds);
-                yield return new CreationDelegate(typeof(IDoIpActivationLineNeeds), CreateDoIpActivationLineNeeds, CheckSetNewDoIpActivationLineNeeds);
-                yield return new CreationDelegate(typeof(IDoIpGidNeeds), CreateDoIpGidNeeds, CheckSetNewDoIpGidNeeds);
-                yield return new CreationDelegate(typeof(IDoIpGidSynchronizationNeeds), CreateDoIpGidSynchronizationNeeds, CheckSetNewDoIpGidSynchronizationNeeds);
-                yield return new CreationDelegate(typeof(IDoIpPowerModeStatusNeeds), CreateDoIpPowerModeStatusNeeds, CheckSetNewDoIpPowerModeStatusNeeds);
-                yield return new CreationDelegate(typeof(IDoIpRoutingActivationAuthenticationNeeds), CreateDoIpRoutingActivationAuthenticationNeeds, CheckSetNewDoIpRoutingActivationAuthenticationNeeds);
-                yield return new CreationDelegate(typeof(IDoIpRoutingActivationConfirmationNeeds), CreateDoIpRoutingActivationConfirmationNeeds, CheckSetNewDoIpRoutingActivationConfirmationNeeds);
-                yield return new CreationDelegate(typeof(IDtcStatusChangeNotificationNeeds), CreateDtcStatusChangeNotificationNeeds, CheckSetNewDtcStatusChangeNotificationNeeds);
-                yield return new CreationDelegate(typeof(IEcuStateMgrUserNeeds), CreateEcuStateMgrUserNeeds, CheckSetNewEcuStateMgrUserNeeds);
-                yield return new CreationDelegate(typeof(IErrorTracerNeeds), CreateErrorTracerNeeds, CheckSetNewErrorTracerNeeds);
-                yield return new CreationDelegate(typeof(IFunctionInhibitionAvailabilityNeeds), CreateFunctionInhibitionAvailabilityNeeds, CheckSetNewFunctionInhibitionAvailabilityNeeds);
-                yield return new CreationDelegate(typeof(IFunctionInhibitionNeeds), CreateFunctionInhibitionNeeds, CheckSetNewFunctionInhibitionNeeds);
-                yield return new CreationDelegate(typeof(IFurtherActionByteNeeds), CreateFurtherActionByteNeeds, CheckSetNewFurtherActionByteNeeds);
-                yield return new CreationDelegate(typeof(IGlobalSupervisionNeeds), CreateGlobalSupervisionNeeds, CheckSetNewGlobalSupervisionNeeds);
-                yield return new CreationDelegate(typeof(IHardwareTestNeeds), CreateHardwareTestNeeds, CheckSetNewHardwareTestNeeds);
-                yield return new CreationDelegate(typeof(IIdsMgrCustomTimestampNeeds), CreateIdsMgrCustomTimestampNeeds, CheckSetNewIdsMgrCustomTimestampNeeds);
-                yield return new CreationDelegate(typeof(IIdsMgrNeeds), CreateIdsMgrNeeds, CheckSetNewIdsMgrNeeds);
-                yield return new CreationDelegate(typeof(IIndicatorStatusNeeds), CreateIndicatorStatusNeeds, CheckSetNewIndicatorStatusNeeds);
+                yield return new CreationDelegate(typeof(IDiagnosticsCommunicationSecurityNeeds), DoSetNewDiagnosticsCommunicationSecurityNeeds, CheckSetNewDiagnosticsCommunicationSecurityNeeds);
+                yield return new CreationDelegate(typeof(IDltUserNeeds), DoSetNewDltUserNeeds, CheckSetNewDltUserNeeds);
+                yield return new CreationDelegate(typeof(IDoIpActivationLineNeeds), DoSetNewDoIpActivationLineNeeds, CheckSetNewDoIpActivationLineNeeds);
+                yield return new CreationDelegate(typeof(IDoIpGidNeeds), DoSetNewDoIpGidNeeds, CheckSetNewDoIpGidNeeds);
+                yield return new CreationDelegate(typeof(IDoIpGidSynchronizationNeeds), DoSetNewDoIpGidSynchronizationNeeds, CheckSetNewDoIpGidSynchronizationNeeds);
+                yield return new CreationDelegate(typeof(IDoIpPowerModeStatusNeeds), DoSetNewDoIpPowerModeStatusNeeds, CheckSetNewDoIpPowerModeStatusNeeds);
+                yield return new CreationDelegate(typeof(IDoIpRoutingActivationAuthenticationNeeds), DoSetNewDoIpRoutingActivationAuthenticationNeeds, CheckSetNewDoIpRoutingActivationAuthenticationNeeds);
+                yield return new CreationDelegate(typeof(IDoIpRoutingActivationConfirmationNeeds), DoSetNewDoIpRoutingActivationConfirmationNeeds, CheckSetNewDoIpRoutingActivationConfirmationNeeds);
+                yield return new CreationDelegate(typeof(IDtcStatusChangeNotificationNeeds), DoSetNewDtcStatusChangeNotificationNeeds, CheckSetNewDtcStatusChangeNotificationNeeds);
+                yield return new CreationDelegate(typeof(IEcuStateMgrUserNeeds), DoSetNewEcuStateMgrUserNeeds, CheckSetNewEcuStateMgrUserNeeds);
+                yield return new CreationDelegate(typeof(IErrorTracerNeeds), DoSetNewErrorTracerNeeds, CheckSetNewErrorTracerNeeds);
+                yield return new CreationDelegate(typeof(IFunctionInhibitionAvailabilityNeeds), DoSetNewFunctionInhibitionAvailabilityNeeds, CheckSetNewFunctionInhibitionAvailabilityNeeds);
+                yield return new CreationDelegate(typeof(IFunctionInhibitionNeeds), DoSetNewFunctionInhibitionNeeds, CheckSetNewFunctionInhibitionNeeds);
+                yield return new CreationDelegate(typeof(IFurtherActionByteNeeds), DoSetNewFurtherActionByteNeeds, CheckSetNewFurtherActionByteNeeds);
+                yield return new CreationDelegate(typeof(IGlobalSupervisionNeeds), DoSetNewGlobalSupervisionNeeds, CheckSetNewGlobalSupervisionNeeds);
+                yield return new CreationDelegate(typeof(IHardwareTestNeeds), DoSetNewHardwareTestNeeds, CheckSetNewHardwareTestNeeds);
+                yield return new CreationDelegate(typeof(IIdsMgrCustomTimestampNeeds), DoSetNewIdsMgrCustomTimestampNeeds, CheckSetNewIdsMgrCustomTimestampNeeds);
+                yield return new CreationDelegate(typeof(IIdsMgrNeeds), DoSetNewIdsMgrNeeds, CheckSetNewIdsMgrNeeds);
+                yield return new CreationDelegate(typeof(IIndicatorStatusNeeds), DoSetNewIndicatorStatusNeeds, CheckSetNewIndicatorStatusNeeds);
                 // This entry's type name does not end in "Needs", yet it is still a creatable
                 // child kind under this property, with its own factory and check like the others.
-                yield return new CreationDelegate(typeof(IJ1939DcmDm19Support), CreateJ1939DcmDm19Support, CheckSetNewJ1939DcmDm19Support);
-                yield return new CreationDelegate(typeof(IJ1939RmIncomingRequestServiceNeeds), CreateJ1939RmIncomingRequestServiceNeeds, CheckSetNewJ1939RmIncomingRequestServiceNeeds);
-                yield return new CreationDelegate(typeof(IJ1939RmOutgoingRequestServiceNeeds), CreateJ1939RmOutgoingRequestServiceNeeds, CheckSetNewJ1939RmOutgoingRequestServiceNeeds);
-                yield return new CreationDelegate(typeof(INvBlockNeeds), CreateNvBlockNeeds, CheckSetNewNvBlockNeeds);
-                yield return new CreationDelegate(typeof(IObdControlServiceNeeds), CreateObdControlServiceNeeds, CheckSetNewObdControlServiceNeeds);
-                yield return new CreationDelegate(typeof(IObdInfoServiceNeeds), CreateObdInfoServiceNeeds, CheckSetNewObdInfoServiceNeeds);
-                yield return new CreationDelegate(typeof(IObdMonitorServiceNeeds), CreateObdMonitorServiceNeeds, CheckSetNewObdMonitorServiceNeeds);
-                yield return new CreationDelegate(typeof(IObdPidServiceNeeds), CreateObdPidServiceNeeds, CheckSetNewObdPidServiceNeeds);
-                yield return new CreationDelegate(typeof(IObdRatioDenominatorNeeds), CreateObdRatioDenominatorNeeds, CheckSetNewObdRatioDenominatorNeeds);
-                yield return new CreationDelegate(typeof(IObdRatioServiceNeeds), CreateObdRatioServiceNeeds, CheckSetNewObdRatioServiceNeeds);
-                yield return new CreationDelegate(typeof(ISecureOnBoardCommunicationNeeds), CreateSecureOnBoardCommunicationNeeds, CheckSetNewSecureOnBoardCommunicationNeeds);
-                yield return new CreationDelegate(typeof(ISupervisedEntityCheckpointNeeds), CreateSupervisedEntityCheckpointNeeds, CheckSetNewSupervisedEntityCheckpointNeeds);
-                yield return new CreationDelegate(typeof(ISupervisedEntityNeeds), CreateSupervisedEntityNeeds, CheckSetNewSupervisedEntityNeeds);
-                yield return new CreationDelegate(typeof(ISyncTimeBaseMgrUserNeeds), CreateSyncTimeBaseMgrUserNeeds, CheckSetNewSyncTimeBaseMgrUserNeeds);
-                yield return new CreationDelegate(typeof(IV2xDataManagerNeeds), CreateV2xDataManagerNeeds, CheckSetNewV2xDataManagerNeeds);
-                yield return new CreationDelegate(typeof(IV2xFacUserNeeds), CreateV2xFacUserNeeds, CheckSetNewV2xFacUserNeeds);
-                yield return new CreationDelegate(typeof(IV2xMUserNeeds), CreateV2xMUserNeeds, CheckSetNewV2xMUserNeeds);
+                yield return new CreationDelegate(typeof(IJ1939DcmDm19Support), DoSetNewJ1939DcmDm19Support, CheckSetNewJ1939DcmDm19Support);
+                yield return new CreationDelegate(typeof(IJ1939RmIncomingRequestServiceNeeds), DoSetNewJ1939RmIncomingRequestServiceNeeds, CheckSetNewJ1939RmIncomingRequestServiceNeeds);
+                yield return new CreationDelegate(typeof(IJ1939RmOutgoingRequestServiceNeeds), DoSetNewJ1939RmOutgoingRequestServiceNeeds, CheckSetNewJ1939RmOutgoingRequestServiceNeeds);
+                yield return new CreationDelegate(typeof(INvBlockNeeds), DoSetNewNvBlockNeeds, CheckSetNewNvBlockNeeds);
+                yield return new CreationDelegate(typeof(IObdControlServiceNeeds), DoSetNewObdControlServiceNeeds, CheckSetNewObdControlServiceNeeds);
+                yield return new CreationDelegate(typeof(IObdInfoServiceNeeds), DoSetNewObdInfoServiceNeeds, CheckSetNewObdInfoServiceNeeds);
+                yield return new CreationDelegate(typeof(IObdMonitorServiceNeeds), DoSetNewObdMonitorServiceNeeds, CheckSetNewObdMonitorServiceNeeds);
+                yield return new CreationDelegate(typeof(IObdPidServiceNeeds), DoSetNewObdPidServiceNeeds, CheckSetNewObdPidServiceNeeds);
+                yield return new CreationDelegate(typeof(IObdRatioDenominatorNeeds), DoSetNewObdRatioDenominatorNeeds, CheckSetNewObdRatioDenominatorNeeds);
+                yield return new CreationDelegate(typeof(IObdRatioServiceNeeds), DoSetNewObdRatioServiceNeeds, CheckSetNewObdRatioServiceNeeds);
+                yield return new CreationDelegate(typeof(ISecureOnBoardCommunicationNeeds), DoSetNewSecureOnBoardCommunicationNeeds, CheckSetNewSecureOnBoardCommunicationNeeds);
+                yield return new CreationDelegate(typeof(ISupervisedEntityCheckpointNeeds), DoSetNewSupervisedEntityCheckpointNeeds, CheckSetNewSupervisedEntityCheckpointNeeds);
+                yield return new CreationDelegate(typeof(ISupervisedEntityNeeds), DoSetNewSupervisedEntityNeeds, CheckSetNewSupervisedEntityNeeds);
+                yield return new CreationDelegate(typeof(ISyncTimeBaseMgrUserNeeds), DoSetNewSyncTimeBaseMgrUserNeeds, CheckSetNewSyncTimeBaseMgrUserNeeds);
+                yield return new CreationDelegate(typeof(IV2xDataManagerNeeds), DoSetNewV2xDataManagerNeeds, CheckSetNewV2xDataManagerNeeds);
+                yield return new CreationDelegate(typeof(IV2xFacUserNeeds), DoSetNewV2xFacUserNeeds, CheckSetNewV2xFacUserNeeds);
+                yield return new CreationDelegate(typeof(IV2xMUserNeeds), DoSetNewV2xMUserNeeds, CheckSetNewV2xMUserNeeds);
                 // The vendor-specific kind is listed here in its sorted place like any other
                 // entry, not placed last as a fallback.
-                yield return new CreationDelegate(typeof(IVendorSpecificServiceNeeds), CreateVendorSpecificServiceNeeds, CheckSetNewVendorSpecificServiceNeeds);
+                yield return new CreationDelegate(typeof(IVendorSpecificServiceNeeds), DoSetNewVendorSpecificServiceNeeds, CheckSetNewVendorSpecificServiceNeeds);
                 // This is the last yield, so the sequence ends after this entry. Enumeration never
                 // yields an empty list and never yields a null entry.
-                yield return new CreationDelegate(typeof(IWarningIndicatorRequestedBitNeeds), CreateWarningIndicatorRequestedBitNeeds, CheckSetNewWarningIndicatorRequestedBitNeeds);
+                yield return new CreationDelegate(typeof(IWarningIndicatorRequestedBitNeeds), DoSetNewWarningIndicatorRequestedBitNeeds, CheckSetNewWarningIndicatorRequestedBitNeeds);
             }
 
         }

@@ -361,7 +361,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
               functionPrototypeEmitterDescriptor = functionPrototypeEmitterDescriptor ?? new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.PrimitiveDescriptor<System.String>();
               if (!functionPrototypeEmitterDescriptor.IsInitialized)
               {
-                 functionPrototypeEmitterDescriptor.Initialize(this, FunctionPrototypeEmitterStatic, true, false, value => value.StringConfirmsPattern(@"(for NMTOKEN)?"));
+                 functionPrototypeEmitterDescriptor.Initialize(this, FunctionPrototypeEmitterStatic, true, false, value => value.StringConfirmsPattern(@"([a-zA-Z0-9._:-]+)?"));
 
               }
               return functionPrototypeEmitterDescriptor;

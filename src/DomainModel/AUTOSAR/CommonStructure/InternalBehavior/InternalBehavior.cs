@@ -120,31 +120,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavi
             foreach (IAutosarDataPrototype memory in StaticMemorys.Cast<IAutosarDataPrototype>().Concat(ConstantMemorys))
             {
                 IAutosarDataType type = memory.TypeTref.Value;
-                GatherUsedIdtsFromType(set, type as IAbstractImplementationDataType ?? TryGetAbstractIdtForAdt(type as IApplicationDataType));
-            }
-        }
-
-        /// <summary>
-        /// Adds an implementation data type to the set, with every implementation data type its
-        /// elements refer to, at any depth.
-        /// </summary>
-        public void GatherUsedIdtsFromType(HashSet<IAbstractImplementationDataType> set, IAbstractImplementationDataType idt)
-        {
-            if (idt == null || !set.Add(idt))
-            {
-                return;
-            }
-
-            var definitions = new List<ISwDataDefProps> { idt.SwDataDefProps.Value };
-            if (idt is IImplementationDataType implementationDataType)
-            {
-                definitions.AddRange(GetElements(implementationDataType.SubElements).Select(element => element.SwDataDefProps.Value));
-            }
-
-            foreach (ISwDataDefProps definition in definitions.Where(definition => definition != null))
-            {
-                ISwDataDefPropsContent firstVariant = definition as ISwDataDefPropsContent ?? definition.SwDataDefPropsVariants.FirstOrDefault();
-                GatherUsedIdtsFromType(set, firstVariant?.ImplementationDataTypeRef.Value);
+                this.GatherUsedIdtsFromType(set, type as IAbstractImplementationDataType ?? TryGetAbstractIdtForAdt(type as IApplicationDataType));
             }
         }
 
@@ -250,18 +226,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavi
             DataTypeMappingRefs.Clear();
             ExclusiveAreas.Clear();
             StaticMemorys.Clear();
-        }
-
-        private static IEnumerable<IImplementationDataTypeElement> GetElements(IEnumerable<IImplementationDataTypeElement> elements)
-        {
-            foreach (IImplementationDataTypeElement element in elements)
-            {
-                yield return element;
-                foreach (IImplementationDataTypeElement below in GetElements(element.SubElements))
-                {
-                    yield return below;
-                }
-            }
         }
 
         private static void ReadList<T>(XElement wrapper, string itemName, ICreateableListDescriptor<T> list, ref uint atElement, XmlReadProtocol protocol)
