@@ -5,6 +5,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
     using System.Linq;
     using System.Xml.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplementation;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterfaces;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
@@ -29,6 +30,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Same(again.ResolvePath("/Can/Can/Behavior"), implementation.BehaviorRef.Value);
             Assert.Equal("Vendor", implementation.VendorApiInfixBlueprintValue.Value);
             Assert.Equal("Can", ((EcucModuleDef)again.ResolvePath("/Can/CanDef")).ApiServicePrefixBlueprintValue.Value);
+            Assert.Equal(new[] { "Hth", "PduInfo" }, ((BswModuleEntry)again.ResolvePath("/Can/Can_Write")).Arguments.Select(argument => argument.ShortName.Value));
             var mapping = (SwcBswMapping)again.ResolvePath("/Can/CanMapping");
             Assert.Same(again.ResolvePath("/Can/Can/Behavior/Can_Write"), mapping.RunnableMappings.Single().BswEntityRef.Value);
             var configuration = (EcucModuleConfigurationValues)again.ResolvePath("/Can/CanConfig");
@@ -63,6 +65,32 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal(new IAutosarProjectFile[] { readMain, readBehavior }, read.AutosarProjectFileRefs);
             Assert.Same(readMain, read.MainSplitCarrierRef.Value);
             Assert.False(read.CanAddSplitToAutosarProjectFile(readBehavior));
+        }
+
+        [Fact]
+        public void SplitContainer_EachFileWritesItsOwnValuesWhole()
+        {
+            ARPackage package = TestModel.NewPackage("CanIf");
+            var configuration = (EcucModuleConfigurationValues)package.Elements.AddNewEcucModuleConfigurationValues();
+            var container = (EcucContainerValue)configuration.Containers.AddNew();
+            var main = new AutosarProjectFile("CanIf.arxml");
+            var part = new AutosarProjectFile("CanIfPart.arxml");
+            package.MoveToThisAutosarProjectFileOnly(main);
+            configuration.AddSplitToAutosarProjectFile(part);
+            container.AddSplitToAutosarProjectFile(part);
+            container.ActiveSplitCarrierRef.Set(part);
+            IEcucNumericalParamValue parameter = container.ParameterValues.AddNewEcucNumericalParamValue();
+            parameter.DefinitionRef.TrySet("/Defs/CanIf/CanIfGeneral/CanIfCtrlId", "ECUC-INTEGER-PARAM-DEF", null);
+            parameter.Value.Set("3");
+            IEcucReferenceValue reference = container.ReferenceValues.AddNewEcucReferenceValue();
+            reference.DefinitionRef.TrySet("/Defs/CanIf/CanIfGeneral/CanIfCtrlRef", "ECUC-REFERENCE-DEF", null);
+            reference.ValueRef.Set(container);
+
+            XElement partXml = TestModel.Write((AutosarRoot)package.Owner, part);
+
+            XElement[] values = partXml.Descendants().Where(element => element.Name.LocalName is "ECUC-NUMERICAL-PARAM-VALUE" or "ECUC-REFERENCE-VALUE").ToArray();
+            Assert.Equal(new[] { "3", "/CanIf/" + configuration.ShortName.Value + "/" + container.ShortName.Value }, values.Select(value => value.Elements().Last().Value));
+            Assert.All(values, value => Assert.Equal("DEFINITION-REF", value.Elements().First().Name.LocalName));
         }
 
         private static string Canonical(XElement element)

@@ -741,7 +741,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
                         }
                         writer.WriteStartElement("ECUC-TEXTUAL-PARAM-VALUE");
                     }
-                    multipleElement.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
+                    multipleElement.WriteToXml(writer, autosarProjectFile, true, null);
                     writer.WriteEndElement();
                 }
                 writer.WriteEndElement();
@@ -771,7 +771,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
                         }
                         writer.WriteStartElement("ECUC-REFERENCE-VALUE");
                     }
-                    multipleElement.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
+                    multipleElement.WriteToXml(writer, autosarProjectFile, true, null);
                     writer.WriteEndElement();
                 }
                 writer.WriteEndElement();

@@ -44,7 +44,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
         }
 
         /// <summary>
-        /// Finds the item with the given key and its position; gives null and -1 when there is none.
+        /// Finds the item with the given key and its position; gives null and the count, the position
+        /// an item appended next takes, when there is none.
         /// </summary>
         public ARObject TryGetByKey(string key, ref int index)
         {
@@ -54,7 +55,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
                 return item;
             }
 
-            index = -1;
+            index = items.Count;
             return null;
         }
 

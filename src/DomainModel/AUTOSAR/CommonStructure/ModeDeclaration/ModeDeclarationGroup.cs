@@ -118,7 +118,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaratio
                     {
                         item = (ARObject)ModeDeclarations.AddNew();
                         existing.AddReferrable(item);
-                        index = ModeDeclarations.Count - 1;
                     }
 
                     item.TouchedByXmlRead = true;
