@@ -53,16 +53,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavi
 
         private static string DefaultName => "ExclusiveArea";
 
-        /// <summary>
-        /// Gets the split key that the ARXML of the element gives: its short name with the short label of
-        /// its variation point, as <see cref="SplitKey"/> gives it for the element.
-        /// </summary>
-        public static string ParseSplitKey(ARObject owner, XElement node)
-        {
-            XNamespace ns = node.Name.Namespace;
-            return JoinSplitKey(node.Element(ns + "SHORT-NAME")?.Value, node.Element(ns + "VARIATION-POINT")?.Element(ns + "SHORT-LABEL")?.Value);
-        }
-
         public override string SplitKey()
         {
             return JoinSplitKey(ShortName.Value, VariationPoint.Value?.ShortLabel.Value);

@@ -20,13 +20,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     public abstract class ARObject : BaseElement, IARObject, ISplit
     {
         private static readonly IListDescriptorStatic AutosarProjectFileRefsStatic = new ListDescriptorStatic("AutosarProjectFileRefs");
-        private static readonly IReadOnlyPropertyDescriptorStatic UniqueAutosarProjectFileAssignmentStatic = new ReadOnlyPropertyDescriptorStatic("UniqueAutosarProjectFileAssignment");
 
         private ORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
         private ORPropertyDescriptor<IAutosarProjectFile> mainSplitCarrierRefDescriptor;
         private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
         private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
-        private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
 
         protected ARObject(BaseElement owner)
             : base(owner)
@@ -151,20 +149,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             }
         }
 
-        public IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment
-        {
-            get
-            {
-                uniqueAutosarProjectFileAssignmentDescriptor = uniqueAutosarProjectFileAssignmentDescriptor ?? new ReadOnlyPropertyDescriptor<bool>();
-                if (!uniqueAutosarProjectFileAssignmentDescriptor.IsInitialized)
-                {
-                    uniqueAutosarProjectFileAssignmentDescriptor.Initialize(this, UniqueAutosarProjectFileAssignmentStatic, HasUniqueAutosarProjectFile, false);
-                }
-
-                return uniqueAutosarProjectFileAssignmentDescriptor;
-            }
-        }
-
         public ISplitCarrier OwnerSplitCarrier => Owner as ISplitCarrier;
 
         /// <summary>
@@ -275,11 +259,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             return GetAutosarProjectFileRefs().Contains(file);
         }
 
-        public bool HasUniqueAutosarProjectFile()
-        {
-            return Splittables.HasUniqueAutosarProjectFile(SplitDescriptors.AutosarProjectFileRefs(this));
-        }
-
         public ElementCheckResult CheckSetMainSplitCarrierRef(IAutosarProjectFile file)
         {
             return CheckIsOwnAutosarProjectFile(file);
@@ -290,24 +269,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             return CheckIsOwnAutosarProjectFile(file);
         }
 
-        public void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
-        {
-            Splittables.MoveToAutosarProjectFile(this, source, target);
-        }
-
-        public ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
-        {
-            return Splittables.CanMoveToAutosarProjectFile(this, source, target);
-        }
-
         public void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target)
         {
             Splittables.MoveToThisAutosarProjectFileOnly(this, target);
-        }
-
-        public ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target)
-        {
-            return Splittables.CanMoveToThisAutosarProjectFileOnly(this, target);
         }
 
         public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
@@ -318,11 +282,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         public ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target)
         {
             return Splittables.CanAddSplitToAutosarProjectFile(this, target);
-        }
-
-        public IAutosarProjectFile GetAutosarProjectFileForNewSplittable()
-        {
-            return Splittables.GetAutosarProjectFileForNewSplittable((ISplitCarrier)this);
         }
 
         public void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target)

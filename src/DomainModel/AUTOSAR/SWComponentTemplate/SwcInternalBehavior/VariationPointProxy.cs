@@ -97,11 +97,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInterna
             }
         }
 
-        protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
-        {
-            base.FillSplitKeyList(splitKeyList);
-        }
-
         protected override bool HasNonSplits(XElement node, HashSet<string> splitKeyList)
         {
             XNamespace ns = node.Name.Namespace;
