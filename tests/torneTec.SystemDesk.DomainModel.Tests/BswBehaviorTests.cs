@@ -2,6 +2,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
 {
     using System.Collections.Generic;
     using System.Linq;
+    using System.Xml.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
@@ -9,6 +10,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.TriggerDeclaration;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using Xunit;
 
     /// <summary>
@@ -125,6 +127,26 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.All(events.Concat(needs), kind => Assert.False(kind.CheckCreate()));
 
             BaseElement OwnerOf(ICreationDelegate kind) => callPoints.Contains(kind) ? entity : needs.Contains(kind) ? dependency : behavior;
+        }
+
+        [Fact]
+        public void ReadFromXml_DeletesIncludedSetsTheElementLacks()
+        {
+            BswInternalBehavior behavior = NewBehavior(out _);
+            behavior.IncludedDataTypeSets.AddNew();
+            behavior.IncludedDataTypeSets.AddNew();
+            behavior.IncludedModeDeclarationGroupSets.AddNew();
+            behavior.IncludedModeDeclarationGroupSets.AddNew();
+            XNamespace ns = "http://autosar.org/schema/r4.0";
+            var node = new XElement(ns + "BSW-INTERNAL-BEHAVIOR",
+                new XElement(ns + "SHORT-NAME", behavior.ShortName.Value),
+                new XElement(ns + "INCLUDED-DATA-TYPE-SETS", new XElement(ns + "INCLUDED-DATA-TYPE-SET"), new XElement(ns + "INCLUDED-DATA-TYPE-SET")));
+            uint atElement = 0;
+
+            behavior.ReadFromXml(node, ref atElement, new XmlReadProtocol(null));
+
+            Assert.Equal(2, behavior.IncludedDataTypeSets.Count);
+            Assert.Empty(behavior.IncludedModeDeclarationGroupSets);
         }
 
         private static BswInternalBehavior NewBehavior(out BswModuleDescription module)

@@ -254,6 +254,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 // This deletes from the end, one item per pass, until Count equals i.
                 IncludedDataTypeSets.Last().Delete();
             }
+            i = 0;
             XElement wrapper5 = node.Element((node.Name.Namespace + "INCLUDED-MODE-DECLARATION-GROUP-SETS"));
             if ((wrapper5 != null)) {
                 // The same positional rule as the data type sets, applied to
