@@ -206,7 +206,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
 					torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.WriteObjectReference(writer, ToRef.AUTOSARReference, "TO-REF");
 				}
 			}
-			if (writeNonSplits)
+			if (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(BswEntryRelationshipType)))
 			{
 				if (BswEntryRelationshipType.Value == BswEntryRelationshipEnum.DERIVED_FROM)
 				{
