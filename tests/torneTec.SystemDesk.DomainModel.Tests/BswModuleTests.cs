@@ -171,6 +171,8 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.False(server.CheckIsCompatible(client, messages));
             Assert.Equal(new[] { 1012, 1011 }, messages.Select(message => message.MessageId));
             Assert.Equal(new object[] { server, client }, messages[0].Parameters.Select(parameter => parameter.Target));
+            var plain = (BswModuleClientServerEntry)module.ProvidedClientServerEntrys.AddNew();
+            Assert.True(plain.CheckIsCompatible(module.RequiredClientServerEntrys.AddNew(), null));
         }
 
         [Fact]

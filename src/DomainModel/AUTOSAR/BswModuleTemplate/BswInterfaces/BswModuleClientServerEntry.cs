@@ -827,7 +827,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
 				result.Add(DomainModelEcuConfigurationMessages.DifferentIsSynchronousClientServerEntryMessage(this, client));
 			}
 
-			return this.EncapsulatedEntryRef.Value.CheckIsCompatible(client.EncapsulatedEntryRef.Value, result) && (result == null || result.Count == 0);
+			return (this.EncapsulatedEntryRef.Value?.CheckIsCompatible(client.EncapsulatedEntryRef.Value, result) ?? true) && (result == null || result.Count == 0);
 		}
 		#endregion
 	}
