@@ -269,9 +269,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
                 ConditionFormula.Value.WriteToXml(writer, autosarProjectFile, writeNonSplits);
                 writer.WriteEndElement();
             }
-            // Unlike the two formulas, queries are written only with writeNonSplits, even if
-            // EcucQuerys is in splitKeyList; an empty list writes no ECUC-QUERYS wrapper at all.
-            if (EcucQuerys.Count > 0 && writeNonSplits)
+            // Like the two formulas, queries are written with writeNonSplits or when EcucQuerys
+            // is in splitKeyList; an empty list writes no ECUC-QUERYS wrapper at all.
+            if (EcucQuerys.Count > 0
+                && (writeNonSplits
+                    || (null != splitKeyList
+                        && splitKeyList.Contains(EcucQuerys)
+                    )
+                )
+            )
             {
                 writer.WriteStartElement("ECUC-QUERYS");
                 foreach (var element in EcucQuerys)
