@@ -182,10 +182,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
             this.DisabledInModeIrefs.Clear();
             if (reader.IsStartElement("DISABLED-IN-MODE-IREFS", reader.NamespaceURI))
             {
-                // An empty element with no attributes has no children, so it is skipped without
-                // entering the child loop. An empty element that has attributes is still read
-                // through the loop.
-                if ((reader.IsEmptyElement && (reader.HasAttributes == false)))
+                // An empty element has no children, with or without attributes, so it is skipped
+                // without entering the child loop.
+                if (reader.IsEmptyElement)
                 {
                     reader.SkipOutToNext();
                 }
