@@ -52,7 +52,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
         {
             // The period struct is copied as a value; its state-manager link is set again when the
             // copy is attached.
-            this.period = source.period;
+            this.period = OpenAccessEnhancedGetperiod(source);
         }
         
         /// <summary>Gets the period.</summary>
