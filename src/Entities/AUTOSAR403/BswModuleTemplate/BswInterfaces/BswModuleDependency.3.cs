@@ -29,11 +29,11 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
         public override void WriteToXml(XmlWriter writer)
         {
             base.WriteToXml(writer);
-            if (this.targetModuleId.HasValue)
+            if (OpenAccessEnhancedGettargetModuleId(this).HasValue)
             {
             // Invariant formatting keeps the number free of culture-specific separators. For
             // example, 1234 is always written as "1234".
-            writer.WriteElementString("TARGET-MODULE-ID", this.targetModuleId.Value.ToString((IFormatProvider)System.Globalization.NumberFormatInfo.InvariantInfo));
+            writer.WriteElementString("TARGET-MODULE-ID", OpenAccessEnhancedGettargetModuleId(this).Value.ToString((IFormatProvider)System.Globalization.NumberFormatInfo.InvariantInfo));
             }
             // An empty collection writes no wrapper element at all, rather than an empty one. The
             // same rule applies to the other two collections.
@@ -96,10 +96,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
                 writer.WriteEndElement();
             }
             // A null variation point is simply omitted from the output.
-            if (variationPoint != null)
+            if (OpenAccessEnhancedGetvariationPoint(this) != null)
             {
                 writer.WriteStartElement("VARIATION-POINT");
-                variationPoint.WriteToXml(writer);
+                OpenAccessEnhancedGetvariationPoint(this).WriteToXml(writer);
                 writer.WriteEndElement();
             }
         }
