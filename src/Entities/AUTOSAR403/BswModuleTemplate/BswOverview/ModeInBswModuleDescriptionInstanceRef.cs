@@ -298,6 +298,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswOverview
         protected override object OpenAccessEnhancedMemberwiseClone()
         {
             ModeInBswModuleDescriptionInstanceRef result = ((ModeInBswModuleDescriptionInstanceRef)(base.OpenAccessEnhancedMemberwiseClone()));
+            result.contextModeDeclarationGroupRefDescriptor = null;
+            result.targetModeRefDescriptor = null;
             return result;
         }
     }
