@@ -141,10 +141,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCDescriptionTemplate
 			this.Annotations.Clear();
 			if (reader.IsStartElement("ANNOTATIONS",reader.NamespaceURI))
 			{
-				// A self-closed ANNOTATIONS without attributes has no children and no end tag, so
+				// A self-closed ANNOTATIONS has no children and no end tag, so
 				// it is skipped at once. Entering the loop would look for an EndElement that never
 				// comes.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
