@@ -53,6 +53,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 		protected EcucAbstractStringParamDefContent(EcucAbstractStringParamDefContent source, IBaseElement newOwner, ICopyProtocol copyProtocol)
 			: base(source, newOwner, copyProtocol)
 		{
+			this.defaultValue = source.defaultValue;
+			this.maxLength = source.maxLength;
+			this.minLength = source.minLength;
+			this.regularExpression = source.regularExpression;
 		}
 
 		/// <summary>
