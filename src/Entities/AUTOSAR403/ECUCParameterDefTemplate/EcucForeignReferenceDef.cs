@@ -72,6 +72,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         protected EcucForeignReferenceDef(EcucForeignReferenceDef source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
+            OpenAccessEnhancedSetdestinationType(this, OpenAccessEnhancedGetdestinationType(source));
         }
 
         #endregion Constructors
