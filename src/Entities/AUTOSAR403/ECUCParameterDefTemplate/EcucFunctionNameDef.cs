@@ -123,9 +123,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
             EcucFunctionNameDefVariants.Clear();
             if (reader.IsStartElement("ECUC-FUNCTION-NAME-DEF-VARIANTS", reader.NamespaceURI))
             {
-                // A bare empty wrapper is skipped and leaves the list empty. A wrapper with
-                // attributes still goes into the content loop.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                // A self-closing wrapper is skipped and leaves the list empty, whether or not it
+                // carries attributes.
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
