@@ -656,11 +656,12 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 			
 			// An unset flag is omitted entirely rather than written as false, so null survives a
 			// write and read round trip.
-			if (multipleConfigurationContainer.HasValue)
+			bool? multipleConfigurationContainerValue = OpenAccessEnhancedGetmultipleConfigurationContainer(this);
+			if (multipleConfigurationContainerValue.HasValue)
 			{
 				// Writes the lowercase literals of xs:boolean, which ReadElementContentAsBoolean
 				// accepts on read.
-				writer.WriteElementString("MULTIPLE-CONFIGURATION-CONTAINER", multipleConfigurationContainer.Value ? "true" : "false");
+				writer.WriteElementString("MULTIPLE-CONFIGURATION-CONTAINER", multipleConfigurationContainerValue.Value ? "true" : "false");
 			}
 			
 			// Empty lists write no wrapper element. On read, a missing wrapper and an empty
