@@ -245,6 +245,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 		protected override object OpenAccessEnhancedMemberwiseClone()
 		{
 			EcucReferenceDef clone = (EcucReferenceDef) base.OpenAccessEnhancedMemberwiseClone();
+			clone.destinationRefDescriptor = null;
 			return clone;
 		}
 	}
