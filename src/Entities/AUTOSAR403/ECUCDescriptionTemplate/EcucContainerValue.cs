@@ -206,9 +206,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCDescriptionTemplate
 			ParameterValues.Clear();
 			if (reader.IsStartElement("PARAMETER-VALUES", reader.NamespaceURI))
 			{
-				// An empty element without attributes holds no values and is skipped whole;
+				// An empty element holds no values and is skipped whole;
 				// reading into it would move the reader past its end.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 					XmlReaderHelper.SkipOutToNext(reader);
 				else
 				{
@@ -249,8 +249,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCDescriptionTemplate
 			ReferenceValues.Clear();
 			if (reader.IsStartElement("REFERENCE-VALUES", reader.NamespaceURI))
 			{
-				// An empty element without attributes holds no values and is skipped whole.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				// An empty element holds no values and is skipped whole.
+				if (reader.IsEmptyElement)
 					XmlReaderHelper.SkipOutToNext(reader);
 				else
 				{
@@ -280,7 +280,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCDescriptionTemplate
 			}
 			if (reader.IsStartElement("SUB-CONTAINERS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 					XmlReaderHelper.SkipOutToNext(reader);
 				else
 				{

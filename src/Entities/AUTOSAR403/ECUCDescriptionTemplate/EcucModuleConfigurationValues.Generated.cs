@@ -322,7 +322,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCDescriptionTemplate
             if (reader.IsStartElement("CONTAINERS", reader.NamespaceURI))
             {
                 // An empty CONTAINERS element adds nothing. DeleteUntouched below is still called.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
                 }

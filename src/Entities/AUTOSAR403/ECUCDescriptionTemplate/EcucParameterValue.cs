@@ -160,9 +160,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCDescriptionTemplate
       Annotations.Clear();
       if (reader.IsStartElement( "ANNOTATIONS", reader.NamespaceURI))
       {
-        // An empty <ANNOTATIONS/> without attributes has no end tag, so stepping inside would run
+        // An empty <ANNOTATIONS/> has no end tag, so stepping inside would run
         // past it; it is skipped and leaves the list empty.
-        if(reader.IsEmptyElement && !reader.HasAttributes)
+        if(reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }

@@ -233,9 +233,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCDescriptionTemplate
 			
 			if ( reader.IsStartElement( "ECUC-VALUES", reader.NamespaceURI ) )
 			{
-				// A self-closing ECUC-VALUES with no attributes holds no children, and calling
+				// A self-closing ECUC-VALUES holds no children, and calling
 				// Read on it would move past the element with no end tag to stop the loop below.
-				if ( reader.IsEmptyElement && ( !reader.HasAttributes ) )
+				if (reader.IsEmptyElement)
 				{
 					// Skip empty element.
 					reader.SkipOutToNext();

@@ -132,7 +132,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 			// touched.
 			if (reader.IsStartElement("CHOICES", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}

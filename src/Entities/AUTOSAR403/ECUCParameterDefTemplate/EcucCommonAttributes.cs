@@ -215,7 +215,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
                 // check if there are list elements child nodes to read.
                 // we have to  consider the case that may only one element node exists which is empty element node. 
                 // e.g. <ACTIVEELEMENTS /> (there are no child nodes!!) 
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }

@@ -328,9 +328,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
             }
             if (reader.IsStartElement("ECUC-QUERYS", reader.NamespaceURI))
             {
-                // An empty element with no attributes holds no queries, so only the element itself
+                // An empty element holds no queries, so only the element itself
                 // is skipped; the list is still cleared below.
-                if (!reader.IsEmptyElement || reader.HasAttributes)
+                if (!reader.IsEmptyElement)
                 {
                     reader.Read();
                     reader.MoveToContent();

@@ -161,9 +161,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate {
 
             // Read the ECUC-QUERYS
             if (reader.IsStartElement("ECUC-QUERYS", reader.NamespaceURI)) {
-                // An empty wrapper with no attributes carries no queries. Nothing is marked
+                // An empty wrapper carries no queries. Nothing is marked
                 // touched in it, so the DeleteUntouched call below removes the existing queries.
-                if ((reader.IsEmptyElement && (!reader.HasAttributes))) {
+                if (reader.IsEmptyElement) {
                     // empty elements are skipped
                     XmlReaderHelper.SkipOutToNext(reader);
                 }

@@ -179,7 +179,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 
             if (reader.IsStartElement("LITERALS", reader.NamespaceURI))
             {
-                if (!reader.IsEmptyElement || reader.HasAttributes)
+                if (!reader.IsEmptyElement)
                 {
                     // Steps into the element and past whitespace so the first literal header can
                     // be read.

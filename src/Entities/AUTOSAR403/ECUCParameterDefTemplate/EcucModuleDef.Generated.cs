@@ -334,7 +334,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
             this.SupportedConfigVariants.Clear();
             if (reader.IsStartElement("SUPPORTED-CONFIG-VARIANTS", reader.NamespaceURI))
             {
-                if ((reader.IsEmptyElement) && (!reader.HasAttributes))
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -411,7 +411,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
             GenericStructure.GeneralTemplateClasses.ARObject currentEntity;
             if (reader.IsStartElement("CONTAINERS", reader.NamespaceURI))
             {
-                if ((reader.IsEmptyElement) && (!reader.HasAttributes))
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }

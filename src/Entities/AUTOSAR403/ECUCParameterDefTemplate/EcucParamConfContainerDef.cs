@@ -173,7 +173,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 			
 			if (reader.IsStartElement("PARAMETERS", reader.NamespaceURI))
 			{
-				if (!reader.IsEmptyElement || reader.HasAttributes)
+				if (!reader.IsEmptyElement)
 				{
 					reader.Read();
 					reader.MoveToContent();
@@ -422,7 +422,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 			
 			if (reader.IsStartElement("REFERENCES", reader.NamespaceURI))
 			{
-				if (!reader.IsEmptyElement || reader.HasAttributes)
+				if (!reader.IsEmptyElement)
 				{
 					reader.Read();
 					reader.MoveToContent();
@@ -567,7 +567,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 			
 			if (reader.IsStartElement("SUB-CONTAINERS", reader.NamespaceURI))
 			{
-				if (!reader.IsEmptyElement || reader.HasAttributes)
+				if (!reader.IsEmptyElement)
 				{
 					reader.Read();
 					reader.MoveToContent();

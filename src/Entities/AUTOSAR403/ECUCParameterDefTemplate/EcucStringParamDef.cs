@@ -88,9 +88,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 			// EDMDataStructureXmlWriter.ElementNameCollection: Name=EcucStringParamDefVariants (ECUC_STRING_PARAM_DEF_VARIANTS);
 			if (reader.IsStartElement("ECUC-STRING-PARAM-DEF-VARIANTS", reader.NamespaceURI))
 			{
-				// An empty element without attributes has no content and no end tag, so reading
+				// An empty element has no content and no end tag, so reading
 				// past it would step into the following sibling.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}

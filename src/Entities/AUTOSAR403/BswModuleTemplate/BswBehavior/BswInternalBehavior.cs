@@ -1033,9 +1033,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
       base.ReadFromXml(reader, header);
       if (reader.IsStartElement("ENTITYS", reader.NamespaceURI))
       {
-        // An empty element with no attributes holds no children; any attribute makes it go through
-        // the normal path.
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        // An empty element holds no children, with or without attributes.
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
@@ -1182,7 +1181,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
       XmlReaderHelper.DeleteUntouched(Entitys);
       if (reader.IsStartElement("EVENTS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
@@ -1404,7 +1403,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
       TriggerDirectImplementations.Clear();
       if (reader.IsStartElement("TRIGGER-DIRECT-IMPLEMENTATIONS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
@@ -1430,7 +1429,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
       ModeSenderPolicys.Clear();
       if (reader.IsStartElement("MODE-SENDER-POLICYS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
@@ -1451,7 +1450,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
       ModeReceiverPolicys.Clear();
       if (reader.IsStartElement("MODE-RECEIVER-POLICYS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
@@ -1472,7 +1471,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
       // check: a name match is always reused.
       if (reader.IsStartElement("INTERNAL-TRIGGERING-POINTS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
@@ -1519,7 +1518,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
       ServiceDependencys.Clear();
       if (reader.IsStartElement("SERVICE-DEPENDENCYS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
@@ -1540,7 +1539,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
       // their identity.
       if (reader.IsStartElement("PER-INSTANCE-PARAMETERS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
@@ -1585,7 +1584,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
       // Scheduler name prefixes are matched by short name like triggering points.
       if (reader.IsStartElement("SCHEDULER-NAME-PREFIXS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }

@@ -215,7 +215,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
 
             if (reader.IsStartElement("ACCESSED-MODE-GROUPS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -238,7 +238,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
             this.ActivationPoints.Clear();
             if (reader.IsStartElement("ACTIVATION-POINTS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -261,7 +261,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
             this.CalledEntrys.Clear();
             if (reader.IsStartElement("CALLED-ENTRYS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -295,7 +295,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
             this.IssuedTriggers.Clear();
             if (reader.IsStartElement("ISSUED-TRIGGERS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -318,7 +318,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
             this.ManagedModeGroups.Clear();
             if (reader.IsStartElement("MANAGED-MODE-GROUPS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }

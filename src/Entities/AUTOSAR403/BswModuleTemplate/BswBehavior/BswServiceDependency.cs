@@ -196,9 +196,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
             AssignedDatas.Clear();
             if (reader.IsStartElement("ASSIGNED-DATAS", reader.NamespaceURI))
             {
-                // An empty tag with no attributes has no children and no end tag to step past.
+                // An empty tag has no children and no end tag to step past.
                 // Skipping it once is enough, and the list stays empty.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -233,7 +233,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
             AssignedEntryRoles.Clear();
             if (reader.IsStartElement("ASSIGNED-ENTRY-ROLES", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -257,7 +257,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
             if (reader.IsStartElement("SERVICE-NEEDS", reader.NamespaceURI))
             {
                 // An empty SERVICE-NEEDS tag holds no kind, so any existing value is removed.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                     if (ServiceNeeds.Value != null)

@@ -228,9 +228,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswImplement
 			ARObject arObject;
 			if (reader.IsStartElement("LOCAL-DEBUG-DATAS", reader.NamespaceURI))
 			{
-				// An empty element without attributes has no content to read. An empty element
-				// with attributes goes through the normal path instead.
-				if (((reader.IsEmptyElement && !reader.HasAttributes)))
+				// An empty element has no content to read, with or without attributes.
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}

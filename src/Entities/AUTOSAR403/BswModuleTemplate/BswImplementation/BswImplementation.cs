@@ -295,7 +295,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswImplement
       // reused and updated in place, which keeps its identity in the database.
       if (reader.IsStartElement("DEBUG-INFOS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           reader.SkipOutToNext();
         }

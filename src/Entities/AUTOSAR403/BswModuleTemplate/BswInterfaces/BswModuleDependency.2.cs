@@ -49,9 +49,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 			ARObject Xef;
 			if (reader.IsStartElement("REQUIRED-ENTRYS", reader.NamespaceURI)) 
 			{
-				// An empty element without attributes has no children and no end tag to read past,
+				// An empty element has no children and no end tag to read past,
 				// so it is skipped directly.
-				if (reader.IsEmptyElement && !reader.HasAttributes) 
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -82,7 +82,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 			ExpectedCallbacks.Clear();
 			if (reader.IsStartElement("EXPECTED-CALLBACKS", reader.NamespaceURI)) 
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes) 
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -107,7 +107,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 			// recreated.
 			if (reader.IsStartElement("SERVICE-ITEMS", reader.NamespaceURI)) 
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes) 
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}

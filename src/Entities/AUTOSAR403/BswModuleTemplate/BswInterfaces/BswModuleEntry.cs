@@ -462,7 +462,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
             {
                 // An empty ARGUMENTS element contributes no arguments; the untouched-deletion
                 // below then removes all existing ones.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }

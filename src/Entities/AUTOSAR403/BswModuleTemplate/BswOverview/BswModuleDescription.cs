@@ -325,7 +325,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswOverview
             this.BswModuleDocumentations.Clear();
             if (reader.IsStartElement("BSW-MODULE-DOCUMENTATIONS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -352,7 +352,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswOverview
             this.ProvidedEntrys.Clear();
             if (reader.IsStartElement("PROVIDED-ENTRYS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -373,7 +373,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswOverview
             this.OutgoingCallbacks.Clear();
             if (reader.IsStartElement("OUTGOING-CALLBACKS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -395,7 +395,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswOverview
             // so references to them survive a reload.
             if (reader.IsStartElement("BSW-MODULE-DEPENDENCYS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -447,7 +447,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswOverview
             // Same merge-by-short-name pattern as dependencies, and likewise pruned afterwards.
             if (reader.IsStartElement("PROVIDED-MODE-GROUPS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -486,7 +486,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswOverview
             XmlReaderHelper.DeleteUntouched(this.ProvidedModeGroups);
             if (reader.IsStartElement("REQUIRED-MODE-GROUPS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -526,7 +526,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswOverview
             XmlReaderHelper.DeleteUntouched(this.RequiredModeGroups);
             if (reader.IsStartElement("RELEASED-TRIGGERS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -565,7 +565,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswOverview
             XmlReaderHelper.DeleteUntouched(this.ReleasedTriggers);
             if (reader.IsStartElement("REQUIRED-TRIGGERS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -604,7 +604,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswOverview
             XmlReaderHelper.DeleteUntouched(this.RequiredTriggers);
             if (reader.IsStartElement("INTERNAL-BEHAVIORS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }

@@ -290,9 +290,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.SwcBswMapping
             this.RunnableMappings.Clear();
             if (reader.IsStartElement("RUNNABLE-MAPPINGS", reader.NamespaceURI))
             {
-                // An empty element with no attributes has no children and no end tag, so it is
+                // An empty element has no children and no end tag, so it is
                 // skipped in one step instead of being read into.
-                if (((reader.IsEmptyElement && (reader.HasAttributes == false)) == false))
+                if ((reader.IsEmptyElement == false))
                 {
                     // Moves past the start tag to the first child, which the loop then reads.
                     reader.Read();
@@ -328,7 +328,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.SwcBswMapping
             if (reader.IsStartElement("SYNCHRONIZED-MODE-GROUPS", reader.NamespaceURI))
             {
                 // Same handling of an empty element as for RUNNABLE-MAPPINGS.
-                if (((reader.IsEmptyElement && (reader.HasAttributes == false)) == false))
+                if ((reader.IsEmptyElement == false))
                 {
                     reader.Read();
                     reader.MoveToContent();
@@ -349,7 +349,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.SwcBswMapping
             if (reader.IsStartElement("SYNCHRONIZED-TRIGGERS", reader.NamespaceURI))
             {
                 // Same handling of an empty element as for RUNNABLE-MAPPINGS.
-                if (((reader.IsEmptyElement && (reader.HasAttributes == false)) == false))
+                if ((reader.IsEmptyElement == false))
                 {
                     reader.Read();
                     reader.MoveToContent();
