@@ -22,7 +22,7 @@ namespace torneTec.SystemDesk.DomainModel.SoftwareSystems
         private AutosarRootsDescriptor autosarRootsDescriptor;
 
         public Project(string name, string file)
-            : base((BaseElement)null)
+            : base(null)
         {
             Name.Set(name);
             File.Set(file);

@@ -109,7 +109,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
             // Cannot be null here: the Contains check above only passes when this SDG exists and
             // lists the manifest. Removal goes through the SdxRef list, so a manifest present only
             // as an ISdxRef entry is matched.
-            return BuildActionManifestUserForAdminData.GetBuildActionManifestsSdg(currentOwner).SdxRef.Remove((ISdxRef)buildActionManifest);
+            return BuildActionManifestUserForAdminData.GetBuildActionManifestsSdg(currentOwner).SdxRef.Remove(buildActionManifest);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
             IHasAdminData currentOwner = (IHasAdminData)baseElement;
             ISdgContents sdgContents = BuildActionManifestUserForAdminData.GetOrCreateBuildActionManifestsSdg(currentOwner);
-            sdgContents.SdxRef.Add((ISdxRef)buildActionManifest);
+            sdgContents.SdxRef.Add(buildActionManifest);
         }
     }
 }

@@ -348,7 +348,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
             }
             else if (clearNonSplits)
             {
-                IsAutoValue.Set((bool?)null);
+                IsAutoValue.Set(null);
             }
             Attribute = node.Element(node.Name.Namespace + "VARIATION-POINT");
             if (Attribute != null)

@@ -513,7 +513,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
         public ElementCheckResult CheckMoveTo(IARObject element, IARObject target)
         {
-            var result = CheckIsWriteable() && ((IBaseElement)target).CheckIsWriteable() && CheckMoveBetweenAutosarRoots(element, target);
+            var result = CheckIsWriteable() && target.CheckIsWriteable() && CheckMoveBetweenAutosarRoots(element, target);
             IEcucContainerValue source;
             IEcucContainerValue targetContainer;
             if (result && (null != (source = element as IEcucContainerValue)) &&
@@ -525,7 +525,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
                                                           new CannotMoveElementToDestinationlistException())
                                  : ElementCheckResult.Empty;
             }
-            if (result && this != ((IBaseElement)element).Owner)
+            if (result && this != element.Owner)
             {
                 return new ElementCheckResult(DomainModelEcuConfigurationMessages.CannotMoveElementToDestinationlistMessage,
                                               () =>
@@ -537,7 +537,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
         public bool IsSubContainer(IEcucContainerValue subContainer)
         {
             return null != subContainer && (ReferenceEquals(subContainer, this) ||
-                                            IsSubContainer(((IBaseElement)subContainer).Owner as IEcucContainerValue));
+                                            IsSubContainer(subContainer.Owner as IEcucContainerValue));
         }
 
         public void SortValuesAccordingToAutosarSpecification()
@@ -1173,7 +1173,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
         public override bool IsSplitable
         {
-            get { return null != Owner && ((BaseElement)Owner).IsSplitable; }
+            get { return null != Owner && Owner.IsSplitable; }
         }
 
         #endregion

@@ -660,7 +660,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
                     }
                     conditional.TouchedByXmlRead = true;
                     conditional.ReadFromXml(xElement, ref atElement, protocol);
-                    if (!EcucValues.IsDefaultSorting && i != oldIndex && ((IListDescriptor<IEcucModuleConfigurationValuesRefConditional>)EcucValues).TryMove((IEcucModuleConfigurationValuesRefConditional)conditional, i))
+                    if (!EcucValues.IsDefaultSorting && i != oldIndex && EcucValues.TryMove((IEcucModuleConfigurationValuesRefConditional)conditional, i))
                     {
                         dict.Move(oldIndex, i);
                     }

@@ -540,7 +540,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 		{
 			get
 			{
-				return this.Owner != null && ((BaseElement)Owner).IsSplitable;
+				return this.Owner != null && Owner.IsSplitable;
 			}
 		}
 	}

@@ -240,7 +240,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
             {
                 while ((this.MultiplicityConfigClasses.Count > listIndex))
                 {
-                    ((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement)(this.MultiplicityConfigClasses.Last())).Delete();
+                    this.MultiplicityConfigClasses.Last().Delete();
                 }
             }
             if (((readNode = node.Element(node.Name.Namespace + "ORIGIN")) != null))
@@ -296,7 +296,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
             {
                 while ((this.ValueConfigClasses.Count > listIndex))
                 {
-                    ((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement)(this.ValueConfigClasses.Last())).Delete();
+                    this.ValueConfigClasses.Last().Delete();
                 }
             }
         }

@@ -584,7 +584,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
         {
             get
             {
-                return Owner != null && ((BaseElement)Owner).IsSplitable;
+                return Owner != null && Owner.IsSplitable;
             }
         }
 

@@ -253,7 +253,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
           }
           splittable.TouchedByXmlRead = true;
           splittable.ReadFromXml(subNode, ref atElement, protocol);
-          if (!this.Literals.IsDefaultSorting && positionExpected != pos && (bool)this.Literals.TryMove((IEcucEnumerationLiteralDef)splittable, positionExpected))
+          if (!this.Literals.IsDefaultSorting && positionExpected != pos && this.Literals.TryMove((IEcucEnumerationLiteralDef)splittable, positionExpected))
           {
             splittables.Move(pos, positionExpected);
           }

@@ -725,7 +725,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 				}
 				foreach (var item in this.Containers)
 				{
-					yield return (ISplittable)item;
+					yield return item;
 
 				}
 			}
@@ -821,7 +821,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 					item.ReadFromXml(xmlItem, ref atElement, protocol, true);
 					if (!this.EcucValidationConds.IsDefaultSorting && listIndex != exchangedIndex)
 					{
-						if ((bool)this.EcucValidationConds.TryMove((IEcucValidationCondition)item, listIndex))
+						if (this.EcucValidationConds.TryMove((IEcucValidationCondition)item, listIndex))
 						{
 							referrables.Move(exchangedIndex, listIndex);
 						}
@@ -994,12 +994,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 		                            if (splittable != null && !(splittable is EcucChoiceContainerDef))
 		                            {
 		                                referrables.RemoveSplittable(splittable);
-		                                ((IBaseElement)splittable).Delete();
+		                                splittable.Delete();
 		                                splittable = null;
 		                            }
 		                            if (splittable == null)
 									{
-										splittable = (ISplitCarrier)this.Containers.AddNewEcucChoiceContainerDef();
+										splittable = this.Containers.AddNewEcucChoiceContainerDef();
 										((IIdentifiable)splittable).Uuid.Set(null);
 										referrables.AddSplittable(splittable);
 									}
@@ -1007,7 +1007,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 									((ARObject)splittable).ReadFromXml(xmlItem, ref atElement, protocol, true);
 									if (!this.Containers.IsDefaultSorting && listIndex != exchangedIndex)
 									{
-										if ((bool)this.Containers.TryMove((IEcucChoiceContainerDef)splittable, listIndex))
+										if (this.Containers.TryMove((IEcucChoiceContainerDef)splittable, listIndex))
 										{
 											referrables.Move(exchangedIndex, listIndex);
 										}
@@ -1019,12 +1019,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 									if (splittable != null && !(splittable is EcucParamConfContainerDef))
 									{
 										referrables.RemoveSplittable(splittable);
-										((IBaseElement)splittable).Delete();
+										splittable.Delete();
 										splittable = null;
 									}
 									if (splittable == null)
 									{
-										splittable = (ISplitCarrier)this.Containers.AddNewEcucParamConfContainerDef();
+										splittable = this.Containers.AddNewEcucParamConfContainerDef();
 										((IIdentifiable)splittable).Uuid.Set(null);
 										referrables.AddSplittable(splittable);
 									}
@@ -1032,7 +1032,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 									((ARObject)splittable).ReadFromXml(xmlItem, ref atElement, protocol, true);
 									if (!this.Containers.IsDefaultSorting && listIndex != exchangedIndex)
 									{
-										if ((bool)this.Containers.TryMove((IEcucParamConfContainerDef)splittable, listIndex))
+										if (this.Containers.TryMove((IEcucParamConfContainerDef)splittable, listIndex))
 										{
 											referrables.Move(exchangedIndex, listIndex);
 										}

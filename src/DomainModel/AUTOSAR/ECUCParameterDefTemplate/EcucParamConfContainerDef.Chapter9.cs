@@ -1154,7 +1154,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
                 {
                     if (Owner is IEcucChoiceContainerDef || Owner is IEcucParamConfContainerDef || Owner is IEcucModuleDef)
                     {
-                        return (Owner as BaseElement).IsSplitable;
+                        return Owner.IsSplitable;
                     }
                 }
                 return false;

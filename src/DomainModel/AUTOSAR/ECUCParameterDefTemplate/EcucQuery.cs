@@ -145,7 +145,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor> splitKeyList)
     {
       base.InternalDeleteNonSplitProperties(splitKeyList);
-      if (splitKeyList.Contains((IBaseDescriptor)this.EcucQueryExpression))
+      if (splitKeyList.Contains(EcucQueryExpression))
         return;
       this.EcucQueryExpression.Clear();
     }
@@ -163,7 +163,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     {
       if (base.HasNonSplits(splitKeyList))
         return true;
-      return !splitKeyList.Contains((IBaseDescriptor)this.EcucQueryExpression) && this.EcucQueryExpression.Value != null;
+      return !splitKeyList.Contains(EcucQueryExpression) && this.EcucQueryExpression.Value != null;
     }
 
     #endregion

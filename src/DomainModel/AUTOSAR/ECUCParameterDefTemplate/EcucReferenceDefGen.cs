@@ -130,7 +130,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate {
             clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             System.Xml.Linq.XElement elem;
-            if (((elem = node.Element(((System.Xml.Linq.XElement)(node)).Name.Namespace + "DESTINATION-REF")) != null)) {
+            if (((elem = node.Element(node.Name.Namespace + "DESTINATION-REF")) != null)) {
                 string path;
                 string dest;
                 uint? arRelease;
@@ -467,7 +467,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate {
                 return true;
             }
             if (!(splitKeyList.Contains("DESTINATION-REF"))) {
-                if ((node.Element(((System.Xml.Linq.XElement)(node)).Name.Namespace + "DESTINATION-REF") != null)) {
+                if ((node.Element(node.Name.Namespace + "DESTINATION-REF") != null)) {
                     return true;
                 }
             }
@@ -496,8 +496,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate {
         }
         public static string ParseSplitKey(ARObject owner, System.Xml.Linq.XElement node) {
             System.Xml.Linq.XElement elem;
-            if (((elem = node.Element(((System.Xml.Linq.XElement)(node)).Name.Namespace + "SHORT-NAME")) != null)) {
-                return ((System.Xml.Linq.XElement)(elem)).Value;
+            if (((elem = node.Element(node.Name.Namespace + "SHORT-NAME")) != null)) {
+                return elem.Value;
             }
             return null;
         }

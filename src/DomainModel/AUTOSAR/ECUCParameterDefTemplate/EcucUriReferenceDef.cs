@@ -348,7 +348,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
             return base.HasNonSplits(splitKeyList) || !splitKeyList.Contains(DestinationUriRef) && DestinationUriRef.Value != null;
         }
 
-        public override bool IsSplitable => Owner != null && Owner is IEcucParamConfContainerDef && ((BaseElement)Owner).IsSplitable;
+        public override bool IsSplitable => Owner != null && Owner is IEcucParamConfContainerDef && Owner.IsSplitable;
 
         protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
         {

@@ -21,13 +21,13 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         public static bool? GetAdminDataBoolValue(IHasAdminData element, string key)
         {
             string value = GetAdminDataValue(element, key);
-            return bool.TryParse(value, out bool result) ? result : (bool?)null;
+            return bool.TryParse(value, out bool result) ? result : null;
         }
 
         public static int? GetAdminDataIntValue(IHasAdminData element, string key)
         {
             string value = GetAdminDataValue(element, key);
-            return int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int result) ? result : (int?)null;
+            return int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int result) ? result : null;
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
         {
             path = node.Value.Trim();
             dest = (string)node.Attribute("DEST");
-            keyOrder = uint.TryParse((string)node.Attribute("INDEX"), NumberStyles.None, CultureInfo.InvariantCulture, out uint index) ? index : (uint?)null;
+            keyOrder = uint.TryParse((string)node.Attribute("INDEX"), NumberStyles.None, CultureInfo.InvariantCulture, out uint index) ? index : null;
             id = (string)node.Attribute("UUID");
             return (string)node.Attribute("BASE");
         }

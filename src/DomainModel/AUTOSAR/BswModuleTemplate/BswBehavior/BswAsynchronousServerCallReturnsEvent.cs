@@ -24,7 +24,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
         protected override bool IsCompatibleTypeSpecific(IBswEvent event2)
         {
-            return (object)EventSourceRef.Value == (object)((IBswAsynchronousServerCallReturnsEvent)event2).EventSourceRef.Value;
+            return EventSourceRef.Value == ((IBswAsynchronousServerCallReturnsEvent)event2).EventSourceRef.Value;
         }
 
         #region constructors

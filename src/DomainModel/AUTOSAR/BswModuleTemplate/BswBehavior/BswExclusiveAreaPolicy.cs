@@ -152,7 +152,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             {
                this.VariationPoint.SetNew();
             }
-            ((this.VariationPoint.Value) as IARObject).ReadFromXml(nextNode, ref atElement, protocol);
+            VariationPoint.Value.ReadFromXml(nextNode, ref atElement, protocol);
          }
          else if (clearNonSplits && this.VariationPoint.Value != null)
          {

@@ -75,7 +75,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
     protected override bool IsCompatibleTypeSpecific(IBswEvent event2)
     {
-      return (object) ((IPropertyDescriptor<IBswInternalTriggeringPoint>)this.EventSourceRef).Value == (object) ((IPropertyDescriptor<IBswInternalTriggeringPoint>)((IBswInternalTriggerOccurredEvent) event2).EventSourceRef).Value;
+      return EventSourceRef.Value == ((IBswInternalTriggerOccurredEvent)event2).EventSourceRef.Value;
     }
 
     /// <seealso cref="BaseElement.CreateElementForCopy"/>
@@ -88,7 +88,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     /// <seealso cref="BaseElement.ReadFromXml"/>
     public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
     {
-      clearNonSplits = protocol.HandleMainSplitCarrier(node, (ISplitCarrier) this);
+      clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
       base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
       XElement element;
       if ((element = node.Element(node.Name.Namespace + "EVENT-SOURCE-REF")) != null)
@@ -99,8 +99,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
         string lastElement;
         this.EventSourceRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out baseName, out destination, out depth, out lastElement), baseName, destination, depth, lastElement);
       }
-      else if (clearNonSplits && ((IPropertyDescriptor<IBswInternalTriggeringPoint>)this.EventSourceRef).Value != null)
-        ((IPropertyDescriptor<IBswInternalTriggeringPoint>)this.EventSourceRef).Clear();
+      else if (clearNonSplits && EventSourceRef.Value != null)
+        EventSourceRef.Clear();
     }
 
     /// <seealso cref="BaseElement.WriteToXml"/>
@@ -118,16 +118,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
     protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
     {
-      splitKeyList.Add((IBaseDescriptor) this.ShortName);
-      splitKeyList.Add((IBaseDescriptor) this.VariationPoint);
+      splitKeyList.Add(ShortName);
+      splitKeyList.Add(VariationPoint);
     }
 
     protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor> splitKeyList)
     {
       base.InternalDeleteNonSplitProperties(splitKeyList);
-      if (splitKeyList.Contains((IBaseDescriptor) this.EventSourceRef))
+      if (splitKeyList.Contains(EventSourceRef))
         return;
-      ((IPropertyDescriptor<IBswInternalTriggeringPoint>)this.EventSourceRef).Clear();
+      EventSourceRef.Clear();
     }
 
     protected override bool HasNonSplits(XElement node, HashSet<string> splitKeyList)
@@ -141,7 +141,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     {
       if (base.HasNonSplits(splitKeyList))
         return true;
-      return !splitKeyList.Contains((IBaseDescriptor) this.EventSourceRef) && ((IPropertyDescriptor<IBswInternalTriggeringPoint>)this.EventSourceRef).Value != null;
+      return !splitKeyList.Contains(EventSourceRef) && EventSourceRef.Value != null;
     }
 
     public static string ParseSplitKey(ARObject owner, XElement node)
@@ -161,7 +161,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
       string input;
       if (!string.IsNullOrEmpty(input = this.ShortName.Value))
         str = input;
-      if (!string.IsNullOrEmpty(input = ((IPropertyDescriptor<IVariationPoint>) this.VariationPoint).Value?.ShortLabel.Value))
+      if (!string.IsNullOrEmpty(input = VariationPoint.Value?.ShortLabel.Value))
         str = str + "," + input;
       return str;
     }
@@ -169,14 +169,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     protected override void DeleteNonSplitPropertiesSpecialHandling()
     {
       base.DeleteNonSplitPropertiesSpecialHandling();
-      ((ARObject) ((IPropertyDescriptor<IVariationPoint>) this.VariationPoint).Value)?.DeleteNonSplitProperties();
+      ((ARObject)VariationPoint.Value)?.DeleteNonSplitProperties();
     }
 
     protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
     {
       HashSet<IBaseDescriptor> descriptors = (HashSet<IBaseDescriptor>) base.InternalReadableSplitKeyNotificationDescriptors();
-      if (((IPropertyDescriptor<IVariationPoint>) this.VariationPoint).Value != null)
-        descriptors.Add((IBaseDescriptor) ((IPropertyDescriptor<IVariationPoint>) this.VariationPoint).Value.ShortLabel);
+      if (VariationPoint.Value != null)
+        descriptors.Add(VariationPoint.Value.ShortLabel);
       return descriptors;
     }
   }

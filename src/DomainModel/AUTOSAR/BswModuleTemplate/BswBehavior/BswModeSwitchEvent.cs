@@ -56,8 +56,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             {
                 IModeInBswModuleDescriptionInstanceRef ownIref = ownIrefs[index];
                 IModeInBswModuleDescriptionInstanceRef otherIref = otherIrefs[index];
-                if ((object)((IPropertyDescriptor<IModeDeclarationGroupPrototype>)ownIref.ContextModeDeclarationGroupRef).Value != (object)((IPropertyDescriptor<IModeDeclarationGroupPrototype>)otherIref.ContextModeDeclarationGroupRef).Value
-                    || (object)((IPropertyDescriptor<IModeDeclaration>)ownIref.TargetModeRef).Value != (object)((IPropertyDescriptor<IModeDeclaration>)otherIref.TargetModeRef).Value)
+                if (ownIref.ContextModeDeclarationGroupRef.Value != otherIref.ContextModeDeclarationGroupRef.Value
+                    || ownIref.TargetModeRef.Value != otherIref.TargetModeRef.Value)
                 {
                     return false;
                 }
@@ -316,11 +316,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
         {
             string name = string.Empty;
             string subKey;
-            if (!string.IsNullOrEmpty(subKey = ((IPropertyDescriptor<string>)ShortName).Value))
+            if (!string.IsNullOrEmpty(subKey = ShortName.Value))
             {
                 name = subKey;
             }
-            if (!string.IsNullOrEmpty(subKey = ((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value?.ShortLabel.Value))
+            if (!string.IsNullOrEmpty(subKey = VariationPoint.Value?.ShortLabel.Value))
             {
                 name += ("," + subKey);
             }
@@ -330,15 +330,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
         protected override void DeleteNonSplitPropertiesSpecialHandling()
         {
             base.DeleteNonSplitPropertiesSpecialHandling();
-            ((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value?.DeleteNonSplitProperties();
+            VariationPoint.Value?.DeleteNonSplitProperties();
         }
 
         protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
         {
             HashSet<IBaseDescriptor> baseSet = (HashSet<IBaseDescriptor>)base.InternalReadableSplitKeyNotificationDescriptors();
-            if(((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value != null)
+            if(VariationPoint.Value != null)
             {
-                baseSet.Add(((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value.ShortLabel);
+                baseSet.Add(VariationPoint.Value.ShortLabel);
             }
             return baseSet;
         }

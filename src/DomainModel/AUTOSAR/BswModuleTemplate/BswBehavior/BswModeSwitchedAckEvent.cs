@@ -43,7 +43,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
         protected override bool IsCompatibleTypeSpecific(IBswEvent event2)
         {
-            return ((IPropertyDescriptor<IModeDeclarationGroupPrototype>)this.ModeGroupRef).Value == ((IPropertyDescriptor<IModeDeclarationGroupPrototype>)((IBswModeSwitchedAckEvent)event2).ModeGroupRef).Value;
+            return ModeGroupRef.Value == ((IBswModeSwitchedAckEvent)event2).ModeGroupRef.Value;
         }
         /// <summary>
         /// Initializes a new instance of class BswModeSwitchedAckEvent.
@@ -146,9 +146,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 string sourcePackage;
                 this.ModeGroupRef.Set(torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(subNode, out path, out shortName, out sourceTarget, out sourcePackage), path, shortName, sourceTarget, sourcePackage);
             }
-            else if (clearNonSplits && ((IPropertyDescriptor<IModeDeclarationGroupPrototype>)this.ModeGroupRef).Value != null)
+            else if (clearNonSplits && ModeGroupRef.Value != null)
             {
-                ((IPropertyDescriptor<IModeDeclarationGroupPrototype>)this.ModeGroupRef).Clear();
+                ModeGroupRef.Clear();
             }
         }
 
@@ -188,7 +188,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             base.InternalDeleteNonSplitProperties(splitKeyList);
             if (!splitKeyList.Contains(this.ModeGroupRef))
             {
-                ((IPropertyDescriptor<IModeDeclarationGroupPrototype>)this.ModeGroupRef).Clear();
+                ModeGroupRef.Clear();
             }
         }
 
@@ -209,7 +209,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 return true;
             }
 
-            return !splitKeyList.Contains(this.ModeGroupRef) && ((IPropertyDescriptor<IModeDeclarationGroupPrototype>)this.ModeGroupRef).Value != null;
+            return !splitKeyList.Contains(this.ModeGroupRef) && ModeGroupRef.Value != null;
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 result = splitKeyValue;
             }
 
-            string shortLabelValue = ((IPropertyDescriptor<IVariationPoint>)this.VariationPoint).Value?.ShortLabel.Value;
+            string shortLabelValue = VariationPoint.Value?.ShortLabel.Value;
             if (!string.IsNullOrEmpty(shortLabelValue))
             {
                 splitKeyValue = shortLabelValue;
@@ -265,15 +265,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
         protected override void DeleteNonSplitPropertiesSpecialHandling()
         {
             base.DeleteNonSplitPropertiesSpecialHandling();
-            ((ARObject)((IPropertyDescriptor<IVariationPoint>)this.VariationPoint).Value)?.DeleteNonSplitProperties();
+            ((ARObject)VariationPoint.Value)?.DeleteNonSplitProperties();
         }
 
         protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
         {
             HashSet<IBaseDescriptor> result = (HashSet<IBaseDescriptor>)base.InternalReadableSplitKeyNotificationDescriptors();
-            if (((IPropertyDescriptor<IVariationPoint>)this.VariationPoint).Value != null)
+            if (VariationPoint.Value != null)
             {
-                result.Add(((IPropertyDescriptor<IVariationPoint>)this.VariationPoint).Value.ShortLabel);
+                result.Add(VariationPoint.Value.ShortLabel);
             }
 
             return result;

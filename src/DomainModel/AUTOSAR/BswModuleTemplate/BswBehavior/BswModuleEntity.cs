@@ -360,29 +360,29 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             XElement childNode;
             
             if ((childNode = node.Element(node.Name.Namespace + "ACCESSED-MODE-GROUPS")) != null) {
-                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable((IEnumerable)this.AccessedModeGroups);
+                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable(AccessedModeGroups);
                 int foundIndex = 0;
                 int position = 0;
                 foreach (XElement itemNode in childNode.Elements(childNode.Name.Namespace + "MODE-DECLARATION-GROUP-PROTOTYPE-REF-CONDITIONAL")) {
-                    ARObject item = referrables.TryGetByKey(ModeDeclarationGroupPrototypeRefConditional.ParseSplitKey((ARObject)this, itemNode), ref foundIndex);
+                    ARObject item = referrables.TryGetByKey(ModeDeclarationGroupPrototypeRefConditional.ParseSplitKey(this, itemNode), ref foundIndex);
                     if (item == null) {
                         item = (ARObject)this.AccessedModeGroups.AddNew(false);
                         referrables.AddSplittable((ISplitCarrier)item);
                     }
                     item.TouchedByXmlRead = true;
                     item.ReadFromXml(itemNode, ref atElement, protocol, true);
-                    if (!this.AccessedModeGroups.IsDefaultSorting && position != foundIndex && (bool)this.AccessedModeGroups.TryMove((IModeDeclarationGroupPrototypeRefConditional)item, position)) {
+                    if (!this.AccessedModeGroups.IsDefaultSorting && position != foundIndex && this.AccessedModeGroups.TryMove((IModeDeclarationGroupPrototypeRefConditional)item, position)) {
                         referrables.Move(foundIndex, position);
                     }
                     position++;
                 }
             }
             if (protocol.ImportMode() || !this.IsSplitable) {
-                XmlReaderHelper.DeleteUntouched((IEnumerable)this.AccessedModeGroups, true);
+                XmlReaderHelper.DeleteUntouched(AccessedModeGroups, true);
             }
             
             if ((childNode = node.Element(node.Name.Namespace + "ACTIVATION-POINTS")) != null) {
-                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable((IEnumerable)this.ActivationPoints);
+                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable(ActivationPoints);
                 int foundIndex = 0;
                 int position = 0;
                 foreach (XElement itemNode in childNode.Elements(childNode.Name.Namespace + "BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL")) {
@@ -393,18 +393,18 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                     }
                     item.TouchedByXmlRead = true;
                     item.ReadFromXml(itemNode, ref atElement, protocol, true);
-                    if (!this.ActivationPoints.IsDefaultSorting && position != foundIndex && (bool)this.ActivationPoints.TryMove((IBswInternalTriggeringPointRefConditional)item, position)) {
+                    if (!this.ActivationPoints.IsDefaultSorting && position != foundIndex && this.ActivationPoints.TryMove((IBswInternalTriggeringPointRefConditional)item, position)) {
                         referrables.Move(foundIndex, position);
                     }
                     position++;
                 }
             }
             if (protocol.ImportMode() || !this.IsSplitable) {
-                XmlReaderHelper.DeleteUntouched((IEnumerable)this.ActivationPoints, true);
+                XmlReaderHelper.DeleteUntouched(ActivationPoints, true);
             }
             
             if ((childNode = node.Element(node.Name.Namespace + "CALL-POINTS")) != null) {
-                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable((IEnumerable)this.CallPoints);
+                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable(CallPoints);
                 int foundIndex = 0;
                 int position = 0;
                 foreach (XElement itemNode in childNode.Elements()) {
@@ -414,7 +414,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                             callPoint = (ISplitCarrier)referrables.TryGetByKey(BswAsynchronousServerCallPoint.ParseSplitKey(this, itemNode), ref foundIndex);
                             if (callPoint != null && !(callPoint is BswAsynchronousServerCallPoint)) {
                                 referrables.RemoveSplittable(callPoint);
-                                ((IBaseElement)callPoint).Delete();
+                                callPoint.Delete();
                                 callPoint = null;
                             }
                             if (callPoint == null) {
@@ -426,7 +426,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                             callPoint = (ISplitCarrier)referrables.TryGetByKey(BswAsynchronousServerCallResultPoint.ParseSplitKey(this, itemNode), ref foundIndex);
                             if (callPoint != null && !(callPoint is BswAsynchronousServerCallResultPoint)) {
                                 referrables.RemoveSplittable(callPoint);
-                                ((IBaseElement)callPoint).Delete();
+                                callPoint.Delete();
                                 callPoint = null;
                             }
                             if (callPoint == null) {
@@ -438,7 +438,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                             callPoint = (ISplitCarrier)referrables.TryGetByKey(BswDirectCallPoint.ParseSplitKey(this, itemNode), ref foundIndex);
                             if (callPoint != null && !(callPoint is BswDirectCallPoint)) {
                                 referrables.RemoveSplittable(callPoint);
-                                ((IBaseElement)callPoint).Delete();
+                                callPoint.Delete();
                                 callPoint = null;
                             }
                             if (callPoint == null) {
@@ -450,7 +450,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                             callPoint = (ISplitCarrier)referrables.TryGetByKey(BswSynchronousServerCallPoint.ParseSplitKey(this, itemNode), ref foundIndex);
                             if (callPoint != null && !(callPoint is BswSynchronousServerCallPoint)) {
                                 referrables.RemoveSplittable(callPoint);
-                                ((IBaseElement)callPoint).Delete();
+                                callPoint.Delete();
                                 callPoint = null;
                             }
                             if (callPoint == null) {
@@ -463,18 +463,18 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                     }
                     ((ARObject)callPoint).TouchedByXmlRead = true;
                     ((ARObject)callPoint).ReadFromXml(itemNode, ref atElement, protocol, true);
-                    if (!this.CallPoints.IsDefaultSorting && position != foundIndex && (bool)this.CallPoints.TryMove((IBswModuleCallPoint)callPoint, position)) {
+                    if (!this.CallPoints.IsDefaultSorting && position != foundIndex && this.CallPoints.TryMove((IBswModuleCallPoint)callPoint, position)) {
                         referrables.Move(foundIndex, position);
                     }
                     position++;
                 }
             }
             if (protocol.ImportMode() || !this.IsSplitable) {
-                XmlReaderHelper.DeleteUntouched((IEnumerable)this.CallPoints, true);
+                XmlReaderHelper.DeleteUntouched(CallPoints, true);
             }
             
             if ((childNode = node.Element(node.Name.Namespace + "DATA-RECEIVE-POINTS")) != null) {
-                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable((IEnumerable)this.DataReceivePoints);
+                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable(DataReceivePoints);
                 int foundIndex = 0;
                 int position = 0;
                 foreach (XElement itemNode in childNode.Elements(childNode.Name.Namespace + "BSW-VARIABLE-ACCESS")) {
@@ -485,18 +485,18 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                     }
                     item.TouchedByXmlRead = true;
                     item.ReadFromXml(itemNode, ref atElement, protocol, true);
-                    if (!this.DataReceivePoints.IsDefaultSorting && position != foundIndex && (bool)this.DataReceivePoints.TryMove((IBswVariableAccess)item, position)) {
+                    if (!this.DataReceivePoints.IsDefaultSorting && position != foundIndex && this.DataReceivePoints.TryMove((IBswVariableAccess)item, position)) {
                         referrables.Move(foundIndex, position);
                     }
                     position++;
                 }
             }
             if (protocol.ImportMode() || !this.IsSplitable) {
-                XmlReaderHelper.DeleteUntouched((IEnumerable)this.DataReceivePoints, true);
+                XmlReaderHelper.DeleteUntouched(DataReceivePoints, true);
             }
             
             if ((childNode = node.Element(node.Name.Namespace + "DATA-SEND-POINTS")) != null) {
-                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable((IEnumerable)this.DataSendPoints);
+                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable(DataSendPoints);
                 int foundIndex = 0;
                 int position = 0;
                 foreach (XElement itemNode in childNode.Elements(childNode.Name.Namespace + "BSW-VARIABLE-ACCESS")) {
@@ -507,14 +507,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                     }
                     item.TouchedByXmlRead = true;
                     item.ReadFromXml(itemNode, ref atElement, protocol, true);
-                    if (!this.DataSendPoints.IsDefaultSorting && position != foundIndex && (bool)this.DataSendPoints.TryMove((IBswVariableAccess)item, position)) {
+                    if (!this.DataSendPoints.IsDefaultSorting && position != foundIndex && this.DataSendPoints.TryMove((IBswVariableAccess)item, position)) {
                         referrables.Move(foundIndex, position);
                     }
                     position++;
                 }
             }
             if (protocol.ImportMode() || !this.IsSplitable) {
-                XmlReaderHelper.DeleteUntouched((IEnumerable)this.DataSendPoints, true);
+                XmlReaderHelper.DeleteUntouched(DataSendPoints, true);
             }
             
             if ((childNode = node.Element(node.Name.Namespace + "IMPLEMENTED-ENTRY-REF")) != null) {
@@ -527,47 +527,47 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             }
             
             if ((childNode = node.Element(node.Name.Namespace + "ISSUED-TRIGGERS")) != null) {
-                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable((IEnumerable)this.IssuedTriggers);
+                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable(IssuedTriggers);
                 int foundIndex = 0;
                 int position = 0;
                 foreach (XElement itemNode in childNode.Elements(childNode.Name.Namespace + "TRIGGER-REF-CONDITIONAL")) {
-                    ARObject item = referrables.TryGetByKey(TriggerRefConditional.ParseSplitKey((ARObject)this, itemNode), ref foundIndex);
+                    ARObject item = referrables.TryGetByKey(TriggerRefConditional.ParseSplitKey(this, itemNode), ref foundIndex);
                     if (item == null) {
                         item = (ARObject)this.IssuedTriggers.AddNew(false);
                         referrables.AddSplittable((ISplitCarrier)item);
                     }
                     item.TouchedByXmlRead = true;
                     item.ReadFromXml(itemNode, ref atElement, protocol, true);
-                    if (!this.IssuedTriggers.IsDefaultSorting && position != foundIndex && (bool)this.IssuedTriggers.TryMove((ITriggerRefConditional)item, position)) {
+                    if (!this.IssuedTriggers.IsDefaultSorting && position != foundIndex && this.IssuedTriggers.TryMove((ITriggerRefConditional)item, position)) {
                         referrables.Move(foundIndex, position);
                     }
                     position++;
                 }
             }
             if (protocol.ImportMode() || !this.IsSplitable) {
-                XmlReaderHelper.DeleteUntouched((IEnumerable)this.IssuedTriggers, true);
+                XmlReaderHelper.DeleteUntouched(IssuedTriggers, true);
             }
             
             if ((childNode = node.Element(node.Name.Namespace + "MANAGED-MODE-GROUPS")) != null) {
-                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable((IEnumerable)this.ManagedModeGroups);
+                ReferrablesDictionary referrables = ReferrablesDictionary.InitializeSplittable(ManagedModeGroups);
                 int foundIndex = 0;
                 int position = 0;
                 foreach (XElement itemNode in childNode.Elements(childNode.Name.Namespace + "MODE-DECLARATION-GROUP-PROTOTYPE-REF-CONDITIONAL")) {
-                    ARObject item = referrables.TryGetByKey(ModeDeclarationGroupPrototypeRefConditional.ParseSplitKey((ARObject)this, itemNode), ref foundIndex);
+                    ARObject item = referrables.TryGetByKey(ModeDeclarationGroupPrototypeRefConditional.ParseSplitKey(this, itemNode), ref foundIndex);
                     if (item == null) {
                         item = (ARObject)this.ManagedModeGroups.AddNew(false);
                         referrables.AddSplittable((ISplitCarrier)item);
                     }
                     item.TouchedByXmlRead = true;
                     item.ReadFromXml(itemNode, ref atElement, protocol, true);
-                    if (!this.ManagedModeGroups.IsDefaultSorting && position != foundIndex && (bool)this.ManagedModeGroups.TryMove((IModeDeclarationGroupPrototypeRefConditional)item, position)) {
+                    if (!this.ManagedModeGroups.IsDefaultSorting && position != foundIndex && this.ManagedModeGroups.TryMove((IModeDeclarationGroupPrototypeRefConditional)item, position)) {
                         referrables.Move(foundIndex, position);
                     }
                     position++;
                 }
             }
             if (protocol.ImportMode() || !this.IsSplitable) {
-                XmlReaderHelper.DeleteUntouched((IEnumerable)this.ManagedModeGroups, true);
+                XmlReaderHelper.DeleteUntouched(ManagedModeGroups, true);
             }
             
             if ((childNode = node.Element(node.Name.Namespace + "SCHEDULER-NAME-PREFIX-REF")) != null) {
@@ -729,13 +729,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
         protected override void NotifyOwnerAfterCollectionChanged(IBaseDescriptor descriptor, NotifyCollectionChangedAction action, object item) {
             base.NotifyOwnerAfterCollectionChanged(descriptor, action, item);
             if (action == NotifyCollectionChangedAction.Reset) {
-                if ((object)descriptor == (object)this.AccessedModeGroups
-                        || (object)descriptor == (object)this.ActivationPoints
-                        || (object)descriptor == (object)this.CallPoints
-                        || (object)descriptor == (object)this.DataReceivePoints
-                        || (object)descriptor == (object)this.DataSendPoints
-                        || (object)descriptor == (object)this.IssuedTriggers
-                        || (object)descriptor == (object)this.ManagedModeGroups) {
+                if (descriptor == AccessedModeGroups
+                        || descriptor == ActivationPoints
+                        || descriptor == CallPoints
+                        || descriptor == DataReceivePoints
+                        || descriptor == DataSendPoints
+                        || descriptor == IssuedTriggers
+                        || descriptor == ManagedModeGroups) {
                     this.InternalFireStructureChangedToAutosarProjectFiles();
                 }
             }
@@ -743,13 +743,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
         
         protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor> splitKeyList) {
             base.InternalDeleteNonSplitProperties(splitKeyList);
-            if (!splitKeyList.Contains((IBaseDescriptor)this.ImplementedEntryRef)) {
+            if (!splitKeyList.Contains(ImplementedEntryRef)) {
                 this.ImplementedEntryRef.Clear();
             }
-            if (!splitKeyList.Contains((IBaseDescriptor)this.SchedulerNamePrefixRef)) {
+            if (!splitKeyList.Contains(SchedulerNamePrefixRef)) {
                 this.SchedulerNamePrefixRef.Clear();
             }
-            if (!splitKeyList.Contains((IBaseDescriptor)this.VariationPoint)) {
+            if (!splitKeyList.Contains(VariationPoint)) {
                 this.VariationPoint.Clear();
             }
         }
@@ -771,13 +771,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             if (base.HasNonSplits(splitKeyList)) {
                 return true;
             }
-            if (!splitKeyList.Contains((IBaseDescriptor)this.ImplementedEntryRef) && this.ImplementedEntryRef.Value != null) {
+            if (!splitKeyList.Contains(ImplementedEntryRef) && this.ImplementedEntryRef.Value != null) {
                 return true;
             }
-            if (!splitKeyList.Contains((IBaseDescriptor)this.SchedulerNamePrefixRef) && this.SchedulerNamePrefixRef.Value != null) {
+            if (!splitKeyList.Contains(SchedulerNamePrefixRef) && this.SchedulerNamePrefixRef.Value != null) {
                 return true;
             }
-            return !splitKeyList.Contains((IBaseDescriptor)this.VariationPoint) && this.VariationPoint.Value != null;
+            return !splitKeyList.Contains(VariationPoint) && this.VariationPoint.Value != null;
         }
         
         public override IEnumerable<IBaseDescriptor> SplittableListDescriptors {

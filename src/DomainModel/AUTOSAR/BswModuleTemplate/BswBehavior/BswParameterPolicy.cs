@@ -233,15 +233,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 		{
 			var writtenObjects = "";
 
-			if (!(string.IsNullOrEmpty(((ARObject) owner).ParseAbsoluteReferencePath((node as XElement).Element(node.Name.Namespace + "PER-INSTANCE-PARAMETER-REF"), null, null))))
+			if (!(string.IsNullOrEmpty(owner.ParseAbsoluteReferencePath(node.Element(node.Name.Namespace + "PER-INSTANCE-PARAMETER-REF"), null, null))))
 			{
-				if (!(string.IsNullOrEmpty(((ARObject) owner).ParseAbsoluteReferencePath((node as XElement).Element(node.Name.Namespace + "PER-INSTANCE-PARAMETER-REF"), null, null))))
+				if (!(string.IsNullOrEmpty(owner.ParseAbsoluteReferencePath(node.Element(node.Name.Namespace + "PER-INSTANCE-PARAMETER-REF"), null, null))))
 				{
-					writtenObjects += ((ARObject) owner).ParseAbsoluteReferencePath((node as XElement).Element(node.Name.Namespace + "PER-INSTANCE-PARAMETER-REF"), null, null);
+					writtenObjects += owner.ParseAbsoluteReferencePath(node.Element(node.Name.Namespace + "PER-INSTANCE-PARAMETER-REF"), null, null);
 				}
 			}
 
-			var id = (node as XElement).Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
+			var id = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
 			if (!(string.IsNullOrEmpty(id)))
 			{
 				writtenObjects += ',' + id;

@@ -118,24 +118,24 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
 		public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
 		{
-			clearNonSplits = protocol.HandleMainSplitCarrier(node, (ISplitCarrier)this);
+			clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
 			base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
 			XElement arTypedPerInstanceMemoryRef;
 			if ((arTypedPerInstanceMemoryRef = node.Element(node.Name.Namespace + "AR-TYPED-PER-INSTANCE-MEMORY-REF")) != null)
 			{
-				((IARPropertyDescriptor<IVariableDataPrototype>)this.ArTypedPerInstanceMemoryRef).Set(XmlReaderHelper.ReadObjectReferenceContent(arTypedPerInstanceMemoryRef, out string shortName, out string category, out uint? index, out string baseRef), shortName, category, index, baseRef);
+				ArTypedPerInstanceMemoryRef.Set(XmlReaderHelper.ReadObjectReferenceContent(arTypedPerInstanceMemoryRef, out string shortName, out string category, out uint? index, out string baseRef), shortName, category, index, baseRef);
 			}
-			else if (clearNonSplits && ((IARPropertyDescriptor<IVariableDataPrototype>)this.ArTypedPerInstanceMemoryRef).Value != null)
-				((IARPropertyDescriptor<IVariableDataPrototype>)this.ArTypedPerInstanceMemoryRef).Clear();
+			else if (clearNonSplits && ArTypedPerInstanceMemoryRef.Value != null)
+				ArTypedPerInstanceMemoryRef.Clear();
 			XElement variationPoint;
 			if ((variationPoint = node.Element(node.Name.Namespace + "VARIATION-POINT")) != null)
 			{
-				if (((ICreateablePropertyDescriptor<IVariationPoint>)this.VariationPoint).Value == null)
+				if (VariationPoint.Value == null)
 					this.VariationPoint.SetNew(false);
-				((ARObject)((ICreateablePropertyDescriptor<IVariationPoint>)this.VariationPoint).Value).ReadFromXml(variationPoint, ref atElement, protocol, true);
+				((ARObject)VariationPoint.Value).ReadFromXml(variationPoint, ref atElement, protocol, true);
 			}
-			else if (clearNonSplits && ((ICreateablePropertyDescriptor<IVariationPoint>)this.VariationPoint).Value != null)
-				((ICreateablePropertyDescriptor<IVariationPoint>)this.VariationPoint).Clear();
+			else if (clearNonSplits && VariationPoint.Value != null)
+				VariationPoint.Clear();
 		}
 
 		[GeneratedCode("ARXML", "")]
@@ -172,11 +172,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			base.InternalDeleteNonSplitProperties(splitKeyList);
 			if ( ! splitKeyList.Contains(this.ArTypedPerInstanceMemoryRef))
 			{
-				((IPropertyDescriptor<IVariableDataPrototype>)ArTypedPerInstanceMemoryRef).Clear();
+				ArTypedPerInstanceMemoryRef.Clear();
 			}
 			if ( ! splitKeyList.Contains(this.VariationPoint))
 			{
-				((IPropertyDescriptor<IVariationPoint>)this.VariationPoint).Clear();
+				VariationPoint.Clear();
 			}
 		}
 
@@ -193,8 +193,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 		{
 			if (base.HasNonSplits(splitKeyList))
 				return true;
-			if (( ! splitKeyList.Contains(this.ArTypedPerInstanceMemoryRef)) && ((IPropertyDescriptor<IVariableDataPrototype>)this.ArTypedPerInstanceMemoryRef).Value != null
-												|| ( ! splitKeyList.Contains(this.VariationPoint)) && ((IPropertyDescriptor<IVariationPoint>)this.VariationPoint).Value != null)
+			if (( ! splitKeyList.Contains(this.ArTypedPerInstanceMemoryRef)) && ArTypedPerInstanceMemoryRef.Value != null
+												|| ( ! splitKeyList.Contains(this.VariationPoint)) && VariationPoint.Value != null)
 				return true;
 			return false;
 		}
@@ -222,7 +222,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			{
 				splitKey = splitSubValue;
 			}
-			if ( ! string.IsNullOrEmpty(splitSubValue = (( ! string.IsNullOrEmpty(((IPropertyDescriptor<IVariationPoint>)this.VariationPoint).Value?.ShortLabel.Value)) ? ((IPropertyDescriptor<IVariationPoint>)this.VariationPoint).Value.ShortLabel.Value : string.Empty)))
+			if ( ! string.IsNullOrEmpty(splitSubValue = (( ! string.IsNullOrEmpty(VariationPoint.Value?.ShortLabel.Value)) ? VariationPoint.Value.ShortLabel.Value : string.Empty)))
 			{
 				splitKey += "," + splitSubValue;
 			}
@@ -232,14 +232,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 		protected override void DeleteNonSplitPropertiesSpecialHandling()
 		{
 			base.DeleteNonSplitPropertiesSpecialHandling();
-			((ARObject)((IPropertyDescriptor<IVariationPoint>)this.VariationPoint).Value)?.DeleteNonSplitProperties();
+			((ARObject)VariationPoint.Value)?.DeleteNonSplitProperties();
 		}
 
 		protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
 		{
 			HashSet<IBaseDescriptor> descriptorList = (HashSet<IBaseDescriptor>)base.InternalReadableSplitKeyNotificationDescriptors();
-			if ((((ICreateablePropertyDescriptor<IVariationPoint>)this.VariationPoint).Value != null))
-				descriptorList.Add(((IPropertyDescriptor<IVariationPoint>)this.VariationPoint).Value.ShortLabel);
+			if ((VariationPoint.Value != null))
+				descriptorList.Add(VariationPoint.Value.ShortLabel);
 			return descriptorList;
 		}
 	}

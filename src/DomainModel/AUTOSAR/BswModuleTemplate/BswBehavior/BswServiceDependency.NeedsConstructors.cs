@@ -16,7 +16,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 // so this descriptor must only ever be owned by a BswServiceDependency; any other
                 // owner makes the cast throw InvalidCastException at creation time instead of
                 // producing a needs object under the wrong parent.
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.DtcStatusChangeNotificationNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.DtcStatusChangeNotificationNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -26,7 +26,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.EcuStateMgrUserNeeds CreateEcuStateMgrUserNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.EcuStateMgrUserNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.EcuStateMgrUserNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -35,7 +35,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ErrorTracerNeeds CreateErrorTracerNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ErrorTracerNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ErrorTracerNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -44,17 +44,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.FunctionInhibitionAvailabilityNeeds CreateFunctionInhibitionAvailabilityNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.FunctionInhibitionAvailabilityNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.FunctionInhibitionAvailabilityNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.FunctionInhibitionNeeds CreateFunctionInhibitionNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.FunctionInhibitionNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.FunctionInhibitionNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.FurtherActionByteNeeds CreateFurtherActionByteNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.FurtherActionByteNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.FurtherActionByteNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -64,12 +64,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.GlobalSupervisionNeeds CreateGlobalSupervisionNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.GlobalSupervisionNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.GlobalSupervisionNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.HardwareTestNeeds CreateHardwareTestNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.HardwareTestNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.HardwareTestNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -78,17 +78,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IdsMgrCustomTimestampNeeds CreateIdsMgrCustomTimestampNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IdsMgrCustomTimestampNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IdsMgrCustomTimestampNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IdsMgrNeeds CreateIdsMgrNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IdsMgrNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IdsMgrNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IndicatorStatusNeeds CreateIndicatorStatusNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IndicatorStatusNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.IndicatorStatusNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -98,7 +98,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.J1939DcmDm19Support CreateJ1939DcmDm19Support()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.J1939DcmDm19Support(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.J1939DcmDm19Support(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -107,12 +107,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.J1939RmIncomingRequestServiceNeeds CreateJ1939RmIncomingRequestServiceNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.J1939RmIncomingRequestServiceNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.J1939RmIncomingRequestServiceNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.J1939RmOutgoingRequestServiceNeeds CreateJ1939RmOutgoingRequestServiceNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.J1939RmOutgoingRequestServiceNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.J1939RmOutgoingRequestServiceNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -121,7 +121,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.NvBlockNeeds CreateNvBlockNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.NvBlockNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.NvBlockNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -130,22 +130,22 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdControlServiceNeeds CreateObdControlServiceNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdControlServiceNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdControlServiceNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdInfoServiceNeeds CreateObdInfoServiceNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdInfoServiceNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdInfoServiceNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdMonitorServiceNeeds CreateObdMonitorServiceNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdMonitorServiceNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdMonitorServiceNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdPidServiceNeeds CreateObdPidServiceNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdPidServiceNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdPidServiceNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -154,12 +154,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdRatioDenominatorNeeds CreateObdRatioDenominatorNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdRatioDenominatorNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdRatioDenominatorNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdRatioServiceNeeds CreateObdRatioServiceNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdRatioServiceNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.ObdRatioServiceNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -168,17 +168,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.SecureOnBoardCommunicationNeeds CreateSecureOnBoardCommunicationNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.SecureOnBoardCommunicationNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.SecureOnBoardCommunicationNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.SupervisedEntityCheckpointNeeds CreateSupervisedEntityCheckpointNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.SupervisedEntityCheckpointNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.SupervisedEntityCheckpointNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.SupervisedEntityNeeds CreateSupervisedEntityNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.SupervisedEntityNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.SupervisedEntityNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -188,7 +188,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.SyncTimeBaseMgrUserNeeds CreateSyncTimeBaseMgrUserNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.SyncTimeBaseMgrUserNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.SyncTimeBaseMgrUserNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -197,17 +197,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.V2xDataManagerNeeds CreateV2xDataManagerNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.V2xDataManagerNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.V2xDataManagerNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.V2xFacUserNeeds CreateV2xFacUserNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.V2xFacUserNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.V2xFacUserNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.V2xMUserNeeds CreateV2xMUserNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.V2xMUserNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.V2xMUserNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -216,7 +216,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.VendorSpecificServiceNeeds CreateVendorSpecificServiceNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.VendorSpecificServiceNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.VendorSpecificServiceNeeds(((BswServiceDependency)(base.Owner)));
             }
             
             /// <summary>
@@ -225,7 +225,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             /// </summary>
             private torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.WarningIndicatorRequestedBitNeeds CreateWarningIndicatorRequestedBitNeeds()
             {
-                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.WarningIndicatorRequestedBitNeeds(((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(((BswServiceDependency)(base.Owner)))));
+                return new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds.WarningIndicatorRequestedBitNeeds(((BswServiceDependency)(base.Owner)));
             }
         }
     }

@@ -357,157 +357,157 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
             private BswMgrNeeds DoGetNewAsBswMgrNeeds()
             {
-                return new BswMgrNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new BswMgrNeeds((BswServiceDependency)this.Owner);
             }
 
             private ComMgrUserNeeds DoGetNewAsComMgrUserNeeds()
             {
-                return new ComMgrUserNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new ComMgrUserNeeds((BswServiceDependency)this.Owner);
             }
 
             private CryptoCertificateKeySlotNeeds DoGetNewAsCryptoCertificateKeySlotNeeds()
             {
-                return new CryptoCertificateKeySlotNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new CryptoCertificateKeySlotNeeds((BswServiceDependency)this.Owner);
             }
 
             private CryptoKeyManagementNeeds DoGetNewAsCryptoKeyManagementNeeds()
             {
-                return new CryptoKeyManagementNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new CryptoKeyManagementNeeds((BswServiceDependency)this.Owner);
             }
 
             private CryptoServiceJobNeeds DoGetNewAsCryptoServiceJobNeeds()
             {
-                return new CryptoServiceJobNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new CryptoServiceJobNeeds((BswServiceDependency)this.Owner);
             }
 
             private CryptoServiceNeeds DoGetNewAsCryptoServiceNeeds()
             {
-                return new CryptoServiceNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new CryptoServiceNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticClearConditionNeeds DoGetNewAsDiagnosticClearConditionNeeds()
             {
-                return new DiagnosticClearConditionNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticClearConditionNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticCommunicationManagerNeeds DoGetNewAsDiagnosticCommunicationManagerNeeds()
             {
-                return new DiagnosticCommunicationManagerNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticCommunicationManagerNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticComponentNeeds DoGetNewAsDiagnosticComponentNeeds()
             {
-                return new DiagnosticComponentNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticComponentNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticControlNeeds DoGetNewAsDiagnosticControlNeeds()
             {
-                return new DiagnosticControlNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticControlNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticEnableConditionNeeds DoGetNewAsDiagnosticEnableConditionNeeds()
             {
-                return new DiagnosticEnableConditionNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticEnableConditionNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticEventInfoNeeds DoGetNewAsDiagnosticEventInfoNeeds()
             {
-                return new DiagnosticEventInfoNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticEventInfoNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticEventManagerNeeds DoGetNewAsDiagnosticEventManagerNeeds()
             {
-                return new DiagnosticEventManagerNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticEventManagerNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticEventNeeds DoGetNewAsDiagnosticEventNeeds()
             {
-                return new DiagnosticEventNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticEventNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticGenericUdsNeeds DoGetNewAsDiagnosticGenericUdsNeeds()
             {
-                return new DiagnosticGenericUdsNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticGenericUdsNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticIndicatorNeeds DoGetNewAsDiagnosticIndicatorNeeds()
             {
-                return new DiagnosticIndicatorNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticIndicatorNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticIoControlNeeds DoGetNewAsDiagnosticIoControlNeeds()
             {
-                return new DiagnosticIoControlNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticIoControlNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticOperationCycleNeeds DoGetNewAsDiagnosticOperationCycleNeeds()
             {
-                return new DiagnosticOperationCycleNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticOperationCycleNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticRequestFileTransferNeeds DoGetNewAsDiagnosticRequestFileTransferNeeds()
             {
-                return new DiagnosticRequestFileTransferNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticRequestFileTransferNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticRoutineNeeds DoGetNewAsDiagnosticRoutineNeeds()
             {
-                return new DiagnosticRoutineNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticRoutineNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticStorageConditionNeeds DoGetNewAsDiagnosticStorageConditionNeeds()
             {
-                return new DiagnosticStorageConditionNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticStorageConditionNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticUploadDownloadNeeds DoGetNewAsDiagnosticUploadDownloadNeeds()
             {
-                return new DiagnosticUploadDownloadNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticUploadDownloadNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticValueNeeds DoGetNewAsDiagnosticValueNeeds()
             {
-                return new DiagnosticValueNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticValueNeeds((BswServiceDependency)this.Owner);
             }
 
             private DiagnosticsCommunicationSecurityNeeds DoGetNewAsDiagnosticsCommunicationSecurityNeeds()
             {
-                return new DiagnosticsCommunicationSecurityNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DiagnosticsCommunicationSecurityNeeds((BswServiceDependency)this.Owner);
             }
 
             private DltUserNeeds DoGetNewAsDltUserNeeds()
             {
-                return new DltUserNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DltUserNeeds((BswServiceDependency)this.Owner);
             }
 
             private DoIpActivationLineNeeds DoGetNewAsDoIpActivationLineNeeds()
             {
-                return new DoIpActivationLineNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DoIpActivationLineNeeds((BswServiceDependency)this.Owner);
             }
 
             private DoIpGidNeeds DoGetNewAsDoIpGidNeeds()
             {
-                return new DoIpGidNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DoIpGidNeeds((BswServiceDependency)this.Owner);
             }
 
             private DoIpGidSynchronizationNeeds DoGetNewAsDoIpGidSynchronizationNeeds()
             {
-                return new DoIpGidSynchronizationNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DoIpGidSynchronizationNeeds((BswServiceDependency)this.Owner);
             }
 
             private DoIpPowerModeStatusNeeds DoGetNewAsDoIpPowerModeStatusNeeds()
             {
-                return new DoIpPowerModeStatusNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DoIpPowerModeStatusNeeds((BswServiceDependency)this.Owner);
             }
 
             private DoIpRoutingActivationAuthenticationNeeds DoGetNewAsDoIpRoutingActivationAuthenticationNeeds()
             {
-                return new DoIpRoutingActivationAuthenticationNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DoIpRoutingActivationAuthenticationNeeds((BswServiceDependency)this.Owner);
             }
 
             private DoIpRoutingActivationConfirmationNeeds DoGetNewAsDoIpRoutingActivationConfirmationNeeds()
             {
-                return new DoIpRoutingActivationConfirmationNeeds((global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(BswServiceDependency)this.Owner);
+                return new DoIpRoutingActivationConfirmationNeeds((BswServiceDependency)this.Owner);
             }
         }
     }

@@ -467,7 +467,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             // Splittability is taken from the owner. An element with no owner is never splittable,
             // which turns off the split handling in InitSplittableAutosarProjectFile, TrySetOwner
             // and InternalFireStructureChangedToAutosarProjectFiles.
-            get { return (Owner != null) ? (Owner as global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement).IsSplitable : false; }
+            get { return (Owner != null) ? Owner.IsSplitable : false; }
         }
 
         #endregion

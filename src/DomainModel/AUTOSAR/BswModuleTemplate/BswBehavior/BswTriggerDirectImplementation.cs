@@ -302,7 +302,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			}
 			else if (clearNonSplits)
 			{
-				Cat2IsrBlueprintValue.Set((string)null);
+				Cat2IsrBlueprintValue.Set(null);
 			}
 			if ((attribute = node.Element(node.Name.Namespace + "CAT-2-ISR")?.Attribute("NAME-PATTERN")) != null)
 			{
@@ -310,7 +310,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			}
 			else if (clearNonSplits)
 			{
-				Cat2IsrNamePattern.Set((string)null);
+				Cat2IsrNamePattern.Set(null);
 			}
 			if ((attribute = node.Element(node.Name.Namespace + "TASK")?.Attribute("BLUEPRINT-VALUE")) != null)
 			{
@@ -318,7 +318,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			}
 			else if (clearNonSplits)
 			{
-				TaskBlueprintValue.Set((string)null);
+				TaskBlueprintValue.Set(null);
 			}
 			if ((attribute = node.Element(node.Name.Namespace + "TASK")?.Attribute("NAME-PATTERN")) != null)
 			{
@@ -326,7 +326,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			}
 			else if (clearNonSplits)
 			{
-				TaskNamePattern.Set((string)null);
+				TaskNamePattern.Set(null);
 			}
 			XElement element;
 			if ((element = node.Element(node.Name.Namespace + "CAT-2-ISR")) != null)
@@ -337,7 +337,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 				}
 				else if (clearNonSplits)
 				{
-					Cat2IsrBlueprintValue.Set((string)null);
+					Cat2IsrBlueprintValue.Set(null);
 				}
 				if ((attribute = element.Attribute("NAME-PATTERN")) != null)
 				{
@@ -345,13 +345,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 				}
 				else if (clearNonSplits)
 				{
-					Cat2IsrNamePattern.Set((string)null);
+					Cat2IsrNamePattern.Set(null);
 				}
 				Cat2Isr.Set(element.Value == string.Empty ? null : element.Value);
 			}
 			else if (clearNonSplits)
 			{
-				Cat2Isr.Set((string)null);
+				Cat2Isr.Set(null);
 			}
 			if ((element = node.Element(node.Name.Namespace + "MASTERED-TRIGGER-REF")) != null)
 			{
@@ -369,7 +369,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 				}
 				else if (clearNonSplits)
 				{
-					TaskBlueprintValue.Set((string)null);
+					TaskBlueprintValue.Set(null);
 				}
 				if ((attribute = element.Attribute("NAME-PATTERN")) != null)
 				{
@@ -377,13 +377,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 				}
 				else if (clearNonSplits)
 				{
-					TaskNamePattern.Set((string)null);
+					TaskNamePattern.Set(null);
 				}
 				Task.Set(element.Value == string.Empty ? null : element.Value);
 			}
 			else if (clearNonSplits)
 			{
-				Task.Set((string)null);
+				Task.Set(null);
 			}
 			if ((element = node.Element(node.Name.Namespace + "VARIATION-POINT")) != null)
 			{
@@ -777,7 +777,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			base.InternalDeleteNonSplitProperties(splitKeyList);
 			if (!splitKeyList.Contains(Cat2Isr))
 			{
-				Cat2Isr.Set((string)null);
+				Cat2Isr.Set(null);
 			}
 			if (!splitKeyList.Contains(MasteredTriggerRef))
 			{
@@ -785,7 +785,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			}
 			if (!splitKeyList.Contains(Task))
 			{
-				Task.Set((string)null);
+				Task.Set(null);
 			}
 			if (!splitKeyList.Contains(VariationPoint))
 			{

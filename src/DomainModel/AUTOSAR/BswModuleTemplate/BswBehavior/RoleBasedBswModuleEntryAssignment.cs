@@ -707,7 +707,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
         {
             get
             {
-                return (Owner != null && ((BaseElement)Owner).IsSplitable);
+                return (Owner != null && Owner.IsSplitable);
             }
         }
 

@@ -647,7 +647,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
 		{
 			get
 			{
-				return Owner != null && ((BaseElement)Owner).IsSplitable;
+				return Owner != null && Owner.IsSplitable;
 			}
 		}
 

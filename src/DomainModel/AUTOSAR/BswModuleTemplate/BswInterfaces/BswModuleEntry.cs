@@ -746,7 +746,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
 
             if ((element = node.Element(node.Name.Namespace + "SERVICE-ID")) != null)
             {
-                ServiceId.Set((System.UInt32?)XmlReaderHelper.ReadCustomUInt(element, this));
+                ServiceId.Set(element.ReadCustomUInt(this));
             }
 		    else if (clearNonSplits)
 		    {

@@ -194,7 +194,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
                     "IN" => ArgumentDirectionEnum.IN,
                     "INOUT" => ArgumentDirectionEnum.INOUT,
                     "OUT" => ArgumentDirectionEnum.OUT,
-                    _ => (ArgumentDirectionEnum?)null,
+                    _ => null,
                 });
             }
 

@@ -326,27 +326,27 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
             }
             foreach (var element in this.RequiredTriggers)
             {
-                yield return element as ISplittable;
+                yield return element;
             }
             foreach (var element in this.ProvidedClientServerEntrys)
             {
-                yield return element as ISplittable;
+                yield return element;
             }
             foreach (var element in this.RequiredClientServerEntrys)
             {
-                yield return element as ISplittable;
+                yield return element;
             }
             foreach (var element in this.ProvidedDatas)
             {
-                yield return element as ISplittable;
+                yield return element;
             }
             foreach (var element in this.RequiredDatas)
             {
-                yield return element as ISplittable;
+                yield return element;
             }
             foreach (var element in this.InternalBehaviors)
             {
-                yield return element as ISplittable;
+                yield return element;
             }
         }
 

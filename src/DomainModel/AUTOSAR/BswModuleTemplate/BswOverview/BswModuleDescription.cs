@@ -167,7 +167,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
                 var idt = TryGetAbstractIdtForDataPrototype(req);
                 if(idt != null)
                 {
-                    ((BswInternalBehavior)internalImplementation).GatherUsedIdtsFromType(set, idt);
+                    internalImplementation.GatherUsedIdtsFromType(set, idt);
                 }
             }
             foreach(var prov in ProvidedDatas)
@@ -175,7 +175,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
                 var idt = TryGetAbstractIdtForDataPrototype(prov);
                 if(idt != null)
                 {
-                    ((BswInternalBehavior)internalImplementation).GatherUsedIdtsFromType(set, idt);
+                    internalImplementation.GatherUsedIdtsFromType(set, idt);
                 }
             }
             foreach(var prov in ProvidedModeGroups)
@@ -185,7 +185,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
                     var idt = TryGetAbstractIdtForModeDeclarationGroup(prov.TypeTref.Value);
                     if(idt != null)
                     {
-                        ((BswInternalBehavior)internalImplementation).GatherUsedIdtsFromType(set, idt);
+                        internalImplementation.GatherUsedIdtsFromType(set, idt);
                     }
                 }
             }
@@ -196,7 +196,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
                     var idt = TryGetAbstractIdtForModeDeclarationGroup(req.TypeTref.Value);
                     if(idt != null)
                     {
-                        ((BswInternalBehavior) internalImplementation).GatherUsedIdtsFromType(set, idt);
+                        internalImplementation.GatherUsedIdtsFromType(set, idt);
                     }
                 }
             }
@@ -218,7 +218,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
                             var razerIdt = firstVariant.ImplementationDataTypeRef.Value;
                             if(razerIdt != null)
                             {
-                                ((BswInternalBehavior)internalImplementation).GatherUsedIdtsFromType(set, razerIdt);
+                                internalImplementation.GatherUsedIdtsFromType(set, razerIdt);
                             }
                         }
                     }

@@ -127,7 +127,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation
             }
 
             string language = node.Element(ns + "PROGRAMMING-LANGUAGE")?.Value.Trim();
-            ProgrammingLanguage.Set(Enum.TryParse(language, true, out ProgramminglanguageEnum parsed) ? parsed : (ProgramminglanguageEnum?)null);
+            ProgrammingLanguage.Set(Enum.TryParse(language, true, out ProgramminglanguageEnum parsed) ? parsed : null);
             XmlReaderHelper.ReadCreateable(node.Element(ns + "RESOURCE-CONSUMPTION"), ResourceConsumption, ref atElement, protocol, clearNonSplits);
             SwVersion.Set(node.Element(ns + "SW-VERSION")?.Value);
             XElement mapping = node.Element(ns + "SWC-BSW-MAPPING-REF");

@@ -628,7 +628,7 @@ public class SwcBswSynchronizedTrigger : ARObject, ISwcBswSynchronizedTrigger, I
     {
         get
         {
-            return Owner != null && ((BaseElement)Owner).IsSplitable;
+            return Owner != null && Owner.IsSplitable;
         }
     }
 
