@@ -238,12 +238,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping
 			
 			base.ReadFromXml(node, ref atElement, protocol, clearNonSplits  );
 			XElement subnode_1;
-			string identifier_1;
-			string ditaInfoIdentifier_1;
-			uint? documentRevision_1;
-			string documentLanguage_1;
+			string path_1;
+			string dest_1;
+			uint? keyOrder_1;
+			string id_1;
 			if ((subnode_1 = node.Element(node.Name.Namespace + "BSW-BEHAVIOR-REF")) != null)
-				BswBehaviorRef.Set( XmlReaderHelper.ReadObjectReferenceContent(subnode_1, out identifier_1, out ditaInfoIdentifier_1, out documentRevision_1, out documentLanguage_1), identifier_1, ditaInfoIdentifier_1, documentRevision_1, documentLanguage_1);
+				BswBehaviorRef.Set( XmlReaderHelper.ReadObjectReferenceContent(subnode_1, out path_1, out dest_1, out keyOrder_1, out id_1), path_1, dest_1, keyOrder_1, id_1);
 			else if (clearNonSplits && BswBehaviorRef.Value != null)
 				BswBehaviorRef.Clear();
 			
@@ -284,7 +284,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping
 			int index_3 = default(int);
 			ARObject element_2_;
 			if ((subnode_1 = node.Element(node.Name.Namespace + "SWC-BEHAVIOR-REF")) != null)
-				SwcBehaviorRef.Set( XmlReaderHelper.ReadObjectReferenceContent(subnode_1, out identifier_1, out ditaInfoIdentifier_1, out documentRevision_1, out documentLanguage_1), identifier_1, ditaInfoIdentifier_1, documentRevision_1, documentLanguage_1);
+				SwcBehaviorRef.Set( XmlReaderHelper.ReadObjectReferenceContent(subnode_1, out path_1, out dest_1, out keyOrder_1, out id_1), path_1, dest_1, keyOrder_1, id_1);
 			else if (clearNonSplits && SwcBehaviorRef.Value != null)
 				SwcBehaviorRef.Clear();
 			

@@ -176,11 +176,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping
 
 			if ((element = node.Element(node.Name.Namespace + "BSW-MODE-GROUP-REF")) != null)
 			{
-				string dataObjPath;
-				string contextObjectPath;
-				uint? contextType;
-				string exportedInDocument;
-				this.BswModeGroupRef.Set(element.ReadObjectReferenceContent(out dataObjPath, out contextObjectPath, out contextType, out exportedInDocument), dataObjPath, contextObjectPath, contextType, exportedInDocument);
+				string path;
+				string dest;
+				uint? keyOrder;
+				string id;
+				this.BswModeGroupRef.Set(element.ReadObjectReferenceContent(out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
 				
 			}
 			else if (clearNonSplits && this.BswModeGroupRef.Value != null)

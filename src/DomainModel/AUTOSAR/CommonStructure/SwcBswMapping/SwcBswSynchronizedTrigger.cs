@@ -219,7 +219,7 @@ public class SwcBswSynchronizedTrigger : ARObject, ISwcBswSynchronizedTrigger, I
         XElement element;
         if ((element = node.Element(node.Name.Namespace + "BSW-TRIGGER-REF")) != null)
         {
-            BswTriggerRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out string itemName, out string dest, out uint? index, out string definition), itemName, dest, index, definition);
+            BswTriggerRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out string path, out string dest, out uint? index, out string id), path, dest, index, id);
         }
         else if (clearNonSplits && BswTriggerRef.Value != null)
         {
