@@ -546,12 +546,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping
 		
 		protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
 		{
-			HashSet<IBaseDescriptor> splitKeyList = (HashSet<IBaseDescriptor>)base.InternalReadableSplitKeyNotificationDescriptors();
+			HashSet<IBaseDescriptor> descriptors = (HashSet<IBaseDescriptor>)base.InternalReadableSplitKeyNotificationDescriptors();
 			if (VariationPoint.Value != null )
 			{
-				splitKeyList.Add(VariationPoint.Value.ShortLabel);
+				descriptors.Add(VariationPoint.Value.ShortLabel);
 			}
-			return splitKeyList;
+			return descriptors;
 		}
 		#endregion
 	}
