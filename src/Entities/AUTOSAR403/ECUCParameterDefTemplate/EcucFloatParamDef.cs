@@ -562,13 +562,13 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 		{
 			OpenAccessEnhancedSlotCount = 3;
 			OpenAccessEnhancedInheritedFieldCount = EcucParameterDef.OpenAccessEnhancedGetManagedFieldCount();
-			PersistentClassesRegistry.RegistryFieldInfo[] filainfo = new PersistentClassesRegistry.RegistryFieldInfo[3];
-			filainfo[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(EcucFloatParamDef).GetField("defaultValue", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "DefaultValue");
-			filainfo[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(EcucFloatParamDef).GetField("max", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "Max");
-			filainfo[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(EcucFloatParamDef).GetField("min", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "Min");
+			PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new PersistentClassesRegistry.RegistryFieldInfo[3];
+			fieldInfos[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(EcucFloatParamDef).GetField("defaultValue", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "DefaultValue");
+			fieldInfos[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(EcucFloatParamDef).GetField("max", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "Max");
+			fieldInfos[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(EcucFloatParamDef).GetField("min", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "Min");
 			Type baseType = typeof(EcucParameterDef);
 			Type superType = null;
-			PersistentClassesRegistry.RegisterType(typeof(EcucFloatParamDef), superType, filainfo, baseType, new PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
+			PersistentClassesRegistry.RegisterType(typeof(EcucFloatParamDef), superType, fieldInfos, baseType, new PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
 		}
 		#endregion
 		#region OpenAccessEnhancedNewInstance

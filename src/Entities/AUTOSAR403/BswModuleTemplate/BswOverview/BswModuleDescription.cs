@@ -1192,24 +1192,24 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswOverview
             // OpenAccessEnhancedGetManagedFieldCount and the array length below.
             OpenAccessEnhancedSlotCount = 10;
             OpenAccessEnhancedInheritedFieldCount = ARElement.OpenAccessEnhancedGetManagedFieldCount();
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] olinfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[10];
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fieldInfos = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[10];
             // Field names are looked up by reflection, so renaming a private field breaks
             // registration at type load.
-            olinfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("bswModuleDependencys", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "BswModuleDependencys");
-            olinfos[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("bswModuleDocumentations", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "BswModuleDocumentations");
-            olinfos[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("internalBehaviors", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "InternalBehaviors");
+            fieldInfos[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("bswModuleDependencys", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "BswModuleDependencys");
+            fieldInfos[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("bswModuleDocumentations", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "BswModuleDocumentations");
+            fieldInfos[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("internalBehaviors", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "InternalBehaviors");
             // Only the module id entry differs in its second flag, matching its nullable value
             // type rather than a list.
-            olinfos[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("moduleId", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ModuleId");
-            olinfos[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("outgoingCallbacks", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "OutgoingCallbacks");
-            olinfos[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("providedEntrys", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "ProvidedEntrys");
-            olinfos[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("providedModeGroups", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "ProvidedModeGroups");
-            olinfos[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("releasedTriggers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "ReleasedTriggers");
-            olinfos[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("requiredModeGroups", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "RequiredModeGroups");
-            olinfos[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("requiredTriggers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "RequiredTriggers");
+            fieldInfos[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("moduleId", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "ModuleId");
+            fieldInfos[4] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("outgoingCallbacks", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "OutgoingCallbacks");
+            fieldInfos[5] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("providedEntrys", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "ProvidedEntrys");
+            fieldInfos[6] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("providedModeGroups", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "ProvidedModeGroups");
+            fieldInfos[7] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("releasedTriggers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "ReleasedTriggers");
+            fieldInfos[8] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("requiredModeGroups", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "RequiredModeGroups");
+            fieldInfos[9] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(BswModuleDescription).GetField("requiredTriggers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "RequiredTriggers");
             Type persistentBaseType = typeof(ARElement);
             Type identityType = null;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(BswModuleDescription), identityType, olinfos, persistentBaseType, OpenAccessEnhancedCreateInstance);
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(BswModuleDescription), identityType, fieldInfos, persistentBaseType, OpenAccessEnhancedCreateInstance);
         }
 
         /// <summary>
