@@ -304,11 +304,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
             Attribute = node.Element(node.Name.Namespace + "DEFINITION-REF");
             if (Attribute != null)
             {
-                string targetPath;
-                string targetProject;
-                uint? targetOccurrence;
-                string targetPathSyntax;
-                DefinitionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(Attribute, out targetPath, out targetProject, out targetOccurrence, out targetPathSyntax), targetPath, targetProject, targetOccurrence, targetPathSyntax);
+                string path;
+                string dest;
+                uint? keyOrder;
+                string id;
+                DefinitionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(Attribute, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
             }
             else if (clearNonSplits)
             {

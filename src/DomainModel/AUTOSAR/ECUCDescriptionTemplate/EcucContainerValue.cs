@@ -583,10 +583,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
             }
             
             // DEFINITION-REF
-            string typePath, refTypeName, classPath;
+            string path, dest, id;
             if (null != (xml = node.Element(node.Name.Namespace + "DEFINITION-REF")))
             {
-                DefinitionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xml, out typePath, out refTypeName, out uint? xmlAt, out classPath), typePath, refTypeName, xmlAt, classPath);
+                DefinitionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xml, out path, out dest, out uint? keyOrder, out id), path, dest, keyOrder, id);
             }
             else if (clearNonSplits && null != DefinitionRef.Value)
             {

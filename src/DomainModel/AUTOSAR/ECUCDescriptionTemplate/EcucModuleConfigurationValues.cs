@@ -869,7 +869,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
             if ((xChildNode = node.Element(node.Name.Namespace + "DEFINITION-REF")) != null)
             {
-                DefinitionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xChildNode, out string? path, out string? dest, out uint? idx, out string? chokingPoint), path, dest, idx, chokingPoint);
+                DefinitionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xChildNode, out string? path, out string? dest, out uint? idx, out string? id), path, dest, idx, id);
             }
             else if (clearNonSplits && DefinitionRef.Value != null)
             {
@@ -913,7 +913,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
             if ((xChildNode = node.Element(node.Name.Namespace + "MODULE-DESCRIPTION-REF")) != null)
             {
-                ModuleDescriptionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xChildNode, out string? path, out string? dest, out uint? idx, out string? chokingPoint), path, dest, idx, chokingPoint);
+                ModuleDescriptionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xChildNode, out string? path, out string? dest, out uint? idx, out string? id), path, dest, idx, id);
             }
             else if (clearNonSplits && ModuleDescriptionRef.Value != null)
             {

@@ -199,10 +199,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
             XElement childNode;
             if ((childNode = node.Element(node.Name.Namespace + "DEFINITION-REF")) != null)
             {
-                string packageName, referenceStr;
-                uint? index;
-                string uuid;
-                this.DefinitionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out referenceStr, out packageName, out index, out uuid), referenceStr, packageName, index, uuid);
+                string path, dest;
+                uint? keyOrder;
+                string id;
+                this.DefinitionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
             }
             else
             {

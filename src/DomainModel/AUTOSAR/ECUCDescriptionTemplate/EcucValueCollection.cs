@@ -635,8 +635,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
             if (node.Element(node.Name.Namespace + "ECU-EXTRACT-REF") is { } ecuExtractRefNode)
             {
-                string referenceDest; string referenceBase; uint? referenceIndex; string referenceBinding;
-                EcuExtractRef.Set(XmlReaderHelper.ReadObjectReferenceContent(ecuExtractRefNode, out referenceDest, out referenceBase, out referenceIndex, out referenceBinding), referenceDest, referenceBase, referenceIndex, referenceBinding);
+                string path; string dest; uint? keyOrder; string id;
+                EcuExtractRef.Set(XmlReaderHelper.ReadObjectReferenceContent(ecuExtractRefNode, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
             }
             else if (clearNonSplits && EcuExtractRef.Value != null)
             {

@@ -187,17 +187,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
                     XElement xElement = xNode as XElement;
                     if (xElement != null)
                     {
-                        string shortName;
-                        string baseClassName;
-                        uint? index;
-                        string profile;
+                        string path;
+                        string dest;
+                        uint? keyOrder;
+                        string id;
                         switch (xElement.Name.LocalName)
                         {
                             case "ECUC-QUERY-REF":
-                                EcucQueryRef.Add(XmlReaderHelper.ReadObjectReferenceContent(xElement, out shortName, out baseClassName, out index, out profile), shortName, baseClassName, index, profile);
+                                EcucQueryRef.Add(XmlReaderHelper.ReadObjectReferenceContent(xElement, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
                                 break;
                             case "ECUC-QUERY-STRING-REF":
-                                EcucQueryStringRef.Add(XmlReaderHelper.ReadObjectReferenceContent(xElement, out shortName, out baseClassName, out index, out profile), shortName, baseClassName, index, profile);
+                                EcucQueryStringRef.Add(XmlReaderHelper.ReadObjectReferenceContent(xElement, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
                                 break;
                         }
                     }

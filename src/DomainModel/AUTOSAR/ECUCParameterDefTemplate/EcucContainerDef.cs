@@ -242,7 +242,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
             {
                 foreach (System.Xml.Linq.XElement destinationUriRefsEntryNode in destinationUriRefsElement.Elements(destinationUriRefsElement.Name.Namespace + "DESTINATION-URI-REF"))
                 {
-                    DestinationUriRefs.Add(destinationUriRefsEntryNode.ReadObjectReferenceContent(out string destinationUriRefsEntryClass, out string destinationUriRefsEntryPath, out uint? destinationUriRefsEntryLine, out string destinationUriRefsEntryXmlPath), destinationUriRefsEntryClass, destinationUriRefsEntryPath, destinationUriRefsEntryLine, destinationUriRefsEntryXmlPath);
+                    DestinationUriRefs.Add(destinationUriRefsEntryNode.ReadObjectReferenceContent(out string path, out string dest, out uint? keyOrder, out string id), path, dest, keyOrder, id);
                 }
             }
             //Reading for MultiplicityConfigClasses

@@ -302,11 +302,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 			XElement xElement;
 			if ((xElement = node.Element(node.Name.Namespace + "RELATED-TRACE-ITEM-REF")) != null)
 			{
-				string entityID;
-				string baseRelativeRef;
-				uint? entityFileIndexUInt;
-				string entityFileIndexString;
-				RelatedTraceItemRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement, out entityID, out baseRelativeRef, out entityFileIndexUInt, out entityFileIndexString), entityID, baseRelativeRef, entityFileIndexUInt, entityFileIndexString);
+				string path;
+				string dest;
+				uint? keyOrder;
+				string id;
+				RelatedTraceItemRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
 			}
 			else if (clearNonSplits)
 			{

@@ -793,9 +793,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 			
 			if ((element = node.Element(node.Name.Namespace + "RELATED-TRACE-ITEM-REF")) != null)
 			{
-				string path; string dest; uint? baseType; string value;
-				var exceptionStringXmlRelatedTraceItemRef = XmlReaderHelper.ReadObjectReferenceContent(element, out path, out dest, out baseType, out value);
-				this.RelatedTraceItemRef.Set(exceptionStringXmlRelatedTraceItemRef, path, dest, baseType, value);
+				string path; string dest; uint? keyOrder; string id;
+				var referenceBase = XmlReaderHelper.ReadObjectReferenceContent(element, out path, out dest, out keyOrder, out id);
+				this.RelatedTraceItemRef.Set(referenceBase, path, dest, keyOrder, id);
 			}
 			else if (clearNonSplits && this.RelatedTraceItemRef.Value != null)
 			{
@@ -940,9 +940,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 			
 			if ((element = node.Element(node.Name.Namespace + "REFINED-MODULE-DEF-REF")) != null)
 			{
-				string path; string dest; uint? baseType; string value;
-				var exceptionStringXmlRefinedModuleDefRef = XmlReaderHelper.ReadObjectReferenceContent(element, out path, out dest, out baseType, out value);
-				this.RefinedModuleDefRef.Set(exceptionStringXmlRefinedModuleDefRef, path, dest, baseType, value);
+				string path; string dest; uint? keyOrder; string id;
+				var referenceBase = XmlReaderHelper.ReadObjectReferenceContent(element, out path, out dest, out keyOrder, out id);
+				this.RefinedModuleDefRef.Set(referenceBase, path, dest, keyOrder, id);
 			}
 			else if (clearNonSplits && this.RefinedModuleDefRef.Value != null)
 			{

@@ -172,10 +172,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
         EcucQueryStringRef.Clear();
       }
       MixedContent.ClearStringContent();
-      string element;
-      string type;
-      uint? number;
+      string path;
       string dest;
+      uint? keyOrder;
+      string id;
       foreach (XNode content in node.Nodes())
       {
         XText xtext = content as XText;
@@ -191,10 +191,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
             switch (xelement.Name.LocalName)
             {
               case "ECUC-QUERY-REF":
-                EcucQueryRef.Add(XmlReaderHelper.ReadObjectReferenceContent(xelement, out element, out type, out number, out dest), element, type, number, dest);
+                EcucQueryRef.Add(XmlReaderHelper.ReadObjectReferenceContent(xelement, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
                 continue;
               case "ECUC-QUERY-STRING-REF":
-                EcucQueryStringRef.Add(XmlReaderHelper.ReadObjectReferenceContent(xelement, out element, out type, out number, out dest), element, type, number, dest);
+                EcucQueryStringRef.Add(XmlReaderHelper.ReadObjectReferenceContent(xelement, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
                 continue;
               default:
                 continue;

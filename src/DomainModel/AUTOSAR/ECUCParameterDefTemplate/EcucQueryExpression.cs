@@ -210,10 +210,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
                     MixedContent.ClearStringContent();
                 }
 
-                string value;
-                string name;
-                uint? revision;
-                string type;
+                string path;
+                string dest;
+                uint? keyOrder;
+                string id;
                 foreach (XNode childNode in node.Nodes())
                 {
                     if (childNode is XText)
@@ -230,12 +230,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
                     {
                         case "CONFIG-ELEMENT-DEF-GLOBAL-REF":
                             {
-                                ConfigElementDefGlobalRef.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out value, out name, out revision, out type), value, name, revision, type);
+                                ConfigElementDefGlobalRef.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
                                 break;
                             }
                         case "CONFIG-ELEMENT-DEF-LOCAL-REF":
                             {
-                                ConfigElementDefLocalRef.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out value, out name, out revision, out type), value, name, revision, type);
+                                ConfigElementDefLocalRef.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
                                 break;
                             }
                     }

@@ -133,9 +133,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate {
             if (((elem = node.Element(node.Name.Namespace + "DESTINATION-REF")) != null)) {
                 string path;
                 string dest;
-                uint? arRelease;
-                string uuid;
-                this.DestinationRef.Set(XmlReaderHelper.ReadObjectReferenceContent(elem, out path, out dest, out arRelease, out uuid), path, dest, arRelease, uuid);
+                uint? keyOrder;
+                string id;
+                this.DestinationRef.Set(XmlReaderHelper.ReadObjectReferenceContent(elem, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
             }
             else {
                 if ((clearNonSplits && (this.DestinationRef).Value != null)) {

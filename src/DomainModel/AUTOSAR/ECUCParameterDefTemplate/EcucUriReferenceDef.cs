@@ -103,7 +103,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
             XElement element;
             if ((element = node.Element(node.Name.Namespace + "DESTINATION-URI-REF")) != null)
             {
-                DestinationUriRef.Set(element.ReadObjectReferenceContent(out string path, out string pkgReference, out uint? atPos, out string baseRef), path, pkgReference, atPos, baseRef);
+                DestinationUriRef.Set(element.ReadObjectReferenceContent(out string path, out string dest, out uint? keyOrder, out string id), path, dest, keyOrder, id);
             }
             else if (clearNonSplits && DestinationUriRef.Value != null)
             {
