@@ -93,9 +93,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
                     // 300-character type name is reported as a check result, not rejected by the
                     // setter.
                     @as.AddCheckSet((BaseElement owner, string value) => ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 256));
-                    PrimitiveDescriptor<string> by = new PrimitiveDescriptor<string>("DestinationType", this,
+                    PrimitiveDescriptor<string> descriptor = new PrimitiveDescriptor<string>("DestinationType", this,
                         owner => OpenAccessEnhancedGetdestinationType((EcucForeignReferenceDef)owner), (owner, value) => OpenAccessEnhancedSetdestinationType((EcucForeignReferenceDef)owner, value), @as, true, true);
-                    destinationTypeDescriptor = by;
+                    destinationTypeDescriptor = descriptor;
                 }
 
                 return destinationTypeDescriptor;

@@ -89,11 +89,11 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
                     CreateableListDescriptor<IEcucFunctionNameDefConditional, EcucFunctionNameDefConditional>.Checks @as = new CreateableListDescriptor<IEcucFunctionNameDefConditional, EcucFunctionNameDefConditional>.Checks();
                     // The trailing 1 and 255 are passed as bounds on the number of variants; the
                     // descriptor enforces them, not this class.
-                    CreateableListDescriptor<IEcucFunctionNameDefConditional, EcucFunctionNameDefConditional> by = new CreateableListDescriptor<IEcucFunctionNameDefConditional, EcucFunctionNameDefConditional>("EcucFunctionNameDefVariants", this,
+                    CreateableListDescriptor<IEcucFunctionNameDefConditional, EcucFunctionNameDefConditional> descriptor = new CreateableListDescriptor<IEcucFunctionNameDefConditional, EcucFunctionNameDefConditional>("EcucFunctionNameDefVariants", this,
                         owner => OpenAccessEnhancedGetecucFunctionNameDefVariants((EcucFunctionNameDef)owner),
                         owner => new EcucFunctionNameDefConditional((BaseElement)(EcucFunctionNameDef)owner),
                         @as, true, (Func<BaseElement, IMixedContentDescriptor>)null, 1, 255);
-                    ecucFunctionNameDefVariantsDescriptor = by;
+                    ecucFunctionNameDefVariantsDescriptor = descriptor;
                 }
 
                 return ecucFunctionNameDefVariantsDescriptor;

@@ -90,8 +90,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
                 if (this.accessedModeGroupsDescriptor == null)
                 {
                     CreateableListDescriptor<IModeDeclarationGroupPrototypeRefConditional, ModeDeclarationGroupPrototypeRefConditional>.Checks checks = new CreateableListDescriptor<IModeDeclarationGroupPrototypeRefConditional, ModeDeclarationGroupPrototypeRefConditional>.Checks();
-                    CreateableListDescriptor<IModeDeclarationGroupPrototypeRefConditional, ModeDeclarationGroupPrototypeRefConditional> cld = new CreateableListDescriptor<IModeDeclarationGroupPrototypeRefConditional, ModeDeclarationGroupPrototypeRefConditional>("AccessedModeGroups", this, (BaseElement owner) => { return OpenAccessEnhancedGetaccessedModeGroups((BswModuleEntity)owner); }, (BaseElement owner) => { return new ModeDeclarationGroupPrototypeRefConditional(((BswModuleEntity)owner)); }, checks, true, null, 0, 255);
-                    this.accessedModeGroupsDescriptor = cld;
+                    CreateableListDescriptor<IModeDeclarationGroupPrototypeRefConditional, ModeDeclarationGroupPrototypeRefConditional> descriptor = new CreateableListDescriptor<IModeDeclarationGroupPrototypeRefConditional, ModeDeclarationGroupPrototypeRefConditional>("AccessedModeGroups", this, (BaseElement owner) => { return OpenAccessEnhancedGetaccessedModeGroups((BswModuleEntity)owner); }, (BaseElement owner) => { return new ModeDeclarationGroupPrototypeRefConditional(((BswModuleEntity)owner)); }, checks, true, null, 0, 255);
+                    this.accessedModeGroupsDescriptor = descriptor;
                 }
 
                 return this.accessedModeGroupsDescriptor;
@@ -105,8 +105,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
                 if (this.activationPointsDescriptor == null)
                 {
                     CreateableListDescriptor<IBswInternalTriggeringPointRefConditional, BswInternalTriggeringPointRefConditional>.Checks checks = new CreateableListDescriptor<IBswInternalTriggeringPointRefConditional, BswInternalTriggeringPointRefConditional>.Checks();
-                    CreateableListDescriptor<IBswInternalTriggeringPointRefConditional, BswInternalTriggeringPointRefConditional> cld = new CreateableListDescriptor<IBswInternalTriggeringPointRefConditional, BswInternalTriggeringPointRefConditional>("ActivationPoints", this, (BaseElement owner) => { return OpenAccessEnhancedGetactivationPoints((BswModuleEntity)owner); }, (BaseElement owner) => { return new BswInternalTriggeringPointRefConditional(((BswModuleEntity)owner)); }, checks, true, null, 0, 255);
-                    this.activationPointsDescriptor = cld;
+                    CreateableListDescriptor<IBswInternalTriggeringPointRefConditional, BswInternalTriggeringPointRefConditional> descriptor = new CreateableListDescriptor<IBswInternalTriggeringPointRefConditional, BswInternalTriggeringPointRefConditional>("ActivationPoints", this, (BaseElement owner) => { return OpenAccessEnhancedGetactivationPoints((BswModuleEntity)owner); }, (BaseElement owner) => { return new BswInternalTriggeringPointRefConditional(((BswModuleEntity)owner)); }, checks, true, null, 0, 255);
+                    this.activationPointsDescriptor = descriptor;
                 }
 
                 return this.activationPointsDescriptor;
@@ -120,8 +120,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
                 if (this.calledEntrysDescriptor == null)
                 {
                     CreateableListDescriptor<IBswModuleEntryRefConditional, BswModuleEntryRefConditional>.Checks checks = new CreateableListDescriptor<IBswModuleEntryRefConditional, BswModuleEntryRefConditional>.Checks();
-                    CreateableListDescriptor<IBswModuleEntryRefConditional, BswModuleEntryRefConditional> cld = new CreateableListDescriptor<IBswModuleEntryRefConditional, BswModuleEntryRefConditional>("CalledEntrys", this, (BaseElement owner) => { return OpenAccessEnhancedGetcalledEntrys((BswModuleEntity)owner); }, (BaseElement owner) => { return new BswModuleEntryRefConditional(((BswModuleEntity)owner)); }, checks, true, null, 0, 255);
-                    this.calledEntrysDescriptor = cld;
+                    CreateableListDescriptor<IBswModuleEntryRefConditional, BswModuleEntryRefConditional> descriptor = new CreateableListDescriptor<IBswModuleEntryRefConditional, BswModuleEntryRefConditional>("CalledEntrys", this, (BaseElement owner) => { return OpenAccessEnhancedGetcalledEntrys((BswModuleEntity)owner); }, (BaseElement owner) => { return new BswModuleEntryRefConditional(((BswModuleEntity)owner)); }, checks, true, null, 0, 255);
+                    this.calledEntrysDescriptor = descriptor;
                 }
 
                 return this.calledEntrysDescriptor;
@@ -136,8 +136,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
                 if (this.implementedEntryRefDescriptor == null)
                 {
                     ORPropertyDescriptor<IBswModuleEntry>.Checks checks = new ORPropertyDescriptor<IBswModuleEntry>.Checks();
-                    ORPropertyDescriptor<IBswModuleEntry> cld = new ORPropertyDescriptor<IBswModuleEntry>("ImplementedEntryRef", this, (BaseElement owner) => { return OpenAccessEnhancedGetimplementedEntryRef((BswModuleEntity)owner); }, (BaseElement owner, ObjectReference value) => { OpenAccessEnhancedSetimplementedEntryRef((BswModuleEntity)owner, value); }, checks, true, true);
-                    this.implementedEntryRefDescriptor = cld;
+                    ORPropertyDescriptor<IBswModuleEntry> descriptor = new ORPropertyDescriptor<IBswModuleEntry>("ImplementedEntryRef", this, (BaseElement owner) => { return OpenAccessEnhancedGetimplementedEntryRef((BswModuleEntity)owner); }, (BaseElement owner, ObjectReference value) => { OpenAccessEnhancedSetimplementedEntryRef((BswModuleEntity)owner, value); }, checks, true, true);
+                    this.implementedEntryRefDescriptor = descriptor;
                 }
 
                 return this.implementedEntryRefDescriptor;
@@ -151,8 +151,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
                 if (this.issuedTriggersDescriptor == null)
                 {
                     CreateableListDescriptor<ITriggerRefConditional, TriggerRefConditional>.Checks checks = new CreateableListDescriptor<ITriggerRefConditional, TriggerRefConditional>.Checks();
-                    CreateableListDescriptor<ITriggerRefConditional, TriggerRefConditional> cld = new CreateableListDescriptor<ITriggerRefConditional, TriggerRefConditional>("IssuedTriggers", this, (BaseElement owner) => { return OpenAccessEnhancedGetissuedTriggers((BswModuleEntity)owner); }, (BaseElement owner) => { return new TriggerRefConditional(((BswModuleEntity)owner)); }, checks, true, null, 0, 255);
-                    this.issuedTriggersDescriptor = cld;
+                    CreateableListDescriptor<ITriggerRefConditional, TriggerRefConditional> descriptor = new CreateableListDescriptor<ITriggerRefConditional, TriggerRefConditional>("IssuedTriggers", this, (BaseElement owner) => { return OpenAccessEnhancedGetissuedTriggers((BswModuleEntity)owner); }, (BaseElement owner) => { return new TriggerRefConditional(((BswModuleEntity)owner)); }, checks, true, null, 0, 255);
+                    this.issuedTriggersDescriptor = descriptor;
                 }
 
                 return this.issuedTriggersDescriptor;
@@ -166,8 +166,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
                 if (this.managedModeGroupsDescriptor == null)
                 {
                     CreateableListDescriptor<IModeDeclarationGroupPrototypeRefConditional, ModeDeclarationGroupPrototypeRefConditional>.Checks checks = new CreateableListDescriptor<IModeDeclarationGroupPrototypeRefConditional, ModeDeclarationGroupPrototypeRefConditional>.Checks();
-                    CreateableListDescriptor<IModeDeclarationGroupPrototypeRefConditional, ModeDeclarationGroupPrototypeRefConditional> cld = new CreateableListDescriptor<IModeDeclarationGroupPrototypeRefConditional, ModeDeclarationGroupPrototypeRefConditional>("ManagedModeGroups", this, (BaseElement owner) => { return OpenAccessEnhancedGetmanagedModeGroups((BswModuleEntity)owner); }, (BaseElement owner) => { return new ModeDeclarationGroupPrototypeRefConditional(((BswModuleEntity)owner)); }, checks, true, null, 0, 255);
-                    this.managedModeGroupsDescriptor = cld;
+                    CreateableListDescriptor<IModeDeclarationGroupPrototypeRefConditional, ModeDeclarationGroupPrototypeRefConditional> descriptor = new CreateableListDescriptor<IModeDeclarationGroupPrototypeRefConditional, ModeDeclarationGroupPrototypeRefConditional>("ManagedModeGroups", this, (BaseElement owner) => { return OpenAccessEnhancedGetmanagedModeGroups((BswModuleEntity)owner); }, (BaseElement owner) => { return new ModeDeclarationGroupPrototypeRefConditional(((BswModuleEntity)owner)); }, checks, true, null, 0, 255);
+                    this.managedModeGroupsDescriptor = descriptor;
                 }
 
                 return this.managedModeGroupsDescriptor;
@@ -182,8 +182,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
                 if (this.schedulerNamePrefixRefDescriptor == null)
                 {
                     ORPropertyDescriptor<IBswSchedulerNamePrefix>.Checks checks = new ORPropertyDescriptor<IBswSchedulerNamePrefix>.Checks();
-                    ORPropertyDescriptor<IBswSchedulerNamePrefix> cld = new ORPropertyDescriptor<IBswSchedulerNamePrefix>("SchedulerNamePrefixRef", this, (BaseElement owner) => { return OpenAccessEnhancedGetschedulerNamePrefixRef((BswModuleEntity)owner); }, (BaseElement owner, ObjectReference value) => { OpenAccessEnhancedSetschedulerNamePrefixRef((BswModuleEntity)owner, value); }, checks, true, false);
-                    this.schedulerNamePrefixRefDescriptor = cld;
+                    ORPropertyDescriptor<IBswSchedulerNamePrefix> descriptor = new ORPropertyDescriptor<IBswSchedulerNamePrefix>("SchedulerNamePrefixRef", this, (BaseElement owner) => { return OpenAccessEnhancedGetschedulerNamePrefixRef((BswModuleEntity)owner); }, (BaseElement owner, ObjectReference value) => { OpenAccessEnhancedSetschedulerNamePrefixRef((BswModuleEntity)owner, value); }, checks, true, false);
+                    this.schedulerNamePrefixRefDescriptor = descriptor;
                 }
 
                 return this.schedulerNamePrefixRefDescriptor;
@@ -198,8 +198,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
                 if (this.variationPointDescriptor == null)
                 {
                     CreateablePropertyDescriptor<IVariationPoint, VariationPoint>.Checks checks = new CreateablePropertyDescriptor<IVariationPoint, VariationPoint>.Checks();
-                    CreateablePropertyDescriptor<IVariationPoint, VariationPoint> cld = new CreateablePropertyDescriptor<IVariationPoint, VariationPoint>("VariationPoint", this, (BaseElement owner) => { return OpenAccessEnhancedGetvariationPoint((BswModuleEntity)owner); }, (BaseElement owner, VariationPoint value) => { OpenAccessEnhancedSetvariationPoint((BswModuleEntity)owner, value); }, (BaseElement owner) => { return new VariationPoint(((BswModuleEntity)owner)); }, checks, true, false);
-                    this.variationPointDescriptor = cld;
+                    CreateablePropertyDescriptor<IVariationPoint, VariationPoint> descriptor = new CreateablePropertyDescriptor<IVariationPoint, VariationPoint>("VariationPoint", this, (BaseElement owner) => { return OpenAccessEnhancedGetvariationPoint((BswModuleEntity)owner); }, (BaseElement owner, VariationPoint value) => { OpenAccessEnhancedSetvariationPoint((BswModuleEntity)owner, value); }, (BaseElement owner) => { return new VariationPoint(((BswModuleEntity)owner)); }, checks, true, false);
+                    this.variationPointDescriptor = descriptor;
                 }
 
                 return this.variationPointDescriptor;
