@@ -88,13 +88,13 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
                 // and one set of checks.
                 if (destinationTypeDescriptor == null)
                 {
-                    PrimitiveDescriptor<string>.Checks @as = new PrimitiveDescriptor<string>.Checks();
+                    PrimitiveDescriptor<string>.Checks checks = new PrimitiveDescriptor<string>.Checks();
                     // Each value is checked against a length limit of 256 via the helper, so a
                     // 300-character type name is reported as a check result, not rejected by the
                     // setter.
-                    @as.AddCheckSet((BaseElement owner, string value) => ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 256));
+                    checks.AddCheckSet((BaseElement owner, string value) => ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 256));
                     PrimitiveDescriptor<string> descriptor = new PrimitiveDescriptor<string>("DestinationType", this,
-                        owner => OpenAccessEnhancedGetdestinationType((EcucForeignReferenceDef)owner), (owner, value) => OpenAccessEnhancedSetdestinationType((EcucForeignReferenceDef)owner, value), @as, true, true);
+                        owner => OpenAccessEnhancedGetdestinationType((EcucForeignReferenceDef)owner), (owner, value) => OpenAccessEnhancedSetdestinationType((EcucForeignReferenceDef)owner, value), checks, true, true);
                     destinationTypeDescriptor = descriptor;
                 }
 

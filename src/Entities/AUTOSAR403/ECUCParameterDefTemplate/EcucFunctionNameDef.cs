@@ -86,13 +86,13 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
                 // accessor and a factory that creates variants owned by this element.
                 if (ecucFunctionNameDefVariantsDescriptor == null)
                 {
-                    CreateableListDescriptor<IEcucFunctionNameDefConditional, EcucFunctionNameDefConditional>.Checks @as = new CreateableListDescriptor<IEcucFunctionNameDefConditional, EcucFunctionNameDefConditional>.Checks();
+                    CreateableListDescriptor<IEcucFunctionNameDefConditional, EcucFunctionNameDefConditional>.Checks checks = new CreateableListDescriptor<IEcucFunctionNameDefConditional, EcucFunctionNameDefConditional>.Checks();
                     // The trailing 1 and 255 are passed as bounds on the number of variants; the
                     // descriptor enforces them, not this class.
                     CreateableListDescriptor<IEcucFunctionNameDefConditional, EcucFunctionNameDefConditional> descriptor = new CreateableListDescriptor<IEcucFunctionNameDefConditional, EcucFunctionNameDefConditional>("EcucFunctionNameDefVariants", this,
                         owner => OpenAccessEnhancedGetecucFunctionNameDefVariants((EcucFunctionNameDef)owner),
                         owner => new EcucFunctionNameDefConditional((BaseElement)(EcucFunctionNameDef)owner),
-                        @as, true, (Func<BaseElement, IMixedContentDescriptor>)null, 1, 255);
+                        checks, true, (Func<BaseElement, IMixedContentDescriptor>)null, 1, 255);
                     ecucFunctionNameDefVariantsDescriptor = descriptor;
                 }
 
@@ -139,8 +139,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
                     // end tag, so an empty wrapper adds none.
                     while (reader.NodeType != XmlNodeType.EndElement)
                     {
-                        ARObject @as = (ARObject)EcucFunctionNameDefVariants.AddNew();
-                        @as.ReadFromXml(reader);
+                        ARObject variant = (ARObject)EcucFunctionNameDefVariants.AddNew();
+                        variant.ReadFromXml(reader);
                         // After each child the reader moves to the next sibling, whatever the
                         // variant read itself consumed.
                         XmlReaderHelper.SkipOutToNext(reader);
