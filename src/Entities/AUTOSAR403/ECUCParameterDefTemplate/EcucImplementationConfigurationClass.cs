@@ -341,19 +341,19 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         [EditorBrowsable(EditorBrowsableState.Never)]
         public override Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, Telerik.OpenAccess.IObjectId id)
         {
-			EcucImplementationConfigurationClass tmpSoftwareComponentPrototypeToPortCondition = new EcucImplementationConfigurationClass();
-			 tmpSoftwareComponentPrototypeToPortCondition.OpenAccessEnhancedReplaceStateManager(stateManager);
-			tmpSoftwareComponentPrototypeToPortCondition.OpenAccessEnhancedReplaceFlags();
-			return tmpSoftwareComponentPrototypeToPortCondition;
+			EcucImplementationConfigurationClass newInstance = new EcucImplementationConfigurationClass();
+			 newInstance.OpenAccessEnhancedReplaceStateManager(stateManager);
+			newInstance.OpenAccessEnhancedReplaceFlags();
+			return newInstance;
 		}
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public override Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
         {
-			EcucImplementationConfigurationClass tmpSoftwareComponentPrototypeToPortCondition = new EcucImplementationConfigurationClass();
-			 tmpSoftwareComponentPrototypeToPortCondition.OpenAccessEnhancedReplaceStateManager(stateManager);
-			tmpSoftwareComponentPrototypeToPortCondition.OpenAccessEnhancedReplaceFlags();
-			return tmpSoftwareComponentPrototypeToPortCondition;
+			EcucImplementationConfigurationClass newInstance = new EcucImplementationConfigurationClass();
+			 newInstance.OpenAccessEnhancedReplaceStateManager(stateManager);
+			newInstance.OpenAccessEnhancedReplaceFlags();
+			return newInstance;
 		}
         
         [EditorBrowsable(EditorBrowsableState.Never)]
