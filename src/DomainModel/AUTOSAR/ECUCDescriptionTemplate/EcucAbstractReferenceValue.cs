@@ -297,18 +297,18 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
         public override void ReadFromXml(XElement node, ref UInt32 atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
-            var List = default(IEnumerable<XElement>);
-            var Attribute = default(XElement);
+            var annotationNodes = default(IEnumerable<XElement>);
+            var childNode = default(XElement);
 
             int annotationIndex = 0;
-            Attribute = node.Element(node.Name.Namespace + "DEFINITION-REF");
-            if (Attribute != null)
+            childNode = node.Element(node.Name.Namespace + "DEFINITION-REF");
+            if (childNode != null)
             {
                 string path;
                 string dest;
                 uint? keyOrder;
                 string id;
-                DefinitionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(Attribute, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
+                DefinitionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
             }
             else if (clearNonSplits)
             {
@@ -317,14 +317,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
                     DefinitionRef.Clear();
                 }
             }
-            Attribute = node.Element(node.Name.Namespace + "ANNOTATIONS");
-            if (Attribute != null) 
+            childNode = node.Element(node.Name.Namespace + "ANNOTATIONS");
+            if (childNode != null) 
             {
                 annotationIndex = clearNonSplits
                     ? 0
                     : Annotations.Count;
-                List = Attribute.Elements(Attribute.Name.Namespace + "ANNOTATION");
-                foreach (var element in List)
+                annotationNodes = childNode.Elements(childNode.Name.Namespace + "ANNOTATION");
+                foreach (var element in annotationNodes)
                 {
                     if (Annotations.Count == annotationIndex)
                     {
@@ -341,23 +341,23 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
             {
                 Annotations.Last().Delete();
             }
-            Attribute = node.Element(node.Name.Namespace + "IS-AUTO-VALUE");
-            if (Attribute != null)
+            childNode = node.Element(node.Name.Namespace + "IS-AUTO-VALUE");
+            if (childNode != null)
             {
-                IsAutoValue.Set((bool?)Attribute);
+                IsAutoValue.Set((bool?)childNode);
             }
             else if (clearNonSplits)
             {
                 IsAutoValue.Set(null);
             }
-            Attribute = node.Element(node.Name.Namespace + "VARIATION-POINT");
-            if (Attribute != null)
+            childNode = node.Element(node.Name.Namespace + "VARIATION-POINT");
+            if (childNode != null)
             {
                 if (VariationPoint.Value == null)
                 {
                     VariationPoint.SetNew(false);
                 }
-                VariationPoint.Value.ReadFromXml(Attribute, ref atElement, protocol);
+                VariationPoint.Value.ReadFromXml(childNode, ref atElement, protocol);
             }
             else if (clearNonSplits)
             {
