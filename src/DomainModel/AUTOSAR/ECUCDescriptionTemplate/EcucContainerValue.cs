@@ -1280,7 +1280,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
         public override string InternalReadableSplitKey()
         {
-            return string.Join(",", get_split_key_elements());
+            return string.Join(",", GetSplitKeyElements());
         }
 
         #endregion
@@ -1319,7 +1319,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 
         #region Custom
 
-        private IEnumerable<string> get_split_key_elements()
+        private IEnumerable<string> GetSplitKeyElements()
         {
             string value;
             if (!string.IsNullOrEmpty(value = DefinitionRef.AUTOSARReference.AbsolutePath()))
