@@ -56,8 +56,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 		{
 			get
 			{
-				string result = "EcucChoiceContainerDef";
-				return result;
+				return "EcucChoiceContainerDef";
 			}
 		}
 		/// <summary>

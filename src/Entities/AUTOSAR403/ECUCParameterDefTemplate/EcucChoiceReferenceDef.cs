@@ -59,8 +59,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate {
     {
        get
        {
-            string name = "EcucChoiceReferenceDef"; 
-            return name;
+            return "EcucChoiceReferenceDef";
         }
     }
 

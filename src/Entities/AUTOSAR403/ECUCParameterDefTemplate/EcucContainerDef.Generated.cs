@@ -54,8 +54,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 		{
 			get
 			{
-				string result = "EcucContainerDef";
-				return result;
+				return "EcucContainerDef";
 			}
 		}
 		/// <summary>

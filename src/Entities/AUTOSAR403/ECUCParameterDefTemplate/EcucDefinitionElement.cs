@@ -47,8 +47,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 		{
 			get
 			{
-				string name = "EcucDefinitionElement";
-				return name;
+				return "EcucDefinitionElement";
 			}
 		}
 		

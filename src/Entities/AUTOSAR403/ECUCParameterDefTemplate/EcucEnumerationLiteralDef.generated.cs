@@ -76,8 +76,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
       {
         // This base name is handed to ElementNameHelper to derive a new default name under the
         // owner.
-        var defaultName = "EcucEnumerationLiteralDef";
-        return defaultName;
+        return "EcucEnumerationLiteralDef";
       }
     }
 

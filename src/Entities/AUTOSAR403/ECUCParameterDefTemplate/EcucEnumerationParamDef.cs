@@ -36,9 +36,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         {
             get
             {
-                const string Result = "EcucEnumerationParamDef";
-
-                return Result;
+                return "EcucEnumerationParamDef";
             }
         }
 

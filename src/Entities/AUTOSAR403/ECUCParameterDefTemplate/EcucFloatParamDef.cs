@@ -268,8 +268,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 		{
 			get
 			{
-				string result = "EcucFloatParamDef";
-				return result;
+				return "EcucFloatParamDef";
 			}
 		}
 		

@@ -51,9 +51,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         {
             get
             {
-                string @as = "EcucForeignReferenceDef";
-
-                return @as;
+                return "EcucForeignReferenceDef";
             }
         }
 

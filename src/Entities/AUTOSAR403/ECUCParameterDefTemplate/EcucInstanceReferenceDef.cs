@@ -44,8 +44,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         {
             get
             {
-                string defaultName = "EcucInstanceReferenceDef";
-                return defaultName;
+                return "EcucInstanceReferenceDef";
             }
         }
         

@@ -67,8 +67,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
     {
       get
       {
-        string retVal = "EcucIntegerParamDef";
-        return retVal;
+        return "EcucIntegerParamDef";
       }
     }
 

@@ -633,8 +633,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         {
             get
             {
-                string result = "EcucModuleDef";
-                return result;
+                return "EcucModuleDef";
             }
         }
         #endregion

@@ -50,8 +50,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         {
             get
             {
-                const string defaultName = "EcucParamConfContainerDef";
-                return defaultName;
+                return "EcucParamConfContainerDef";
             }
         }
 

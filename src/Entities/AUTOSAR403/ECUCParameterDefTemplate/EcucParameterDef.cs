@@ -54,8 +54,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         {
             get
             {
-                const string defaultName = "EcucParameterDef";
-                return defaultName;
+                return "EcucParameterDef";
             }
         }
         public EcucParameterDef(string name, BaseElement owner)

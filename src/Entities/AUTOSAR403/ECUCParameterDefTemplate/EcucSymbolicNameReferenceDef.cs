@@ -65,8 +65,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate {
         
         private static string DefaultName {
             get {
-                string defaultName = "EcucSymbolicNameReferenceDef";
-                return defaultName;
+                return "EcucSymbolicNameReferenceDef";
             }
         }
         

@@ -69,8 +69,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
             get
             {
                 // Used as the base for generated default names when no name is given.
-                string result = "BswEvent";
-                return result;
+                return "BswEvent";
             }
         }
         

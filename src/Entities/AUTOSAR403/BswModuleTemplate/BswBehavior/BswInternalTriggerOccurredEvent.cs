@@ -76,8 +76,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
             {
                 // Also serves as the stem from which ElementNameHelper derives a unique default
                 // name for a new element within its owner.
-                string defaultName = "BswInternalTriggerOccurredEvent";
-                return defaultName;
+                return "BswInternalTriggerOccurredEvent";
             }
         }
 

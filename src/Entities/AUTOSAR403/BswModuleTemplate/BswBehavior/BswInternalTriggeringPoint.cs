@@ -64,8 +64,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
 		{
 			get
 			{
-				string defaultName = "BswInternalTriggeringPoint";
-				return defaultName;
+				return "BswInternalTriggeringPoint";
 			}
 		}
 		

@@ -35,8 +35,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
 		{
 			get
 			{
-				string localized = "BswInterruptEntity";
-				return localized;
+				return "BswInterruptEntity";
 			}
 		}
 

@@ -56,8 +56,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior{
 		
 		private static string DefaultName{
 			get{
-				string result = "BswModeSwitchEvent";
-				return result;
+				return "BswModeSwitchEvent";
 			}
 		}
 		

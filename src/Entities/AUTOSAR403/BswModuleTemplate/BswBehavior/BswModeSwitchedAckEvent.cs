@@ -37,8 +37,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
         {
 		  get
 		  {
-			  string name = "BswModeSwitchedAckEvent";
-			  return name;
+			  return "BswModeSwitchedAckEvent";
 		  }
         }
 

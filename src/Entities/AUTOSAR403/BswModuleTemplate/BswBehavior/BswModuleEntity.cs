@@ -67,8 +67,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
         {
             get
             {
-                const string V = "BswModuleEntity";
-                return V;
+                return "BswModuleEntity";
             }
         }
 

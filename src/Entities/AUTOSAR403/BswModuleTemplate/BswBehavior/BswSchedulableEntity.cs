@@ -73,8 +73,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
         {
             get
             {
-                string result = "BswSchedulableEntity";
-                return result;
+                return "BswSchedulableEntity";
             }
         }
 

@@ -60,8 +60,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
         {
             get
             {
-                string result = "BswSchedulerNamePrefix";
-                return result;
+                return "BswSchedulerNamePrefix";
             }
         }
 

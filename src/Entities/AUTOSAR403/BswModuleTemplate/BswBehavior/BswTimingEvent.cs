@@ -32,10 +32,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
         {
             get
             {
-                string defaultName = "BswTimingEvent";
-                
-                
-                return defaultName;
+                return "BswTimingEvent";
             }
         }
         

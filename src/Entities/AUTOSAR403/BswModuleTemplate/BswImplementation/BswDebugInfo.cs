@@ -90,8 +90,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswImplement
 		{
 			get
 			{
-				string value = "BswDebugInfo";
-				return value;
+				return "BswDebugInfo";
 			}
 		}
 		

@@ -179,9 +179,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswImplement
     {
       get
       {
-        string returnValue;
-        returnValue = "BswImplementation";
-        return returnValue;
+        return "BswImplementation";
       }
     }
 

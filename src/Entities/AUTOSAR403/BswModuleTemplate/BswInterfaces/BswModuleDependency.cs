@@ -62,8 +62,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
         {
             get
             {
-                string result = "BswModuleDependency";
-                return result;
+                return "BswModuleDependency";
             }
         }
 

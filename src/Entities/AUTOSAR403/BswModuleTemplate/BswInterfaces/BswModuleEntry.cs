@@ -87,8 +87,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
             get
             {
                 // Base name used when generating default names for new entries.
-                const string defaultName = "BswModuleEntry";
-                return defaultName;
+                return "BswModuleEntry";
             }
         }
         /// <summary>

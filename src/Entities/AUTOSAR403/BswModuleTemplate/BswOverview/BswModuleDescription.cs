@@ -53,8 +53,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswOverview
         {
             get
             {
-                string defaultName = "BswModuleDescription";
-                return defaultName;
+                return "BswModuleDescription";
             }
         }
 

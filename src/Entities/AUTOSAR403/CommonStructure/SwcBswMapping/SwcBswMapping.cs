@@ -105,8 +105,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.SwcBswMapping
         {
             get
             {
-                string retString = "SwcBswMapping";
-                return retString;
+                return "SwcBswMapping";
             }
         }
         
