@@ -111,8 +111,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         internal static MappingConfiguration EcucAddInfoParamDefMapping()
         {
             // No extra mappings; the default configuration for the type is returned.
-            MappingConfiguration<EcucAddInfoParamDef> mapping = new MappingConfiguration<EcucAddInfoParamDef>();
-            return mapping;
+            return new MappingConfiguration<EcucAddInfoParamDef>();
         }
 
         /// <summary>

@@ -101,8 +101,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 
         public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
         {
-            EcucConfigurationClassAffection copy = new EcucConfigurationClassAffection(this, newOwner, copyProtocol);
-            return copy;
+            return new EcucConfigurationClassAffection(this, newOwner, copyProtocol);
         }
 
 

@@ -121,8 +121,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
         /// </summary>
         internal static MappingConfiguration BswCalledEntityMapping()
         {
-            MappingConfiguration<BswCalledEntity> mapBswCalledEntity = new MappingConfiguration<BswCalledEntity>();
-            return mapBswCalledEntity;
+            return new MappingConfiguration<BswCalledEntity>();
         }
         #endregion
         

@@ -110,8 +110,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
         /// </summary>
         internal static MappingConfiguration BswExternalTriggerOccurredEventMapping()
         {
-            MappingConfiguration<BswExternalTriggerOccurredEvent> mapBswExternalTriggerOccurredEvent = new MappingConfiguration<BswExternalTriggerOccurredEvent>();
-            return mapBswExternalTriggerOccurredEvent;
+            return new MappingConfiguration<BswExternalTriggerOccurredEvent>();
         }
         #endregion
         

@@ -124,8 +124,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswBehavior
         {
             // No fields are mapped here because this class adds no persistent state of its own;
             // everything it stores is mapped by BswModuleEntity.
-            MappingConfiguration<BswSchedulableEntity> mcBswSchedulableEntity = new MappingConfiguration<BswSchedulableEntity>();
-            return mcBswSchedulableEntity;
+            return new MappingConfiguration<BswSchedulableEntity>();
         }
         #endregion
         /// <summary>
