@@ -459,8 +459,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
         public ElementCheckResult CheckAddContainerCopy(IEcucContainerValue entity)
         {
             DoAssert.IfArgumentNull(entity, nameof(entity));
-            var result = CheckIsWriteable();
-            return result;
+            return CheckIsWriteable();
         }
         
         public IEcucContainerValue AddContainerCopy(IEcucContainerValue entity)

@@ -376,8 +376,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
         }
         public static string ParseSplitKey(ARObject owner, XElement node)
         {
-            var shortName = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
-            return shortName;
+            return node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
         }
 
         public override string SplitKey()
