@@ -17,7 +17,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping
 {
 	[DataContractAttribute(IsReference = true)]
-	[ContextIDAttribute(101, 1000, 127)]
+	[ContextIDAttribute((int)Context.IDs.AUTOSAR, 1000, 127)]
 	public class SwcBswMapping : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARElement, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping.ISwcBswMapping
 	{
 		#region Descriptors

@@ -24,7 +24,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwcBswMapping;
 /// 
 /// </summary>
 [DataContract(IsReference = true)]
-[ContextIDAttribute(101, 1000, 130)]
+[ContextIDAttribute((int)Context.IDs.AUTOSAR, 1000, 130)]
 public class SwcBswSynchronizedTrigger : ARObject, ISwcBswSynchronizedTrigger, IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, ISplitCarrier, ISplittable
 {
     /// <summary>
