@@ -5,8 +5,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using V = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using C = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
@@ -18,29 +16,29 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior;
 /// on entity:
 /// <c>BswServiceDependency</c>
 /// </summary>
-public partial class BswServiceDependency : V.ARObject, IBswServiceDependency
+public partial class BswServiceDependency : ARObject, IBswServiceDependency
 {
     #region NestedClassesInDescriptor
     /// <summary>
     /// Property descriptor on BswServiceDependency::<c>ServiceNeeds</c>
     /// </summary>
-    internal partial class ServiceNeedsDescriptor : PropertyDescriptor<C.ServiceNeeds.IServiceNeeds, C.ServiceNeeds.ServiceNeeds>, BswServiceDependencyDescriptors.IServiceNeedsDescriptor
+    internal partial class ServiceNeedsDescriptor : PropertyDescriptor<IServiceNeeds, ServiceNeeds>, BswServiceDependencyDescriptors.IServiceNeedsDescriptor
     {
         /// <summary>
-        /// Tries to create and set a new element of type 'C.ServiceNeeds.DiagnosticEnableConditionNeeds'.
+        /// Tries to create and set a new element of type 'DiagnosticEnableConditionNeeds'.
         /// No element will be created if the new element would not be valid.
         /// </summary>
         /// <param name="value">Newly created element.</param>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>Result of create and set operation as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
-        public ElementCheckResult TrySetNewDiagnosticEnableConditionNeeds(out C.ServiceNeeds.IDiagnosticEnableConditionNeeds value, bool configure = false)
+        public ElementCheckResult TrySetNewDiagnosticEnableConditionNeeds(out IDiagnosticEnableConditionNeeds value, bool configure = false)
         {
-            return TrySetNewGeneric(() => new C.ServiceNeeds.DiagnosticEnableConditionNeeds((BaseElement)Owner), null, out value, configure);
+            return TrySetNewGeneric(() => new DiagnosticEnableConditionNeeds((BaseElement)Owner), null, out value, configure);
         }
 
         /// <summary>
-        /// Evaluates if an element of type 'C.ServiceNeeds.DiagnosticEnableConditionNeeds' can be created and set.
+        /// Evaluates if an element of type 'DiagnosticEnableConditionNeeds' can be created and set.
         /// </summary>
         /// <returns>Result of check as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
@@ -50,34 +48,34 @@ public partial class BswServiceDependency : V.ARObject, IBswServiceDependency
         }
 
         /// <summary>
-        /// Set a new element of type 'C.ServiceNeeds.DiagnosticEventInfoNeeds'.
+        /// Set a new element of type 'DiagnosticEventInfoNeeds'.
         /// </summary>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>new element.</returns>
         /// <exception cref="InvalidValueUsedException" />
         [GeneratedCode("AR", "")]
-        public C.ServiceNeeds.IDiagnosticEventInfoNeeds SetNewDiagnosticEventInfoNeeds(bool configure = false)
+        public IDiagnosticEventInfoNeeds SetNewDiagnosticEventInfoNeeds(bool configure = false)
         {
-            C.ServiceNeeds.IDiagnosticEventInfoNeeds value;
+            IDiagnosticEventInfoNeeds value;
             BaseElement.EvaluateResultForException(TrySetNewDiagnosticEventInfoNeeds(out value, configure));
             return value;
         }
 
         /// <summary>
-        /// Tries to create and set a new element of type 'C.ServiceNeeds.DiagnosticEventInfoNeeds'.
+        /// Tries to create and set a new element of type 'DiagnosticEventInfoNeeds'.
         /// No element will be created if the new element would not be valid.
         /// </summary>
         /// <param name="value">Newly created element.</param>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>Result of create and set operation as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
-        public ElementCheckResult TrySetNewDiagnosticEventInfoNeeds(out C.ServiceNeeds.IDiagnosticEventInfoNeeds value, bool configure = false)
+        public ElementCheckResult TrySetNewDiagnosticEventInfoNeeds(out IDiagnosticEventInfoNeeds value, bool configure = false)
         {
-            return TrySetNewGeneric(() => new C.ServiceNeeds.DiagnosticEventInfoNeeds((BaseElement)Owner), null, out value, configure);
+            return TrySetNewGeneric(() => new DiagnosticEventInfoNeeds((BaseElement)Owner), null, out value, configure);
         }
 
         /// <summary>
-        /// Evaluates if an element of type 'C.ServiceNeeds.DiagnosticEventInfoNeeds' can be created and set.
+        /// Evaluates if an element of type 'DiagnosticEventInfoNeeds' can be created and set.
         /// </summary>
         /// <returns>Result of check as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
@@ -87,34 +85,34 @@ public partial class BswServiceDependency : V.ARObject, IBswServiceDependency
         }
 
         /// <summary>
-        /// Set a new element of type 'C.ServiceNeeds.DiagnosticEventManagerNeeds'.
+        /// Set a new element of type 'DiagnosticEventManagerNeeds'.
         /// </summary>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>new element.</returns>
         /// <exception cref="InvalidValueUsedException" />
         [GeneratedCode("AR", "")]
-        public C.ServiceNeeds.IDiagnosticEventManagerNeeds SetNewDiagnosticEventManagerNeeds(bool configure = false)
+        public IDiagnosticEventManagerNeeds SetNewDiagnosticEventManagerNeeds(bool configure = false)
         {
-            C.ServiceNeeds.IDiagnosticEventManagerNeeds value;
+            IDiagnosticEventManagerNeeds value;
             BaseElement.EvaluateResultForException(TrySetNewDiagnosticEventManagerNeeds(out value, configure));
             return value;
         }
 
         /// <summary>
-        /// Tries to create and set a new element of type 'C.ServiceNeeds.DiagnosticEventManagerNeeds'.
+        /// Tries to create and set a new element of type 'DiagnosticEventManagerNeeds'.
         /// No element will be created if the new element would not be valid.
         /// </summary>
         /// <param name="value">Newly created element.</param>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>Result of create and set operation as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
-        public ElementCheckResult TrySetNewDiagnosticEventManagerNeeds(out C.ServiceNeeds.IDiagnosticEventManagerNeeds value, bool configure = false)
+        public ElementCheckResult TrySetNewDiagnosticEventManagerNeeds(out IDiagnosticEventManagerNeeds value, bool configure = false)
         {
-            return TrySetNewGeneric(() => new C.ServiceNeeds.DiagnosticEventManagerNeeds((BaseElement)Owner), null, out value, configure);
+            return TrySetNewGeneric(() => new DiagnosticEventManagerNeeds((BaseElement)Owner), null, out value, configure);
         }
 
         /// <summary>
-        /// Evaluates if an element of type 'C.ServiceNeeds.DiagnosticEventManagerNeeds' can be created and set.
+        /// Evaluates if an element of type 'DiagnosticEventManagerNeeds' can be created and set.
         /// </summary>
         /// <returns>Result of check as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
@@ -124,34 +122,34 @@ public partial class BswServiceDependency : V.ARObject, IBswServiceDependency
         }
 
         /// <summary>
-        /// Set a new element of type 'C.ServiceNeeds.DiagnosticEventNeeds'.
+        /// Set a new element of type 'DiagnosticEventNeeds'.
         /// </summary>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>new element.</returns>
         /// <exception cref="InvalidValueUsedException" />
         [GeneratedCode("AR", "")]
-        public C.ServiceNeeds.IDiagnosticEventNeeds SetNewDiagnosticEventNeeds(bool configure = false)
+        public IDiagnosticEventNeeds SetNewDiagnosticEventNeeds(bool configure = false)
         {
-            C.ServiceNeeds.IDiagnosticEventNeeds value;
+            IDiagnosticEventNeeds value;
             BaseElement.EvaluateResultForException(TrySetNewDiagnosticEventNeeds(out value, configure));
             return value;
         }
 
         /// <summary>
-        /// Tries to create and set a new element of type 'C.ServiceNeeds.DiagnosticEventNeeds'.
+        /// Tries to create and set a new element of type 'DiagnosticEventNeeds'.
         /// No element will be created if the new element would not be valid.
         /// </summary>
         /// <param name="value">Newly created element.</param>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>Result of create and set operation as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
-        public ElementCheckResult TrySetNewDiagnosticEventNeeds(out C.ServiceNeeds.IDiagnosticEventNeeds value, bool configure = false)
+        public ElementCheckResult TrySetNewDiagnosticEventNeeds(out IDiagnosticEventNeeds value, bool configure = false)
         {
-            return TrySetNewGeneric(() => new C.ServiceNeeds.DiagnosticEventNeeds((BaseElement)Owner), null, out value, configure);
+            return TrySetNewGeneric(() => new DiagnosticEventNeeds((BaseElement)Owner), null, out value, configure);
         }
 
         /// <summary>
-        /// Evaluates if an element of type 'C.ServiceNeeds.DiagnosticEventNeeds' can be created and set.
+        /// Evaluates if an element of type 'DiagnosticEventNeeds' can be created and set.
         /// </summary>
         /// <returns>Result of check as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
@@ -235,34 +233,34 @@ public partial class BswServiceDependency : V.ARObject, IBswServiceDependency
         }
 
         /// <summary>
-        /// Set a new element of type 'C.ServiceNeeds.DiagnosticIoControlNeeds'.
+        /// Set a new element of type 'DiagnosticIoControlNeeds'.
         /// </summary>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>new element.</returns>
         /// <exception cref="InvalidValueUsedException" />
         [GeneratedCode("AR", "")]
-        public C.ServiceNeeds.IDiagnosticIoControlNeeds SetNewDiagnosticIoControlNeeds(bool configure = false)
+        public IDiagnosticIoControlNeeds SetNewDiagnosticIoControlNeeds(bool configure = false)
         {
-            C.ServiceNeeds.IDiagnosticIoControlNeeds value;
+            IDiagnosticIoControlNeeds value;
             BaseElement.EvaluateResultForException(TrySetNewDiagnosticIoControlNeeds(out value, configure));
             return value;
         }
 
         /// <summary>
-        /// Tries to create and set a new element of type 'C.ServiceNeeds.DiagnosticIoControlNeeds'.
+        /// Tries to create and set a new element of type 'DiagnosticIoControlNeeds'.
         /// No element will be created if the new element would not be valid.
         /// </summary>
         /// <param name="value">Newly created element.</param>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>Result of create and set operation as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
-        public ElementCheckResult TrySetNewDiagnosticIoControlNeeds(out C.ServiceNeeds.IDiagnosticIoControlNeeds value, bool configure = false)
+        public ElementCheckResult TrySetNewDiagnosticIoControlNeeds(out IDiagnosticIoControlNeeds value, bool configure = false)
         {
-            return TrySetNewGeneric(() => new C.ServiceNeeds.DiagnosticIoControlNeeds((BaseElement)Owner), null, out value, configure);
+            return TrySetNewGeneric(() => new DiagnosticIoControlNeeds((BaseElement)Owner), null, out value, configure);
         }
 
         /// <summary>
-        /// Evaluates if an element of type 'C.ServiceNeeds.DiagnosticIoControlNeeds' can be created and set.
+        /// Evaluates if an element of type 'DiagnosticIoControlNeeds' can be created and set.
         /// </summary>
         /// <returns>Result of check as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
@@ -272,34 +270,34 @@ public partial class BswServiceDependency : V.ARObject, IBswServiceDependency
         }
 
         /// <summary>
-        /// Set a new element of type 'C.ServiceNeeds.DiagnosticOperationCycleNeeds'.
+        /// Set a new element of type 'DiagnosticOperationCycleNeeds'.
         /// </summary>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>new element.</returns>
         /// <exception cref="InvalidValueUsedException" />
         [GeneratedCode("AR", "")]
-        public C.ServiceNeeds.IDiagnosticOperationCycleNeeds SetNewDiagnosticOperationCycleNeeds(bool configure = false)
+        public IDiagnosticOperationCycleNeeds SetNewDiagnosticOperationCycleNeeds(bool configure = false)
         {
-            C.ServiceNeeds.IDiagnosticOperationCycleNeeds value;
+            IDiagnosticOperationCycleNeeds value;
             BaseElement.EvaluateResultForException(TrySetNewDiagnosticOperationCycleNeeds(out value, configure));
             return value;
         }
 
         /// <summary>
-        /// Tries to create and set a new element of type 'C.ServiceNeeds.DiagnosticOperationCycleNeeds'.
+        /// Tries to create and set a new element of type 'DiagnosticOperationCycleNeeds'.
         /// No element will be created if the new element would not be valid.
         /// </summary>
         /// <param name="value">Newly created element.</param>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>Result of create and set operation as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
-        public ElementCheckResult TrySetNewDiagnosticOperationCycleNeeds(out C.ServiceNeeds.IDiagnosticOperationCycleNeeds value, bool configure = false)
+        public ElementCheckResult TrySetNewDiagnosticOperationCycleNeeds(out IDiagnosticOperationCycleNeeds value, bool configure = false)
         {
-            return TrySetNewGeneric(() => new C.ServiceNeeds.DiagnosticOperationCycleNeeds((BaseElement)Owner), null, out value, configure);
+            return TrySetNewGeneric(() => new DiagnosticOperationCycleNeeds((BaseElement)Owner), null, out value, configure);
         }
 
         /// <summary>
-        /// Evaluates if an element of type 'C.ServiceNeeds.DiagnosticOperationCycleNeeds' can be created and set.
+        /// Evaluates if an element of type 'DiagnosticOperationCycleNeeds' can be created and set.
         /// </summary>
         /// <returns>Result of check as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
@@ -309,34 +307,34 @@ public partial class BswServiceDependency : V.ARObject, IBswServiceDependency
         }
 
         /// <summary>
-        /// Set a new element of type 'C.ServiceNeeds.DiagnosticRequestFileTransferNeeds'.
+        /// Set a new element of type 'DiagnosticRequestFileTransferNeeds'.
         /// </summary>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>new element.</returns>
         /// <exception cref="InvalidValueUsedException" />
         [GeneratedCode("AR", "")]
-        public C.ServiceNeeds.IDiagnosticRequestFileTransferNeeds SetNewDiagnosticRequestFileTransferNeeds(bool configure = false)
+        public IDiagnosticRequestFileTransferNeeds SetNewDiagnosticRequestFileTransferNeeds(bool configure = false)
         {
-            C.ServiceNeeds.IDiagnosticRequestFileTransferNeeds value;
+            IDiagnosticRequestFileTransferNeeds value;
             BaseElement.EvaluateResultForException(TrySetNewDiagnosticRequestFileTransferNeeds(out value, configure));
             return value;
         }
 
         /// <summary>
-        /// Tries to create and set a new element of type 'C.ServiceNeeds.DiagnosticRequestFileTransferNeeds'.
+        /// Tries to create and set a new element of type 'DiagnosticRequestFileTransferNeeds'.
         /// No element will be created if the new element would not be valid.
         /// </summary>
         /// <param name="value">Newly created element.</param>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>Result of create and set operation as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
-        public ElementCheckResult TrySetNewDiagnosticRequestFileTransferNeeds(out C.ServiceNeeds.IDiagnosticRequestFileTransferNeeds value, bool configure = false)
+        public ElementCheckResult TrySetNewDiagnosticRequestFileTransferNeeds(out IDiagnosticRequestFileTransferNeeds value, bool configure = false)
         {
-            return TrySetNewGeneric(() => new C.ServiceNeeds.DiagnosticRequestFileTransferNeeds((BaseElement)Owner), null, out value, configure);
+            return TrySetNewGeneric(() => new DiagnosticRequestFileTransferNeeds((BaseElement)Owner), null, out value, configure);
         }
 
         /// <summary>
-        /// Evaluates if an element of type 'C.ServiceNeeds.DiagnosticRequestFileTransferNeeds' can be created and set.
+        /// Evaluates if an element of type 'DiagnosticRequestFileTransferNeeds' can be created and set.
         /// </summary>
         /// <returns>Result of check as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
@@ -346,34 +344,34 @@ public partial class BswServiceDependency : V.ARObject, IBswServiceDependency
         }
 
         /// <summary>
-        /// Set a new element of type 'C.ServiceNeeds.DiagnosticRoutineNeeds'.
+        /// Set a new element of type 'DiagnosticRoutineNeeds'.
         /// </summary>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>new element.</returns>
         /// <exception cref="InvalidValueUsedException" />
         [GeneratedCode("AR", "")]
-        public C.ServiceNeeds.IDiagnosticRoutineNeeds SetNewDiagnosticRoutineNeeds(bool configure = false)
+        public IDiagnosticRoutineNeeds SetNewDiagnosticRoutineNeeds(bool configure = false)
         {
-            C.ServiceNeeds.IDiagnosticRoutineNeeds value;
+            IDiagnosticRoutineNeeds value;
             BaseElement.EvaluateResultForException(TrySetNewDiagnosticRoutineNeeds(out value, configure));
             return value;
         }
 
         /// <summary>
-        /// Tries to create and set a new element of type 'C.ServiceNeeds.DiagnosticRoutineNeeds'.
+        /// Tries to create and set a new element of type 'DiagnosticRoutineNeeds'.
         /// No element will be created if the new element would not be valid.
         /// </summary>
         /// <param name="value">Newly created element.</param>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>Result of create and set operation as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
-        public ElementCheckResult TrySetNewDiagnosticRoutineNeeds(out C.ServiceNeeds.IDiagnosticRoutineNeeds value, bool configure = false)
+        public ElementCheckResult TrySetNewDiagnosticRoutineNeeds(out IDiagnosticRoutineNeeds value, bool configure = false)
         {
-            return TrySetNewGeneric(() => new C.ServiceNeeds.DiagnosticRoutineNeeds((BaseElement)Owner), null, out value, configure);
+            return TrySetNewGeneric(() => new DiagnosticRoutineNeeds((BaseElement)Owner), null, out value, configure);
         }
 
         /// <summary>
-        /// Evaluates if an element of type 'C.ServiceNeeds.DiagnosticRoutineNeeds' can be created and set.
+        /// Evaluates if an element of type 'DiagnosticRoutineNeeds' can be created and set.
         /// </summary>
         /// <returns>Result of check as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
@@ -383,34 +381,34 @@ public partial class BswServiceDependency : V.ARObject, IBswServiceDependency
         }
 
         /// <summary>
-        /// Set a new element of type 'C.ServiceNeeds.DiagnosticStorageConditionNeeds'.
+        /// Set a new element of type 'DiagnosticStorageConditionNeeds'.
         /// </summary>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>new element.</returns>
         /// <exception cref="InvalidValueUsedException" />
         [GeneratedCode("AR", "")]
-        public C.ServiceNeeds.IDiagnosticStorageConditionNeeds SetNewDiagnosticStorageConditionNeeds(bool configure = false)
+        public IDiagnosticStorageConditionNeeds SetNewDiagnosticStorageConditionNeeds(bool configure = false)
         {
-            C.ServiceNeeds.IDiagnosticStorageConditionNeeds value;
+            IDiagnosticStorageConditionNeeds value;
             BaseElement.EvaluateResultForException(TrySetNewDiagnosticStorageConditionNeeds(out value, configure));
             return value;
         }
 
         /// <summary>
-        /// Tries to create and set a new element of type 'C.ServiceNeeds.DiagnosticStorageConditionNeeds'.
+        /// Tries to create and set a new element of type 'DiagnosticStorageConditionNeeds'.
         /// No element will be created if the new element would not be valid.
         /// </summary>
         /// <param name="value">Newly created element.</param>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>Result of create and set operation as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
-        public ElementCheckResult TrySetNewDiagnosticStorageConditionNeeds(out C.ServiceNeeds.IDiagnosticStorageConditionNeeds value, bool configure = false)
+        public ElementCheckResult TrySetNewDiagnosticStorageConditionNeeds(out IDiagnosticStorageConditionNeeds value, bool configure = false)
         {
-            return TrySetNewGeneric(() => new C.ServiceNeeds.DiagnosticStorageConditionNeeds((BaseElement)Owner), null, out value, configure);
+            return TrySetNewGeneric(() => new DiagnosticStorageConditionNeeds((BaseElement)Owner), null, out value, configure);
         }
 
         /// <summary>
-        /// Evaluates if an element of type 'C.ServiceNeeds.DiagnosticStorageConditionNeeds' can be created and set.
+        /// Evaluates if an element of type 'DiagnosticStorageConditionNeeds' can be created and set.
         /// </summary>
         /// <returns>Result of check as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
@@ -420,34 +418,34 @@ public partial class BswServiceDependency : V.ARObject, IBswServiceDependency
         }
 
         /// <summary>
-        /// Set a new element of type 'C.ServiceNeeds.DiagnosticUploadDownloadNeeds'.
+        /// Set a new element of type 'DiagnosticUploadDownloadNeeds'.
         /// </summary>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>new element.</returns>
         /// <exception cref="InvalidValueUsedException" />
         [GeneratedCode("AR", "")]
-        public C.ServiceNeeds.IDiagnosticUploadDownloadNeeds SetNewDiagnosticUploadDownloadNeeds(bool configure = false)
+        public IDiagnosticUploadDownloadNeeds SetNewDiagnosticUploadDownloadNeeds(bool configure = false)
         {
-            C.ServiceNeeds.IDiagnosticUploadDownloadNeeds value;
+            IDiagnosticUploadDownloadNeeds value;
             BaseElement.EvaluateResultForException(TrySetNewDiagnosticUploadDownloadNeeds(out value, configure));
             return value;
         }
 
         /// <summary>
-        /// Tries to create and set a new element of type 'C.ServiceNeeds.DiagnosticUploadDownloadNeeds'.
+        /// Tries to create and set a new element of type 'DiagnosticUploadDownloadNeeds'.
         /// No element will be created if the new element would not be valid.
         /// </summary>
         /// <param name="value">Newly created element.</param>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>Result of create and set operation as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
-        public ElementCheckResult TrySetNewDiagnosticUploadDownloadNeeds(out C.ServiceNeeds.IDiagnosticUploadDownloadNeeds value, bool configure = false)
+        public ElementCheckResult TrySetNewDiagnosticUploadDownloadNeeds(out IDiagnosticUploadDownloadNeeds value, bool configure = false)
         {
-            return TrySetNewGeneric(() => new C.ServiceNeeds.DiagnosticUploadDownloadNeeds((BaseElement)Owner), null, out value, configure);
+            return TrySetNewGeneric(() => new DiagnosticUploadDownloadNeeds((BaseElement)Owner), null, out value, configure);
         }
 
         /// <summary>
-        /// Evaluates if an element of type 'C.ServiceNeeds.DiagnosticUploadDownloadNeeds' can be created and set.
+        /// Evaluates if an element of type 'DiagnosticUploadDownloadNeeds' can be created and set.
         /// </summary>
         /// <returns>Result of check as <see cref="ElementCheckResult"/>.</returns>
         [GeneratedCode("AR", "")]
@@ -457,15 +455,15 @@ public partial class BswServiceDependency : V.ARObject, IBswServiceDependency
         }
 
         /// <summary>
-        /// Set a new element of type 'C.ServiceNeeds.DiagnosticValueNeeds'.
+        /// Set a new element of type 'DiagnosticValueNeeds'.
         /// </summary>
         /// <param name="configure">Defines if the newly created element should be configured with additional settings.</param>
         /// <returns>new element.</returns>
         /// <exception cref="InvalidValueUsedException" />
         [GeneratedCode("AR", "")]
-        public C.ServiceNeeds.IDiagnosticValueNeeds SetNewDiagnosticValueNeeds(bool configure = false)
+        public IDiagnosticValueNeeds SetNewDiagnosticValueNeeds(bool configure = false)
         {
-            C.ServiceNeeds.IDiagnosticValueNeeds value;
+            IDiagnosticValueNeeds value;
             BaseElement.EvaluateResultForException(TrySetNewDiagnosticValueNeeds(out value, configure));
             return value;
         }
