@@ -92,10 +92,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			XElement asynchronousServerCallPointRefNode;
 			if ((asynchronousServerCallPointRefNode = node.Element(node.Name.Namespace + "ASYNCHRONOUS-SERVER-CALL-POINT-REF")) != null)
 			{
-				string path, packageName;
-				uint? ver;
-				string sref;
-				AsynchronousServerCallPointRef.Set(XmlReaderHelper.ReadObjectReferenceContent(asynchronousServerCallPointRefNode, out path, out packageName, out ver, out sref), path, packageName, ver, sref);
+				string path, dest;
+				uint? keyOrder;
+				string id;
+				AsynchronousServerCallPointRef.Set(XmlReaderHelper.ReadObjectReferenceContent(asynchronousServerCallPointRefNode, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
 			}
 			else
 			{

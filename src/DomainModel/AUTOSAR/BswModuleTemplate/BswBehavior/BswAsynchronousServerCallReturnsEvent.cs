@@ -123,10 +123,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             XElement eventSourceRefNode;
             if ((eventSourceRefNode = node.Element(node.Name.Namespace + "EVENT-SOURCE-REF")) != null)
             {
-                string destination, referenceBase;
-                uint? index;
-                string uuid;
-                EventSourceRef.Set(XmlReaderHelper.ReadObjectReferenceContent(eventSourceRefNode, out destination, out referenceBase, out index, out uuid), destination, referenceBase, index, uuid);
+                string path, dest;
+                uint? keyOrder;
+                string id;
+                EventSourceRef.Set(XmlReaderHelper.ReadObjectReferenceContent(eventSourceRefNode, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
                 return;
             }
             if (clearNonSplits && EventSourceRef.Value != null)

@@ -177,7 +177,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
       if ((ownerElement = node.Element(node.Name.Namespace + "REQUIRED-CLIENT-SERVER-ENTRY-REF")) != null)
       {
 
-        RequiredClientServerEntryRef.Set(XmlReaderHelper.ReadObjectReferenceContent(ownerElement, out string packagePath, out string itemName, out uint? referenceBaseType, out string referenceBasePath), packagePath, itemName, referenceBaseType, referenceBasePath);
+        RequiredClientServerEntryRef.Set(XmlReaderHelper.ReadObjectReferenceContent(ownerElement, out string path, out string dest, out uint? keyOrder, out string id), path, dest, keyOrder, id);
       }
       else if (clearNonSplits && RequiredClientServerEntryRef.Value != null)
       {

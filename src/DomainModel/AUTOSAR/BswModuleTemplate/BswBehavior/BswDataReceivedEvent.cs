@@ -113,11 +113,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			XElement xElement4;
 			if ((xElement4 = node.Element(node.Name.Namespace + "DATA-REF")) != null)
 			{
-				string value;
-                string key;
-                uint? xcpType;
-                string serialized;
-				DataRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement4, out value, out key, out xcpType, out serialized), value, key, xcpType, serialized);
+				string path;
+                string dest;
+                uint? keyOrder;
+                string id;
+				DataRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement4, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
 				return;
 			}
 			if (clearNonSplits && DataRef.Value != null)

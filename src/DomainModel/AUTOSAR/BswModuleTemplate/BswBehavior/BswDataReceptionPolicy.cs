@@ -101,11 +101,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             if (rdNode != null)
             {
                 string path;
+                string dest;
+                uint? keyOrder;
                 string id;
-                uint? absPos;
-                string prefix;
-                var refTarget = XmlReaderHelper.ReadObjectReferenceContent( rdNode, out path, out id, out absPos, out prefix );
-                ReceivedDataRef.Set( refTarget, path, id, absPos, prefix );
+                var referenceBase = XmlReaderHelper.ReadObjectReferenceContent( rdNode, out path, out dest, out keyOrder, out id );
+                ReceivedDataRef.Set( referenceBase, path, dest, keyOrder, id );
             }
             else if (clearNonSplits && ReceivedDataRef.Value != null)
             {

@@ -175,7 +175,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             XElement nodePROVIDED_DATA_REF;
             if ((nodePROVIDED_DATA_REF = node.Element(node.Name.Namespace + "PROVIDED-DATA-REF")) is not null)
             {
-                ProvidedDataRef.Set(XmlReaderHelper.ReadObjectReferenceContent(nodePROVIDED_DATA_REF, out string? strProvided_data_ref, out string? xpProvided_data_ref, out uint? widProvided_data_ref, out string? absProvided_data_ref), strProvided_data_ref!, xpProvided_data_ref!, widProvided_data_ref, absProvided_data_ref);
+                ProvidedDataRef.Set(XmlReaderHelper.ReadObjectReferenceContent(nodePROVIDED_DATA_REF, out string? path, out string? dest, out uint? keyOrder, out string? id), path!, dest!, keyOrder, id);
             }
             else if (clearNonSplits && ProvidedDataRef.Value is not null)
             {
@@ -184,7 +184,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
             if ((nodePROVIDED_DATA_REF = node.Element(node.Name.Namespace + "PROVIEDE-DATA-REF")) is not null)
             {
-                ProviedeDataRef.Set(XmlReaderHelper.ReadObjectReferenceContent(nodePROVIDED_DATA_REF, out string? strProvided_data_ref, out string? xpProvided_data_ref, out uint? widProvided_data_ref, out string? absProvided_data_ref), strProvided_data_ref!, xpProvided_data_ref!, widProvided_data_ref, absProvided_data_ref);
+                ProviedeDataRef.Set(XmlReaderHelper.ReadObjectReferenceContent(nodePROVIDED_DATA_REF, out string? path, out string? dest, out uint? keyOrder, out string? id), path!, dest!, keyOrder, id);
             }
             else if (clearNonSplits && ProviedeDataRef.Value is not null)
             {

@@ -259,14 +259,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
         }
 
         XElement elem;
-            string reference, absolutePath;
-            uint? xmlLine;
-            string comment;
+            string path, dest;
+            uint? keyOrder;
+            string id;
         if ((elem = node.Element(node.Name.Namespace + "CONTEXT-LIMITATION-REFS")) != null)
         {
             foreach (var elemContextLimitationRef in elem.Elements(elem.Name.Namespace + "CONTEXT-LIMITATION-REF"))
             {
-                    ContextLimitationRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(elemContextLimitationRef, out reference, out absolutePath, out xmlLine, out comment), reference, absolutePath, xmlLine, comment);
+                    ContextLimitationRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(elemContextLimitationRef, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
             }
         }
         int pos = 0;
@@ -297,10 +297,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                 XmlReaderHelper.DeleteUntouched(DisabledInModeIrefs);
         if ((elem = node.Element(node.Name.Namespace + "STARTS-ON-EVENT-REF")) != null)
         {
-                string absolutePath_StartsOnEventRef;
-                uint? xmlLine_StartsOnEventRef;
-                string comment_StartsOnEventRef;
-            StartsOnEventRef.Set(XmlReaderHelper.ReadObjectReferenceContent(elem, out reference, out absolutePath_StartsOnEventRef, out xmlLine_StartsOnEventRef, out comment_StartsOnEventRef), reference, absolutePath_StartsOnEventRef, xmlLine_StartsOnEventRef, comment_StartsOnEventRef);
+                string startsOnEventDest;
+                uint? startsOnEventKeyOrder;
+                string startsOnEventId;
+            StartsOnEventRef.Set(XmlReaderHelper.ReadObjectReferenceContent(elem, out path, out startsOnEventDest, out startsOnEventKeyOrder, out startsOnEventId), path, startsOnEventDest, startsOnEventKeyOrder, startsOnEventId);
         }
         else if (clearNonSplits && (StartsOnEventRef.Value != null))
         {

@@ -134,11 +134,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
          if ((nextNode = node.Element(node.Name.Namespace + "EXCLUSIVE-AREA-REF")) != null)
          {
-            string modelType, packagePath, itemPath;
-            uint? atElementPerItem; string errorMessage;
+            string path, dest, itemPath;
+            uint? keyOrder; string id;
 
-            this.ExclusiveAreaRef.Set(XmlReaderHelper.ReadObjectReferenceContent(nextNode, out modelType, out packagePath,
-               out atElementPerItem, out errorMessage), modelType, packagePath, atElementPerItem, errorMessage);
+            this.ExclusiveAreaRef.Set(XmlReaderHelper.ReadObjectReferenceContent(nextNode, out path, out dest,
+               out keyOrder, out id), path, dest, keyOrder, id);
          }
          else if (clearNonSplits && this.ExclusiveAreaRef.Value != null)
          {

@@ -127,7 +127,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			XElement xElement;
 			if ((xElement = node.Element(node.Name.Namespace + "TRIGGER-REF")) != null)
 			{
-				TriggerRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement, out var underReference, out var explicitReference, out var index, out var dest2017xRefType), underReference, explicitReference, index, dest2017xRefType);
+				TriggerRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement, out var path, out var dest, out var keyOrder, out var id), path, dest, keyOrder, id);
 			}
 			else if (clearNonSplits && TriggerRef.Value != null)
 			{

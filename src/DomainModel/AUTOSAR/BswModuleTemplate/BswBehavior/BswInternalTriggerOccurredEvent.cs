@@ -93,11 +93,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
       XElement element;
       if ((element = node.Element(node.Name.Namespace + "EVENT-SOURCE-REF")) != null)
       {
-        string baseName;
-        string destination;
-        uint? depth;
-        string lastElement;
-        this.EventSourceRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out baseName, out destination, out depth, out lastElement), baseName, destination, depth, lastElement);
+        string path;
+        string dest;
+        uint? keyOrder;
+        string id;
+        this.EventSourceRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
       }
       else if (clearNonSplits && EventSourceRef.Value != null)
         EventSourceRef.Clear();

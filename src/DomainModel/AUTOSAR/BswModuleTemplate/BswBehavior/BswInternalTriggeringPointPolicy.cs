@@ -119,7 +119,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
          XElement child;
          if ((child = node.Element(node.Name.Namespace + "BSW-INTERNAL-TRIGGERING-POINT-REF")) != null)
          {
-            BswInternalTriggeringPointRef.Set(XmlReaderHelper.ReadObjectReferenceContent(child, out var xPath, out var @namespace, out uint? cardinality, out var semanticLevel), xPath, @namespace, cardinality, semanticLevel);
+            BswInternalTriggeringPointRef.Set(XmlReaderHelper.ReadObjectReferenceContent(child, out var path, out var dest, out uint? keyOrder, out var id), path, dest, keyOrder, id);
          }
          else if (clearNonSplits && BswInternalTriggeringPointRef.Value != null)
          {

@@ -104,11 +104,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
       if ((child = node.Element(node.Name.Namespace + "MODE-GROUP-REF")) != null)
       {
         string path;
-        string localName;
-        uint? gid;
-        string schemaVersion;
-        ModeGroupRef.Set(Xml.XmlReaderHelper.ReadObjectReferenceContent(child, out path, out localName, out gid, out schemaVersion),
-            path, localName, gid, schemaVersion);
+        string dest;
+        uint? keyOrder;
+        string id;
+        ModeGroupRef.Set(Xml.XmlReaderHelper.ReadObjectReferenceContent(child, out path, out dest, out keyOrder, out id),
+            path, dest, keyOrder, id);
       }
       else
       {

@@ -243,7 +243,7 @@ public class BswModeReceiverPolicy : ARObject, IBswModeReceiverPolicy, IARObject
         xElement = node.Element(node.Name.Namespace + "REQUIRED-MODE-GROUP-REF");
         if (xElement != null)
         {
-            RequiredModeGroupRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement, out var ns, out var name, out var index, out var contextTypeName), ns, name, index, contextTypeName);
+            RequiredModeGroupRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement, out var path, out var dest, out var keyOrder, out var id), path, dest, keyOrder, id);
         }
         else if (clearNonSplits && RequiredModeGroupRef.Value != null)
         {

@@ -279,17 +279,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
             if ((element = node.Element(node.Name.Namespace + "PROVIDED-MODE-GROUP-REF")) != null)
             {
-                string reference;
                 string path;
-                uint? index;
                 string dest;
+                uint? keyOrder;
+                string id;
 
                 ProvidedModeGroupRef.Set(
-                    XmlReaderHelper.ReadObjectReferenceContent(element, out reference, out path, out index, out dest),
-                    reference,
+                    XmlReaderHelper.ReadObjectReferenceContent(element, out path, out dest, out keyOrder, out id),
                     path,
-                    index,
-                    dest);
+                    dest,
+                    keyOrder,
+                    id);
             }
             else if (clearNonSplits && this.ProvidedModeGroupRef.Value != null)
             {

@@ -141,10 +141,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             XElement subNode;
             if ((subNode = node.Element(node.Name.Namespace + "MODE-GROUP-REF")) != null)
             {
-                string path, shortName;
-                uint? sourceTarget;
-                string sourcePackage;
-                this.ModeGroupRef.Set(torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(subNode, out path, out shortName, out sourceTarget, out sourcePackage), path, shortName, sourceTarget, sourcePackage);
+                string path, dest;
+                uint? keyOrder;
+                string id;
+                this.ModeGroupRef.Set(torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(subNode, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
             }
             else if (clearNonSplits && ModeGroupRef.Value != null)
             {

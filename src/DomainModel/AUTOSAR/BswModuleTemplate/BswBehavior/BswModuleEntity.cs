@@ -518,10 +518,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             }
             
             if ((childNode = node.Element(node.Name.Namespace + "IMPLEMENTED-ENTRY-REF")) != null) {
-                string refDest, refBase;
-                uint? refIndex;
-                string refExtra;
-                this.ImplementedEntryRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out refDest, out refBase, out refIndex, out refExtra), refDest, refBase, refIndex, refExtra);
+                string path, dest;
+                uint? keyOrder;
+                string id;
+                this.ImplementedEntryRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
             } else if (clearNonSplits && this.ImplementedEntryRef.Value != null) {
                 this.ImplementedEntryRef.Clear();
             }
@@ -571,10 +571,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             }
             
             if ((childNode = node.Element(node.Name.Namespace + "SCHEDULER-NAME-PREFIX-REF")) != null) {
-                string refDest, refBase;
-                uint? refIndex;
-                string refExtra;
-                this.SchedulerNamePrefixRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out refDest, out refBase, out refIndex, out refExtra), refDest, refBase, refIndex, refExtra);
+                string path, dest;
+                uint? keyOrder;
+                string id;
+                this.SchedulerNamePrefixRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
             } else if (clearNonSplits && this.SchedulerNamePrefixRef.Value != null) {
                 this.SchedulerNamePrefixRef.Clear();
             }

@@ -100,7 +100,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
       if (node.Element(node.Name.Namespace + "ENTRY-REF") is { } reference)
       {
-        this.EntryRef.Set(reference.ReadObjectReferenceContent(out var id, out var path, out var pos, out var type), id, path, pos, type);
+        this.EntryRef.Set(reference.ReadObjectReferenceContent(out var path, out var dest, out var keyOrder, out var id), path, dest, keyOrder, id);
       }
       else if (clearNonSplits && this.EntryRef.Value is not null)
       {

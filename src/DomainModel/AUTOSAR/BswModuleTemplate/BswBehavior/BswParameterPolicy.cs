@@ -129,7 +129,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			XElement element;
 			if ((element = node.Element(node.Name.Namespace + "PER-INSTANCE-PARAMETER-REF")) != null) 
 			{
-				PerInstanceParameterRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out string baseType, out var dest, out uint? index, out var group), baseType, dest, index, group);
+				PerInstanceParameterRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out string path, out var dest, out uint? keyOrder, out var id), path, dest, keyOrder, id);
 			}
 			else if (clearNonSplits && PerInstanceParameterRef.Value != null)
 			{

@@ -123,7 +123,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			XElement arTypedPerInstanceMemoryRef;
 			if ((arTypedPerInstanceMemoryRef = node.Element(node.Name.Namespace + "AR-TYPED-PER-INSTANCE-MEMORY-REF")) != null)
 			{
-				ArTypedPerInstanceMemoryRef.Set(XmlReaderHelper.ReadObjectReferenceContent(arTypedPerInstanceMemoryRef, out string shortName, out string category, out uint? index, out string baseRef), shortName, category, index, baseRef);
+				ArTypedPerInstanceMemoryRef.Set(XmlReaderHelper.ReadObjectReferenceContent(arTypedPerInstanceMemoryRef, out string path, out string dest, out uint? keyOrder, out string id), path, dest, keyOrder, id);
 			}
 			else if (clearNonSplits && ArTypedPerInstanceMemoryRef.Value != null)
 				ArTypedPerInstanceMemoryRef.Clear();

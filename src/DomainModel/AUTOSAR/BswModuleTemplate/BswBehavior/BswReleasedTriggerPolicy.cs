@@ -123,11 +123,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             XElement xElement;
             if ((xElement = node.Element(node.Name.Namespace + "RELEASED-TRIGGER-REF")) != null)
             {
-                string documentRef;
+                string path;
+                string dest;
+                uint? keyOrder;
                 string id;
-                uint? version;
-                string xmlNsPrefix;
-                ReleasedTriggerRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement, out documentRef, out id, out version, out xmlNsPrefix), documentRef, id, version, xmlNsPrefix);
+                ReleasedTriggerRef.Set(XmlReaderHelper.ReadObjectReferenceContent(xElement, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
             }
             else if (clearNonSplits && ReleasedTriggerRef.Value != null)
             {

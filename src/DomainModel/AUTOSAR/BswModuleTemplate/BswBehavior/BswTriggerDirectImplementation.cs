@@ -355,7 +355,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 			}
 			if ((element = node.Element(node.Name.Namespace + "MASTERED-TRIGGER-REF")) != null)
 			{
-				MasteredTriggerRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out string s, out string a, out uint? b, out string p), s, a, b, p);
+				MasteredTriggerRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out string path, out string dest, out uint? keyOrder, out string id), path, dest, keyOrder, id);
 			}
 			else if (clearNonSplits && MasteredTriggerRef.Value != null)
 			{

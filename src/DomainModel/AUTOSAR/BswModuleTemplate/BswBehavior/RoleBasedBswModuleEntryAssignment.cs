@@ -247,12 +247,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             XElement child;
             if((child = node.Element(node.Name.Namespace + "ASSIGNED-ENTRY-REF")) != null)
             {
-                string baseRef;
-                string destination;
-                uint? instanceRefBase;
-                string referenceIndex;
-                string path = XmlReaderHelper.ReadObjectReferenceContent(child, out baseRef, out destination, out instanceRefBase, out referenceIndex);
-                AssignedEntryRef.Set(path, baseRef, destination, instanceRefBase, referenceIndex);
+                string path;
+                string dest;
+                uint? keyOrder;
+                string id;
+                string referenceBase = XmlReaderHelper.ReadObjectReferenceContent(child, out path, out dest, out keyOrder, out id);
+                AssignedEntryRef.Set(referenceBase, path, dest, keyOrder, id);
             }
             else if (clearNonSplits && AssignedEntryRef.Value != null)
             {

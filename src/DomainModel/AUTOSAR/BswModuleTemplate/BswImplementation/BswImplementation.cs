@@ -518,10 +518,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplement
             if ((behaviorRefNode = node.Element(node.Name.Namespace + "BEHAVIOR-REF")) != null)
             {
             string path;
-            uint? localId;
-            string remoteObjectId;
-            string idType;
-            this.BehaviorRef.Set(XmlReaderHelper.ReadObjectReferenceContent(behaviorRefNode, out path, out remoteObjectId, out localId, out idType), path, remoteObjectId, localId, idType);
+            uint? keyOrder;
+            string dest;
+            string id;
+            this.BehaviorRef.Set(XmlReaderHelper.ReadObjectReferenceContent(behaviorRefNode, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
             }
             else if (clearNonSplits && this.BehaviorRef.Value != null)
             {
@@ -539,10 +539,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplement
               foreach (var childNode in preconfiguredConfigurationRefsNode.Elements(preconfiguredConfigurationRefsNode.Name.Namespace + "PRECONFIGURED-CONFIGURATION-REF"))
               {
                 string path;
-                uint? localId;
-                string remoteObjectId;
-                string idType;
-                this.PreconfiguredConfigurationRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childNode, out path, out remoteObjectId, out localId, out idType), path, remoteObjectId, localId, idType);
+                uint? keyOrder;
+                string dest;
+                string id;
+                this.PreconfiguredConfigurationRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childNode, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
               }
             }
 
@@ -556,10 +556,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplement
               foreach (var childNode in recommendedConfigurationRefsNode.Elements(recommendedConfigurationRefsNode.Name.Namespace + "RECOMMENDED-CONFIGURATION-REF"))
               {
                 string path;
-                uint? localId;
-                string remoteObjectId;
-                string idType;
-                this.RecommendedConfigurationRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childNode, out path, out remoteObjectId, out localId, out idType), path, remoteObjectId, localId, idType);
+                uint? keyOrder;
+                string dest;
+                string id;
+                this.RecommendedConfigurationRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childNode, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
               }
             }
 
@@ -603,10 +603,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplement
               foreach (var childNode in vendorSpecificModuleDefRefsNode.Elements(vendorSpecificModuleDefRefsNode.Name.Namespace + "VENDOR-SPECIFIC-MODULE-DEF-REF"))
               {
                 string path;
-                uint? localId;
-                string remoteObjectId;
-                string idType;
-                this.VendorSpecificModuleDefRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childNode, out path, out remoteObjectId, out localId, out idType), path, remoteObjectId, localId, idType);
+                uint? keyOrder;
+                string dest;
+                string id;
+                this.VendorSpecificModuleDefRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childNode, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
               }
             }
         }

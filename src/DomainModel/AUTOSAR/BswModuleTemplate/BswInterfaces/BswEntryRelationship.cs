@@ -142,12 +142,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
 			System.Xml.Linq.XElement childElement;
 			if ((childElement = node.Element(node.Name.Namespace + "FROM-REF")) != null)
 			{
-				string asRoot2;
-				string path2;
-				uint? index2;
-				string guid2;
-				string contentTypeMetaData2 = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(childElement, out asRoot2, out path2, out index2, out guid2);
-				FromRef.Set(contentTypeMetaData2, asRoot2, path2, index2, guid2);
+				string path;
+				string dest;
+				uint? keyOrder;
+				string id;
+				string referenceBase = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(childElement, out path, out dest, out keyOrder, out id);
+				FromRef.Set(referenceBase, path, dest, keyOrder, id);
 			}
 			else
 			{
@@ -158,12 +158,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
 			}
 			if ((childElement = node.Element(node.Name.Namespace + "TO-REF")) != null)
 			{
-				string asRoot;
 				string path;
-				uint? index;
-				string guid;
-				string contentTypeMetaData = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(childElement, out asRoot, out path, out index, out guid);
-				ToRef.Set(contentTypeMetaData, asRoot, path, index, guid);
+				string dest;
+				uint? keyOrder;
+				string id;
+				string referenceBase = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(childElement, out path, out dest, out keyOrder, out id);
+				ToRef.Set(referenceBase, path, dest, keyOrder, id);
 			}
 			else
 			{

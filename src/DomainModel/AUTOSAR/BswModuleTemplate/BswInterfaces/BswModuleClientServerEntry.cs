@@ -183,11 +183,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
 
 			if ((el = node.Element(node.Name.Namespace + "ENCAPSULATED-ENTRY-REF")) != null)
 			{
-				string xmlUri;
-				string nodeName;
-				uint? recordType;
-				string descriptorName;
-				EncapsulatedEntryRef.Set(XmlReaderHelper.ReadObjectReferenceContent(el, out xmlUri, out nodeName, out recordType, out descriptorName), xmlUri, nodeName, recordType, descriptorName);
+				string path;
+				string dest;
+				uint? keyOrder;
+				string id;
+				EncapsulatedEntryRef.Set(XmlReaderHelper.ReadObjectReferenceContent(el, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
 			}
 			else if (clearNonSplits)
 			{

@@ -197,11 +197,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
       child = node.Element(node.Name.Namespace + "CONTEXT-MODE-DECLARATION-GROUP-REF");
       if (child != null)
       {
-        string modelUuid;
-        string uuid;
         string path;
-        uint? im;
-        ContextModeDeclarationGroupRef.Set(XmlReaderHelper.ReadObjectReferenceContent(child, out modelUuid, out uuid, out im, out path), modelUuid, uuid, im, path);
+        string dest;
+        string id;
+        uint? keyOrder;
+        ContextModeDeclarationGroupRef.Set(XmlReaderHelper.ReadObjectReferenceContent(child, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
       }
       else if (clearNonSplits && this.ContextModeDeclarationGroupRef.Value != null)
       {
@@ -210,11 +210,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
       child = node.Element(node.Name.Namespace + "TARGET-MODE-REF");
       if (child != null)
       {
-        string modelUuid;
-        string uuid;
         string path;
-        uint? im;
-        TargetModeRef.Set(XmlReaderHelper.ReadObjectReferenceContent(child, out modelUuid, out uuid, out im, out path), modelUuid, uuid, im, path);
+        string dest;
+        string id;
+        uint? keyOrder;
+        TargetModeRef.Set(XmlReaderHelper.ReadObjectReferenceContent(child, out path, out dest, out keyOrder, out id), path, dest, keyOrder, id);
       }
       else if (clearNonSplits && this.TargetModeRef.Value != null)
       {
