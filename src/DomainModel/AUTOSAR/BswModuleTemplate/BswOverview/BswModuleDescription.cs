@@ -126,40 +126,40 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
             {
                 return trivial;
             }
-            var internalImplementation = (BswInternalBehavior)InternalBehaviors.FirstOrDefault();
-            if(internalImplementation != null)
+            var internalBehavior = (BswInternalBehavior)InternalBehaviors.FirstOrDefault();
+            if(internalBehavior != null)
             {
-                return internalImplementation.TryGetAbstractIdtForAdt(variable.TypeTref.Value as IApplicationDataType);
+                return internalBehavior.TryGetAbstractIdtForAdt(variable.TypeTref.Value as IApplicationDataType);
             }
             return null;
         }
 
         public IAbstractImplementationDataType TryGetIdtForAdt(IApplicationDataType adt)
         {
-            var internalImplementation = (BswInternalBehavior)InternalBehaviors.FirstOrDefault();
-            if(internalImplementation == null)
+            var internalBehavior = (BswInternalBehavior)InternalBehaviors.FirstOrDefault();
+            if(internalBehavior == null)
             {
                 return null;
             }
-            return internalImplementation.TryGetAbstractIdtForAdt(adt);
+            return internalBehavior.TryGetAbstractIdtForAdt(adt);
         }
 
         private IAbstractImplementationDataType TryGetAbstractIdtForModeDeclarationGroup(IModeDeclarationGroup mdg)
         {
-            var internalImplementation = (BswInternalBehavior)InternalBehaviors.FirstOrDefault();
-            if(internalImplementation == null)
+            var internalBehavior = (BswInternalBehavior)InternalBehaviors.FirstOrDefault();
+            if(internalBehavior == null)
             {
                 return null;
             }
-            return internalImplementation.TryGetAbstractIdtForModeDeclarationGroup(mdg);
+            return internalBehavior.TryGetAbstractIdtForModeDeclarationGroup(mdg);
         }
 
         public void GatherUsedIdts(HashSet<IAbstractImplementationDataType> set)
         {
-            var internalImplementation = (BswInternalBehavior)InternalBehaviors.FirstOrDefault();
-            if(internalImplementation != null)
+            var internalBehavior = (BswInternalBehavior)InternalBehaviors.FirstOrDefault();
+            if(internalBehavior != null)
             {
-                internalImplementation.GatherUsedIdts(set);
+                internalBehavior.GatherUsedIdts(set);
             }
 
             foreach(var req in RequiredDatas)
@@ -167,7 +167,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
                 var idt = TryGetAbstractIdtForDataPrototype(req);
                 if(idt != null)
                 {
-                    internalImplementation.GatherUsedIdtsFromType(set, idt);
+                    internalBehavior.GatherUsedIdtsFromType(set, idt);
                 }
             }
             foreach(var prov in ProvidedDatas)
@@ -175,7 +175,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
                 var idt = TryGetAbstractIdtForDataPrototype(prov);
                 if(idt != null)
                 {
-                    internalImplementation.GatherUsedIdtsFromType(set, idt);
+                    internalBehavior.GatherUsedIdtsFromType(set, idt);
                 }
             }
             foreach(var prov in ProvidedModeGroups)
@@ -185,7 +185,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
                     var idt = TryGetAbstractIdtForModeDeclarationGroup(prov.TypeTref.Value);
                     if(idt != null)
                     {
-                        internalImplementation.GatherUsedIdtsFromType(set, idt);
+                        internalBehavior.GatherUsedIdtsFromType(set, idt);
                     }
                 }
             }
@@ -196,7 +196,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
                     var idt = TryGetAbstractIdtForModeDeclarationGroup(req.TypeTref.Value);
                     if(idt != null)
                     {
-                        internalImplementation.GatherUsedIdtsFromType(set, idt);
+                        internalBehavior.GatherUsedIdtsFromType(set, idt);
                     }
                 }
             }
@@ -215,10 +215,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
                         if(firstVariant != null)
                         {
                             // all variants need to point to the same underlying type
-                            var razerIdt = firstVariant.ImplementationDataTypeRef.Value;
-                            if(razerIdt != null)
+                            var implementationDataType = firstVariant.ImplementationDataTypeRef.Value;
+                            if(implementationDataType != null)
                             {
-                                internalImplementation.GatherUsedIdtsFromType(set, razerIdt);
+                                internalBehavior.GatherUsedIdtsFromType(set, implementationDataType);
                             }
                         }
                     }
