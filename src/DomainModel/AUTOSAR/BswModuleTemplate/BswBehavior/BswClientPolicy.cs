@@ -172,12 +172,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
       base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
 
       // Read attribute REQUIRED-CLIENT-SERVER-ENTRY-REF
-      XElement ownerElement;
+      XElement child;
 
-      if ((ownerElement = node.Element(node.Name.Namespace + "REQUIRED-CLIENT-SERVER-ENTRY-REF")) != null)
+      if ((child = node.Element(node.Name.Namespace + "REQUIRED-CLIENT-SERVER-ENTRY-REF")) != null)
       {
 
-        RequiredClientServerEntryRef.Set(XmlReaderHelper.ReadObjectReferenceContent(ownerElement, out string path, out string dest, out uint? keyOrder, out string id), path, dest, keyOrder, id);
+        RequiredClientServerEntryRef.Set(XmlReaderHelper.ReadObjectReferenceContent(child, out string path, out string dest, out uint? keyOrder, out string id), path, dest, keyOrder, id);
       }
       else if (clearNonSplits && RequiredClientServerEntryRef.Value != null)
       {
@@ -185,12 +185,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
       }
 
       // Read aggregation VARIATION-POINT
-      if ((ownerElement= node.Element(node.Name.Namespace + "VARIATION-POINT")) != null)
+      if ((child= node.Element(node.Name.Namespace + "VARIATION-POINT")) != null)
       {
         if (VariationPoint.Value == null)
           VariationPoint.SetNew(false);
 
-        VariationPoint.Value.ReadFromXml(ownerElement, ref atElement, protocol);
+        VariationPoint.Value.ReadFromXml(child, ref atElement, protocol);
       }
       else if (clearNonSplits && VariationPoint.Value != null)
       {

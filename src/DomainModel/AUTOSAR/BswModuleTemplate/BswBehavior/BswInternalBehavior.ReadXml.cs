@@ -88,7 +88,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             int collectionIndex19;
             int collectionIndex20;
             int collectionIndex21;
-            int property;
+            int modeSenderPolicyIndex;
             int index;
             // The incoming clearNonSplits is replaced by what the split-carrier handling decides
             // for this node. The base read and the positional lists further down use that value,
@@ -857,12 +857,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
             }
             XElement wrapper15 = node.Element((node.Name.Namespace + "MODE-SENDER-POLICYS"));
             if ((wrapper15 != null)) {
-                // Same keyed merge for ModeSenderPolicys. The variable named property only carries
+                // Same keyed merge for ModeSenderPolicys. modeSenderPolicyIndex only carries
                 // the matched item's current index.
                 ReferrablesDictionary dictionary13 = ReferrablesDictionary.InitializeSplittable(ModeSenderPolicys);
                 int num13 = 0;
                 foreach (XElement child15 in wrapper15.Elements((wrapper15.Name.Namespace + "BSW-MODE-SENDER-POLICY"))) {
-                    ARObject item26 = dictionary13.TryGetByKey(BswModeSenderPolicy.ParseSplitKey(this, child15), out property);
+                    ARObject item26 = dictionary13.TryGetByKey(BswModeSenderPolicy.ParseSplitKey(this, child15), out modeSenderPolicyIndex);
                     if ((item26 == null)) {
                         item26 = (ARObject)ModeSenderPolicys.AddNew();
                         dictionary13.AddSplittable(item26);
@@ -870,9 +870,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
                     item26.TouchedByXmlRead = true;
                     item26.ReadFromXml(child15, ref atElement, protocol, true);
                     if (((!ModeSenderPolicys.IsDefaultSorting 
-                                && (num13 != property)) 
+                                && (num13 != modeSenderPolicyIndex)) 
                                 && ModeSenderPolicys.TryMove((item26 as BswModeSenderPolicy), num13))) {
-                        dictionary13.Move(property, num13);
+                        dictionary13.Move(modeSenderPolicyIndex, num13);
                     }
                     num13 = (num13 + 1);
                 }
