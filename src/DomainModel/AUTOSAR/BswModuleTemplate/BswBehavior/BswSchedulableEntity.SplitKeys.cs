@@ -46,18 +46,18 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
      var splitKey = string.Empty;
      string value;
 
-     var t0 = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
-     value = t0;
-     if (!string.IsNullOrEmpty(t0))
+     var shortName = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
+     value = shortName;
+     if (!string.IsNullOrEmpty(shortName))
      {
         splitKey = value;
      }
 
      // Both parts are optional: a missing SHORT-NAME with a label present yields a key starting
      // with a comma, and neither present yields an empty string.
-     var t1 = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-     value = t1;
-     if (!string.IsNullOrEmpty(t1))
+     var shortLabel = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
+     value = shortLabel;
+     if (!string.IsNullOrEmpty(shortLabel))
      {
         // Example: short name "Init" and label "A" give "Init,A"; this must match the format built
         // by SplitKey so parsed and in-memory keys compare equal.
@@ -74,18 +74,18 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
    {
       var splitKey = string.Empty;
 
-      string t0;
-      if (!string.IsNullOrEmpty(t0 = this.ShortName.Value))
+      string shortName;
+      if (!string.IsNullOrEmpty(shortName = this.ShortName.Value))
       {
-         splitKey = t0;
+         splitKey = shortName;
       }
 
-      string t1;
+      string shortLabel;
       // The label is appended only when a variation point exists and its label is non-empty,
       // mirroring ParseSplitKey.
-      if (!string.IsNullOrEmpty(t1 = this.VariationPoint.Value?.ShortLabel.Value))
+      if (!string.IsNullOrEmpty(shortLabel = this.VariationPoint.Value?.ShortLabel.Value))
       {
-         splitKey += "," + t1;
+         splitKey += "," + shortLabel;
       }
 
       return splitKey;

@@ -705,16 +705,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
 		{
 			string splitKey = String.Empty;
 
-			string nt0 = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
-			if (!string.IsNullOrEmpty(nt0))
+			string shortName = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
+			if (!string.IsNullOrEmpty(shortName))
 			{
-				splitKey = nt0;
+				splitKey = shortName;
 			}
 
-			string nt1 = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-			if (!string.IsNullOrEmpty(nt1))
+			string shortLabel = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
+			if (!string.IsNullOrEmpty(shortLabel))
 			{
-				splitKey = splitKey + "," + nt1;
+				splitKey = splitKey + "," + shortLabel;
 			}
 
 			return splitKey;
@@ -724,16 +724,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
 		{
 			string splitKey = String.Empty;
 
-			string nt0 = this.ShortName.Value;
-			if (!string.IsNullOrEmpty(nt0))
+			string shortName = this.ShortName.Value;
+			if (!string.IsNullOrEmpty(shortName))
 			{
-				splitKey = nt0;
+				splitKey = shortName;
 			}
 
-			string nt1 = this.VariationPoint.Value?.ShortLabel.Value;
-			if (!string.IsNullOrEmpty(nt1))
+			string shortLabel = this.VariationPoint.Value?.ShortLabel.Value;
+			if (!string.IsNullOrEmpty(shortLabel))
 			{
-				splitKey = splitKey + "," + nt1;
+				splitKey = splitKey + "," + shortLabel;
 			}
 
 			return splitKey;
