@@ -134,7 +134,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 
          if ((nextNode = node.Element(node.Name.Namespace + "EXCLUSIVE-AREA-REF")) != null)
          {
-            string path, dest, itemPath;
+            string path, dest;
             uint? keyOrder; string id;
 
             this.ExclusiveAreaRef.Set(XmlReaderHelper.ReadObjectReferenceContent(nextNode, out path, out dest,

@@ -44,24 +44,21 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
   public static string ParseSplitKey(Autosar.GenericStructure.GeneralTemplateClasses.ARObject owner, XElement node)
   {
      var splitKey = string.Empty;
-     string value;
 
      var shortName = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
-     value = shortName;
      if (!string.IsNullOrEmpty(shortName))
      {
-        splitKey = value;
+        splitKey = shortName;
      }
 
      // Both parts are optional: a missing SHORT-NAME with a label present yields a key starting
      // with a comma, and neither present yields an empty string.
      var shortLabel = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-     value = shortLabel;
      if (!string.IsNullOrEmpty(shortLabel))
      {
         // Example: short name "Init" and label "A" give "Init,A"; this must match the format built
         // by SplitKey so parsed and in-memory keys compare equal.
-        splitKey += "," + value;
+        splitKey += "," + shortLabel;
      }
 
      return splitKey;
