@@ -103,7 +103,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
         /// <summary>
         /// Writes the basic element information of an AUTOSAR serialized object into an XML file.
         /// </summary>
-        /// <param name="writer">The XText writer.</param>
+        /// <param name="writer">The XML writer.</param>
         /// <param name="autosarProjectFile">The actual AUTOSAR Project file.</param>
         /// <param name="writeNonSplits">if set to <langword>true</langword> [write non-splits].</param>
         /// <param name="splitKeyList">A list of names of the split elements contained in the child nodes. Non-splits won't be written into the xml file.</param>
