@@ -46,7 +46,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 			// Required entries are cleared and rebuilt from the file; unlike service items, none
 			// of the existing objects are reused.
 			RequiredEntrys.Clear();
-			ARObject Xef;
+			ARObject child;
 			if (reader.IsStartElement("REQUIRED-ENTRYS", reader.NamespaceURI)) 
 			{
 				// An empty element has no children and no end tag to read past,
@@ -65,8 +65,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 					// is reached.
 					while (reader.NodeType != System.Xml.XmlNodeType.EndElement) 
 					{
-							Xef = (ARObject) RequiredEntrys.AddNew();
-							Xef.ReadFromXml(reader);
+							child = (ARObject) RequiredEntrys.AddNew();
+							child.ReadFromXml(reader);
 						// Moves the reader to the next sibling whether or not the child read
 						// consumed its end tag.
 						XmlReaderHelper.SkipOutToNext(reader);
@@ -93,8 +93,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 					reader.MoveToContent();
 					while (reader.NodeType != System.Xml.XmlNodeType.EndElement) 
 					{
-							Xef = (ARObject) ExpectedCallbacks.AddNew();
-							Xef.ReadFromXml(reader);
+							child = (ARObject) ExpectedCallbacks.AddNew();
+							child.ReadFromXml(reader);
 						XmlReaderHelper.SkipOutToNext(reader);
 					}
 
@@ -130,18 +130,18 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 								int id;
 								// id receives the current position of the matched item in the
 								// collection, and it is compared with index below.
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
 								// When an item has the same short name but a different type, it is
 								// deleted and a new one of the right type is created, because an
 								// object's type cannot change in place.
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.BswMgrNeeds))
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.BswMgrNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewBswMgrNeeds();
+									child = (ARObject) ServiceItems.AddNewBswMgrNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
@@ -149,15 +149,15 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 									// example, if the file lists A then B and the collection holds
 									// B, A, then A is found at id 1 with index 0 and is moved to
 									// slot 0. A default-sorted collection is left as it is.
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								// Advances for new and reused items alike, so index always equals
 								// the number of recognised elements already read.
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
+								((Referrable)child).TouchedByXmlRead = true;
 								// The header has already been consumed from the reader, so it is
 								// passed in instead of being read again.
-								Xef.ReadFromXml(reader, ih);
+								child.ReadFromXml(reader, ih);
 								// Moves past the end of this child so the next header read starts
 								// at the following sibling.
 								XmlReaderHelper.SkipOutToNext(reader);
@@ -167,23 +167,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "COM-MGR-USER-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.ComMgrUserNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.ComMgrUserNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewComMgrUserNeeds();
+									child = (ARObject) ServiceItems.AddNewComMgrUserNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -191,23 +191,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "CRYPTO-SERVICE-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.CryptoServiceNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.CryptoServiceNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewCryptoServiceNeeds();
+									child = (ARObject) ServiceItems.AddNewCryptoServiceNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -215,23 +215,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "DIAGNOSTIC-COMMUNICATION-MANAGER-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.DiagnosticCommunicationManagerNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.DiagnosticCommunicationManagerNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewDiagnosticCommunicationManagerNeeds();
+									child = (ARObject) ServiceItems.AddNewDiagnosticCommunicationManagerNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -239,23 +239,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "DIAGNOSTIC-EVENT-MANAGER-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.DiagnosticEventManagerNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.DiagnosticEventManagerNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewDiagnosticEventManagerNeeds();
+									child = (ARObject) ServiceItems.AddNewDiagnosticEventManagerNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -263,23 +263,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "DIAGNOSTIC-EVENT-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.DiagnosticEventNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.DiagnosticEventNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewDiagnosticEventNeeds();
+									child = (ARObject) ServiceItems.AddNewDiagnosticEventNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -287,23 +287,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "DIAGNOSTIC-IO-CONTROL-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.DiagnosticIoControlNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.DiagnosticIoControlNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewDiagnosticIoControlNeeds();
+									child = (ARObject) ServiceItems.AddNewDiagnosticIoControlNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -311,23 +311,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "DIAGNOSTIC-ROUTINE-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.DiagnosticRoutineNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.DiagnosticRoutineNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewDiagnosticRoutineNeeds();
+									child = (ARObject) ServiceItems.AddNewDiagnosticRoutineNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -335,23 +335,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "DIAGNOSTIC-VALUE-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.DiagnosticValueNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.DiagnosticValueNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewDiagnosticValueNeeds();
+									child = (ARObject) ServiceItems.AddNewDiagnosticValueNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -359,23 +359,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "DLT-USER-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.DltUserNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.DltUserNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewDltUserNeeds();
+									child = (ARObject) ServiceItems.AddNewDltUserNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -383,23 +383,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "ECU-STATE-MGR-USER-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.EcuStateMgrUserNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.EcuStateMgrUserNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewEcuStateMgrUserNeeds();
+									child = (ARObject) ServiceItems.AddNewEcuStateMgrUserNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -407,23 +407,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "FUNCTION-INHIBITION-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.FunctionInhibitionNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.FunctionInhibitionNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewFunctionInhibitionNeeds();
+									child = (ARObject) ServiceItems.AddNewFunctionInhibitionNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -431,23 +431,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "NV-BLOCK-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.NvBlockNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.NvBlockNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewNvBlockNeeds();
+									child = (ARObject) ServiceItems.AddNewNvBlockNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -455,23 +455,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "OBD-CONTROL-SERVICE-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.ObdControlServiceNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.ObdControlServiceNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewObdControlServiceNeeds();
+									child = (ARObject) ServiceItems.AddNewObdControlServiceNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -479,23 +479,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "OBD-INFO-SERVICE-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.ObdInfoServiceNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.ObdInfoServiceNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewObdInfoServiceNeeds();
+									child = (ARObject) ServiceItems.AddNewObdInfoServiceNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -503,23 +503,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "OBD-MONITOR-SERVICE-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.ObdMonitorServiceNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.ObdMonitorServiceNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewObdMonitorServiceNeeds();
+									child = (ARObject) ServiceItems.AddNewObdMonitorServiceNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -527,23 +527,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "OBD-PID-SERVICE-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.ObdPidServiceNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.ObdPidServiceNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewObdPidServiceNeeds();
+									child = (ARObject) ServiceItems.AddNewObdPidServiceNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -551,23 +551,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "OBD-RATIO-SERVICE-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.ObdRatioServiceNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.ObdRatioServiceNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewObdRatioServiceNeeds();
+									child = (ARObject) ServiceItems.AddNewObdRatioServiceNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -575,23 +575,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "SUPERVISED-ENTITY-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.SupervisedEntityNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.SupervisedEntityNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewSupervisedEntityNeeds();
+									child = (ARObject) ServiceItems.AddNewSupervisedEntityNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -599,23 +599,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 							case "SYNC-TIME-BASE-MGR-USER-NEEDS":
 							{
 								int id;
-								Xef = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
-								if (Xef != null && !(Xef is AUTOSAR403.CommonStructure.ServiceNeeds.SyncTimeBaseMgrUserNeeds))
+								child = XmlReaderHelper.TryGetByShortName(ServiceItems, ih.ShortName, out id);
+								if (child != null && !(child is AUTOSAR403.CommonStructure.ServiceNeeds.SyncTimeBaseMgrUserNeeds))
 								{
-									Xef.Delete();
-									Xef = null;
+									child.Delete();
+									child = null;
 								}
-								if (Xef == null)
+								if (child == null)
 								{
-									Xef = (ARObject) ServiceItems.AddNewSyncTimeBaseMgrUserNeeds();
+									child = (ARObject) ServiceItems.AddNewSyncTimeBaseMgrUserNeeds();
 								}
 								else if (!ServiceItems.IsDefaultSorting && index != id)
 								{
-									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)Xef, index);
+									ServiceItems.TryMove((AUTOSAR403.CommonStructure.ServiceNeeds.ServiceNeeds)child, index);
 								}
 								index++;
-								((Referrable)Xef).TouchedByXmlRead = true;
-								Xef.ReadFromXml(reader, ih);
+								((Referrable)child).TouchedByXmlRead = true;
+								child.ReadFromXml(reader, ih);
 								XmlReaderHelper.SkipOutToNext(reader);
 								break;
 							}
@@ -638,12 +638,12 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.BswModuleTemplate.BswInterface
 			if (reader.IsStartElement("VARIATION-POINT", reader.NamespaceURI)) 
 			{
 				// An existing variation point is reused and overwritten rather than replaced.
-				Xef = (ARObject) VariationPoint.Value;
-				if (Xef == null)
+				child = (ARObject) VariationPoint.Value;
+				if (child == null)
 				{
-					Xef = (ARObject) VariationPoint.SetNew();
+					child = (ARObject) VariationPoint.SetNew();
 				}
-				Xef.ReadFromXml(reader);
+				child.ReadFromXml(reader);
 				XmlReaderHelper.SkipOutToNext(reader);
 				// Returning here skips the clearing step below, which applies only when the
 				// element is missing.
