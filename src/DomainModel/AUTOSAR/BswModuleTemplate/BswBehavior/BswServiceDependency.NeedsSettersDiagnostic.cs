@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ServiceNeeds;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior;
 
