@@ -23,7 +23,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
     /// Package EcucConfigurationValuesTemplate
     /// abstract class EcucAbstractReferenceValue
     /// </summary>
-    [ContextIDAttribute(101, 1000, 183)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 183)]
     [System.Runtime.Serialization.DataContract(IsReference = true)]
     public abstract class EcucAbstractReferenceValue : ARObject, IEcucAbstractReferenceValue
     {

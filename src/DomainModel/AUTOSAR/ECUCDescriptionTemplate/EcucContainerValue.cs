@@ -30,7 +30,7 @@ using torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 {
-    [ContextID(101, 1000, 176)]
+    [ContextID(Context.SoftwareModels, 1000, 176)]
     [DataContract(IsReference = true)]
     public class EcucContainerValue : Identifiable, IEcucContainerValue, IEcucContainerValueRoot
     {

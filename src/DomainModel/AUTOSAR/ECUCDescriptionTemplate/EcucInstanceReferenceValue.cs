@@ -20,7 +20,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 {
     [DataContract(IsReference = true)]
-    [ContextID(101, 1000u, 182)]
+    [ContextID(Context.SoftwareModels, 1000u, 182)]
     public class EcucInstanceReferenceValue : EcucAbstractReferenceValue, IEcucInstanceReferenceValue, IEcucAbstractReferenceValue, IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, ISplit, ISplittable, IEcucIndexableValue
     {
         [GeneratedCode("AR", "")]

@@ -35,7 +35,7 @@ using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 {
-    [ContextID(101, 1000, 175)]
+    [ContextID(Context.SoftwareModels, 1000, 175)]
     [DataContract(IsReference = true)]
     public class EcucModuleConfigurationValues : AUTOSAR.GenericStructure.GeneralTemplateClasses.ARElement, ISupportsDependencyDeletion, IEcucModuleConfigurationValues
     {

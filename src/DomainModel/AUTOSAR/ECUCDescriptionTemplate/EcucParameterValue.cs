@@ -20,7 +20,7 @@ using EcucParameterValueSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCD
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
 {
     [DataContract(IsReference = true)]
-    [ContextIDAttribute(101, 1000, 178)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 178)]
     public abstract class EcucParameterValue : ARObject, IEcucParameterValue
     {
         public abstract string GetValueSortKey();

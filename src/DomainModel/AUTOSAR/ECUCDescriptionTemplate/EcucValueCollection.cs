@@ -26,7 +26,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate
     /// possible BSW modules providing equal implementation functionality (for example, a specific
     /// communication functionality).
     /// </summary>
-    [ContextID(101, 1000, 185)]
+    [ContextID(Context.SoftwareModels, 1000, 185)]
     [DataContract(IsReference = true)]
     public class EcucValueCollection : ARElement, IEcucValueCollection, ISupportsDependencyDeletion, IBuildActionManifestUser
     {     

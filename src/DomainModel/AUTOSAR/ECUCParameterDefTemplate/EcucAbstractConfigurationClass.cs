@@ -12,7 +12,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 [DataContract(IsReference = true)]
-[ContextIDAttribute(101, 1000, 212)]
+[ContextIDAttribute(Context.SoftwareModels, 1000, 212)]
 public abstract class EcucAbstractConfigurationClass : ARObject, IEcucAbstractConfigurationClass
 {
 [System.CodeDom.Compiler.GeneratedCode("AR", "")]

@@ -5,7 +5,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 [DataContract(IsReference = true)]
-[ContextIDAttribute(101, 1000, 222)]
+[ContextIDAttribute(Context.SoftwareModels, 1000, 222)]
 public abstract class EcucAbstractExternalReferenceDef : EcucAbstractReferenceDef, IEcucAbstractExternalReferenceDef
 {
 [System.CodeDom.Compiler.GeneratedCode("AR", "")]

@@ -11,7 +11,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 [DataContract(IsReference = true)]
-[ContextIDAttribute(101, 1000, 223)]
+[ContextIDAttribute(Context.SoftwareModels, 1000, 223)]
 public abstract class EcucAbstractInternalReferenceDef : EcucAbstractReferenceDef, IEcucAbstractInternalReferenceDef
 {
 [System.CodeDom.Compiler.GeneratedCode("AR", "")]

@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     using torneTec.SystemDesk.DomainModel.SoftwareSystems;
 
     [DataContract(IsReference = true)]
-    [ContextIDAttribute(101, 1000, 138)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 138)]
     public abstract class EcucAbstractReferenceDef : EcucCommonAttributes, IEcucAbstractReferenceDef
     {
         [GeneratedCode("AR", "")]
@@ -149,7 +149,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     }
 
     [DataContract(IsReference = true)]
-    [ContextIDAttribute(101, 1000, 141)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 141)]
     public abstract class EcucAbstractStringParamDef : EcucParameterDef, IEcucAbstractStringParamDef
     {
         [GeneratedCode("AR", "")]

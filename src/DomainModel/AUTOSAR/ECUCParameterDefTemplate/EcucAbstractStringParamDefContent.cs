@@ -20,7 +20,7 @@ using System.Xml.Linq;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 {
 	/// <summary/>
-	[ContextID(101, 1000, 156)]
+	[ContextID(Context.SoftwareModels, 1000, 156)]
 	[DataContract(IsReference = true)]
 	public abstract partial class EcucAbstractStringParamDefContent : ARObject, IEcucAbstractStringParamDefContent
 	{

@@ -22,7 +22,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     /// <ar_name>ECUC-CHOICE-CONTAINER-DEF</ar_name>
     /// <auto_generated/>
     [DataContract(IsReference = true)]
-    [ContextIDAttribute(101, 1000, 171)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 171)]
     public partial class EcucChoiceContainerDef : EcucContainerDef, IEcucChoiceContainerDef
 
     {

@@ -29,7 +29,7 @@ using System.Xml.XPath;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 {
     [DataContract(IsReference = true)]
-    [ContextID(101, 1000, 135)]
+    [ContextID(Context.SoftwareModels, 1000, 135)]
     public class EcucConditionFormula : FormulaExpression, IEcucConditionFormula, IFormulaExpression, IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId
     {
         [GeneratedCode("AR", "")]

@@ -14,7 +14,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     /// Abstract base class for ECUC container definitions.
     /// </summary>
     [System.Runtime.Serialization.DataContract(IsReference = true)]
-    [ContextID(101, 1000, 149)]
+    [ContextID(Context.SoftwareModels, 1000, 149)]
     public abstract class EcucContainerDef : EcucDefinitionElement, IEcucContainerDef
 
     {  

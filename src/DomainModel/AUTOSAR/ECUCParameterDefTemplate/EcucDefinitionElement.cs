@@ -21,7 +21,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     using System.CodeDom.Compiler;
 
     [DataContract(IsReference = true)]
-	[ContextIDAttribute(101, 1000, 133)]
+	[ContextIDAttribute(Context.SoftwareModels, 1000, 133)]
 	public abstract partial class EcucDefinitionElement : Identifiable, IEcucDefinitionElement
 	{
 		#region Member variables

@@ -17,7 +17,7 @@ using System.Xml.Linq;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 {
 	[DataContract(IsReference = true)]
-	[ContextIDAttribute(101, 1000, 143)]
+	[ContextIDAttribute(Context.SoftwareModels, 1000, 143)]
 
 	[GeneratedCode("AR", "")]
 	public class EcucDerivationSpecification : ARObject, IEcucDerivationSpecification

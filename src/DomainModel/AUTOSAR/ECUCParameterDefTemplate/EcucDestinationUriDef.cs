@@ -18,7 +18,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     /// zu lesen und zu schreiben.
         /// </summary>
         [DataContract(IsReference = true)]
-        [ContextID(0x65, 0x3E8, 0xD5)]
+        [ContextID(Context.SoftwareModels, 0x3E8, 0xD5)]
         public class EcucDestinationUriDef : Identifiable, IEcucDestinationUriDef
         {
         /// <summary>

@@ -20,7 +20,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     #region Entity EcucDestinationUriPolicy
 
     [DataContract(IsReference = true)]
-    [ContextIDAttribute(101, 1000, 214)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 214)]
     public class EcucDestinationUriPolicy : ARObject,IEcucDestinationUriPolicy
     {
 

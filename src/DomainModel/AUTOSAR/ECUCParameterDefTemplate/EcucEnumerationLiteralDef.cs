@@ -31,7 +31,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     /// Implementation of the AUTOSAR element <see cref="IEcucEnumerationLiteralDef"/>.
     /// </summary>
     [DataContract(IsReference = true)]
-    [ContextID(101, 1000, 151)]
+    [ContextID(Context.SoftwareModels, 1000, 151)]
     public class EcucEnumerationLiteralDef : Identifiable, IEcucEnumerationLiteralDef
     {
         #region Descriptor fields

@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
   /// ECUC enumeration parameter definition.
   /// </summary>
   [DataContract(IsReference = true)]
-  [ContextIDAttribute(101, 1000, 150)] 
+  [ContextIDAttribute(Context.SoftwareModels, 1000, 150)] 
   public partial class EcucEnumerationParamDef : EcucParameterDef, IEcucEnumerationParamDef, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ISplitCarrier, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ISplittable
   {
    [DataMember(EmitDefaultValue = false, IsRequired = false)]

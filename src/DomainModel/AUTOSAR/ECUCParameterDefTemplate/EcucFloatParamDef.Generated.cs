@@ -37,7 +37,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 	/// </para>
 	/// </summary>
 	[DataContract(IsReference = true)]
-	[ContextID(101, 1000, 152)]
+	[ContextID(Context.SoftwareModels, 1000, 152)]
 	public partial class EcucFloatParamDef : EcucParameterDef, IEcucFloatParamDef
 	{
 		#region constructors

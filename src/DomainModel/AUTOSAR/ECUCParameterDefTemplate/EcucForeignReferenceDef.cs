@@ -37,7 +37,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate {
     /// to this instance or any other meta-class referencing this meta-class as composite.
     /// </summary>
     [DataContract(IsReference = true)]
-    [ContextID(101, 1000, 167)]
+    [ContextID(Context.SoftwareModels, 1000, 167)]
     public class EcucForeignReferenceDef : EcucAbstractExternalReferenceDef, IEcucForeignReferenceDef, ISplitCarrier, ISplittable {
         /// <summary>
         /// Gets the attribute descriptor DestinationType.

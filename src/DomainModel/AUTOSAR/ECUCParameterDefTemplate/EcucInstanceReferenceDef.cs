@@ -38,7 +38,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
   ///  Reference to any parameter or container in the ECU configuration parameters.
   /// </summary>
   [DataContract(IsReference = true)]
-  [ContextID(0x000065, 0x0003E8, 0x0000A8)]
+  [ContextID(Context.SoftwareModels, 0x0003E8, 0x0000A8)]
   public class EcucInstanceReferenceDef : EcucAbstractExternalReferenceDef, IEcucInstanceReferenceDef{
     [GeneratedCode("AR", "")]
     [DataMember(EmitDefaultValue = false, IsRequired = false)]

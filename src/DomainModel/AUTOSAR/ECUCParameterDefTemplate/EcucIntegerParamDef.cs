@@ -4,7 +4,7 @@ using System.Linq;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 {
   [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-  [torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 1000, 157)]
+  [torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.Context.SoftwareModels, 1000, 157)]
   public class EcucIntegerParamDef : torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate.EcucParameterDef, torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate.IEcucIntegerParamDef,
   torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate.IEcucParameterDef, torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate.IEcucCommonAttributes,
   torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate.IEcucDefinitionElement, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable,

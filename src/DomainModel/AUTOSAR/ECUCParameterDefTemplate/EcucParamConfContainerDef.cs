@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 
     //-generated--------------------------------------------------
     [DataContract(IsReference = true)]
-    [EntityFoundation.FoundationAttributes.ContextID(101, 1000, 148)]
+    [EntityFoundation.FoundationAttributes.ContextID(EntityFoundation.FoundationAttributes.Context.SoftwareModels, 1000, 148)]
     public class EcucParamConfContainerDef : EcucContainerDef, IEcucParamConfContainerDef
     {
         //-generated--------------------------------------------------

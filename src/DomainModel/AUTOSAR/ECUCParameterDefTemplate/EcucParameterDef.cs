@@ -23,7 +23,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactL
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 {
 	[DataContract(IsReference = true)]
-	[ContextIDAttribute(101, 1000, 142)]
+	[ContextIDAttribute(Context.SoftwareModels, 1000, 142)]
 	public abstract class EcucParameterDef : EcucCommonAttributes, IEcucParameterDef, IEcucCommonAttributes, IEcucDefinitionElement, IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, IHasAdminData, IMultilanguageReferrable, IReferrable, System.IComparable<IReferrable>, IAmNamedUniquely, IARObject, IEntityInRootAutosar,
 		GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef, IObjectRefs, ILcObjectRef, IUseInsteadRefs, IFirstElementRefs, ISecondElementRefs, ISdxRef,
 		Documentation.TextModel.XrefSubtypes.IReferrableRef, IValueRef, IElementRefs, ISourceElementRefs, IObjectDefinitionRefs,

@@ -22,7 +22,7 @@ using torneTec.SystemDesk.DomainModel.VariantBinding;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
 {
   [DataContract(IsReference = true)]
-  [ContextID(101, 1000, 144)]
+  [ContextID(Context.SoftwareModels, 1000, 144)]
   public class EcucParameterDerivationFormula : FormulaExpression, IEcucParameterDerivationFormula, IFormulaExpression, IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId
   {
     #region private member

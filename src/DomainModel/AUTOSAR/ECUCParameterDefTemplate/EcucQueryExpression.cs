@@ -24,7 +24,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     /// <summary>
     /// Query expression.
     /// </summary>
-    [ContextIDAttribute(101, 1000, 137)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 137)]
     [DataContract(IsReference = true)]
     public class EcucQueryExpression 
         : ARObject

@@ -18,7 +18,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate {
     /// Generated class for {http://autosar.org/schema/r4.0}EcucReferenceDef.
     /// </summary>
     [DataContract(IsReference=true)]
-    [ContextIDAttribute(101, 1000, 169)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 169)]
     public class EcucReferenceDef : EcucAbstractInternalReferenceDef, IEcucReferenceDef, ISplitCarrier {
         
         /// <summary>

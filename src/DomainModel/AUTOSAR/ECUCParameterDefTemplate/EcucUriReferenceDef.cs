@@ -35,7 +35,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     /// reference is given by the DESTINATION-URI-REF.
     /// </summary>
     [DataContract(IsReference = true)]
-    [ContextID(101, 1000, 215)]
+    [ContextID(Context.SoftwareModels, 1000, 215)]
     public class EcucUriReferenceDef : EcucAbstractInternalReferenceDef, IEcucUriReferenceDef, ISplitCarrier, ISplittable
     {
         #region Constructors

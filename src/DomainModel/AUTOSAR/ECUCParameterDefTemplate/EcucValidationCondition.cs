@@ -31,7 +31,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     /// <para>This element represents a condition to validate an ECUC instance.</para>
     /// </summary>
     [DataContract(IsReference = true)]
-    [ContextIDAttribute(101, 1000, 202)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 202)]
     public class EcucValidationCondition : Identifiable, IEcucValidationCondition
     {
 #pragma warning disable 169
@@ -372,7 +372,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
     /// configuration classes.
     /// </summary>
     [DataContract(IsReference = true)]
-    [ContextIDAttribute(101, 1000, 211)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 211)]
     public class EcucValueConfigurationClass : EcucAbstractConfigurationClass, IEcucValueConfigurationClass
     {
         /// <summary>

@@ -21,7 +21,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     /// BswApiOptions 
     /// Represents the API options of a BswModuleBehavior
     /// ----------------------------------------------------------------------------------------
-    [ContextID(101,1000,205)]
+    [ContextID(Context.SoftwareModels,1000,205)]
     [DataContract(IsReference = true)]
     public abstract partial class BswApiOptions : ARObject, IBswApiOptions
     {

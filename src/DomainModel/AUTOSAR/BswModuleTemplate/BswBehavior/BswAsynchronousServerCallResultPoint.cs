@@ -18,7 +18,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 	/// <para>Base classes: BswModuleCallPoint</para>
 	/// </summary>
 	[DataContract(IsReference = true)]
-	[ContextID(101, 1000, 191)]
+	[ContextID(Context.SoftwareModels, 1000, 191)]
 	public class BswAsynchronousServerCallResultPoint: BswModuleCallPoint, IBswAsynchronousServerCallResultPoint
 	{
 		/// <summary>Backing field for <see cref="AsynchronousServerCallPointRef"/>.</summary>

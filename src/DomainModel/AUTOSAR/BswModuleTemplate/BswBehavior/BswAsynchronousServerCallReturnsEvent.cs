@@ -15,7 +15,7 @@ using System.Xml.Linq;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
     [DataContract(IsReference = true)]
-    [ContextID(101, 1000, 195)]
+    [ContextID(Context.SoftwareModels, 1000, 195)]
     public class BswAsynchronousServerCallReturnsEvent : BswScheduleEvent, IBswAsynchronousServerCallReturnsEvent, IAmANamespace, IAmNamedUniquely, ISplittable
     {
         [GeneratedCode("AR", "")]

@@ -29,7 +29,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
     [DataContract(IsReference = true)]
-    [ContextID(101, 1000, 113)]
+    [ContextID(Context.SoftwareModels, 1000, 113)]
     public class BswBackgroundEvent : BswScheduleEvent, IBswBackgroundEvent, IAmANamespace, IAmNamedUniquely, ISplittable
     {
         protected override bool IsCompatibleTypeSpecific(IBswEvent event2)

@@ -20,7 +20,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
   /// interface. The required means are an interface Resource, operation signature.
   /// </summary>
   [DataContract(IsReference = true)]
-  [ContextID(101, 1000, 204)]
+  [ContextID(Context.SoftwareModels, 1000, 204)]
   public class BswClientPolicy : BswApiOptions, IBswClientPolicy
   {
     #region Private members

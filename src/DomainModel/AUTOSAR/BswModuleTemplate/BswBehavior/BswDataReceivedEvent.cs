@@ -26,7 +26,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameA
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
 	[DataContract(IsReference=true)]
-	[ContextID(101, 1000, 197)]
+	[ContextID(Context.SoftwareModels, 1000, 197)]
 	public class BswDataReceivedEvent : BswScheduleEvent, IBswDataReceivedEvent
 	{
 	    [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3)]

@@ -21,7 +21,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     /// Abstract base class for all reception functions.
     /// </summary>
     [DataContract( IsReference = true )]
-    [ContextIDAttribute( 101, 1000, 201 )]
+    [ContextIDAttribute( Context.SoftwareModels, 1000, 201 )]
     public abstract class BswDataReceptionPolicy : BswApiOptions, IBswDataReceptionPolicy
     {
         [DataMember( EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3 )]

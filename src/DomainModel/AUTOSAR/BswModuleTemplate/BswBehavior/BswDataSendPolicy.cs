@@ -18,7 +18,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
     [DataContract(IsReference = true)]
-    [ContextIDAttribute(101, 1000, 210)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 210)]
     public class BswDataSendPolicy : BswApiOptions, IBswDataSendPolicy
     {
         #region PropertyDescriptors

@@ -21,7 +21,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
   /// This represents the generated class for &lt;000:BswDirectCallPoint&gt;.
   /// </summary>
   [DataContract(IsReference = true)]
-  [ContextIDAttribute(101, 1000, 192)]
+  [ContextIDAttribute(Context.SoftwareModels, 1000, 192)]
   public partial class BswDirectCallPoint : BswModuleCallPoint, IBswDirectCallPoint
   {
     [GeneratedCode("AR", "")]

@@ -36,7 +36,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
 
     [DataContract(IsReference = true)]
-    [ContextIDAttribute(101, 1000, 114)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 114)]
     public abstract class BswEvent : AbstractEvent, IBswEvent
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]

@@ -15,7 +15,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
    using System.Xml;
    using System.Xml.Linq;
 
-   [ContextID(101, 1000, 206)]
+   [ContextID(Context.SoftwareModels, 1000, 206)]
    [DataContract(IsReference = true)]
    public class BswExclusiveAreaPolicy : BswApiOptions, IBswExclusiveAreaPolicy
    {

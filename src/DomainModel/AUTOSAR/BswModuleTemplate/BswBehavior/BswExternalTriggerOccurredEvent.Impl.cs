@@ -44,7 +44,7 @@ using torneTec.SystemDesk.DomainModel.SoftwareSystems;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
-	[DataContract(IsReference = true), ContextIDAttribute(101, 1000, 116)]
+	[DataContract(IsReference = true), ContextIDAttribute(Context.SoftwareModels, 1000, 116)]
 	public class BswExternalTriggerOccurredEvent : BswScheduleEvent, IBswExternalTriggerOccurredEvent
 	{
 		[GeneratedCode("AR", ""), DataMember(EmitDefaultValue = false, IsRequired = false, Order = 2147483644)]

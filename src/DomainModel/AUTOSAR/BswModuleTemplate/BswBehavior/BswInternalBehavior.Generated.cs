@@ -32,7 +32,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 	/// every General information, that is not ECU specific. This  class holds the general internal behavior of BSW Modules.
 	/// </remarks>
 	[DataContract(IsReference = true)]
-	[ContextIDAttribute(101, 1000, 105)]
+	[ContextIDAttribute(Context.SoftwareModels, 1000, 105)]
 	public partial class BswInternalBehavior : InternalBehavior, IBswInternalBehavior
 	{
 		#region Fields

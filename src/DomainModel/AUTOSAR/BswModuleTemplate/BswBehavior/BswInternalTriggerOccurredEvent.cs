@@ -15,7 +15,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
-  [ContextID(101, 1000, 117)]
+  [ContextID(Context.SoftwareModels, 1000, 117)]
   [DataContract(IsReference = true)]
   public class BswInternalTriggerOccurredEvent : BswScheduleEvent, IBswInternalTriggerOccurredEvent
   {

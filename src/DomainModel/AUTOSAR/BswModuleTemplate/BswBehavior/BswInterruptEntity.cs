@@ -28,7 +28,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     /// \endlanguage
     /// </p>
     /// </summary>
-    [ContextID(101, 1000, 111)]
+    [ContextID(Context.SoftwareModels, 1000, 111)]
     [DataContract(IsReference = true)]
     public class BswInterruptEntity : BswModuleEntity, IBswInterruptEntity
     {

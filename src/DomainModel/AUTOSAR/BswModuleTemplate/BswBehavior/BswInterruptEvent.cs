@@ -16,7 +16,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
   /// Event triggered by an interrupt
   /// </summary>
   [DataContractAttribute(IsReference = true)]
-  [ContextID(101, 1000, 225)]
+  [ContextID(Context.SoftwareModels, 1000, 225)]
   public class BswInterruptEvent: BswEvent, IBswInterruptEvent
   {
     /// <summary>

@@ -18,7 +18,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
   /// Event related to mode switch acknowledgement/error notification.
   /// </summary>
   [DataContractAttribute(IsReference = true)]
-  [ContextID(101, 1000, 198)]
+  [ContextID(Context.SoftwareModels, 1000, 198)]
   public class BswModeManagerErrorEvent: BswScheduleEvent, IBswModeManagerErrorEvent
   {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]

@@ -17,7 +17,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior;
 
 [DataContract(IsReference = true)]
-[ContextID(101, 1000, 124)]
+[ContextID(Context.SoftwareModels, 1000, 124)]
 public class BswModeReceiverPolicy : ARObject, IBswModeReceiverPolicy, IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, ISplitCarrier, ISplittable
 {
     [GeneratedCode("AR", "")]

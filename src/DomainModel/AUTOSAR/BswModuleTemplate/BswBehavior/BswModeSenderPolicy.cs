@@ -18,7 +18,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     /// Class that represents BSW-MODE-SENDER-POLICY in AUTOSAR.
     /// </generatedinfo>
     [DataContract(IsReference=true)]
-    [ContextID(101, 1000, 122)]
+    [ContextID(Context.SoftwareModels, 1000, 122)]
     public class BswModeSenderPolicy : ARObject, IBswModeSenderPolicy
     {
         [GeneratedCode("AR", "")]

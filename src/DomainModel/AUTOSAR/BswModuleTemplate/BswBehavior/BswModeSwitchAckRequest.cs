@@ -18,7 +18,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     /// /AUTOSAR/BSW_MODULE_TEMPLATE/BSW_BEHAVIOR/BSW_MODE_SWITCH_ACK_REQUEST
     /// </summary>
     [DataContract(IsReference=true)]
-    [ContextID(101, 1000, 123)]
+    [ContextID(Context.SoftwareModels, 1000, 123)]
     public class BswModeSwitchAckRequest : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject, IBswModeSwitchAckRequest
 
     {

@@ -31,7 +31,7 @@ using System.Xml.Linq;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
     [DataContract(IsReference = true)]
-    [ContextIDAttribute(101, 1000, 118)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 118)]
     public class BswModeSwitchEvent : BswScheduleEvent, IBswModeSwitchEvent
     {
         #region private variables

@@ -34,7 +34,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     /// /AUTOSAR/BSW_MODULE_TEMPLATE/BSW_BEHAVIOR/BSW_MODE_SWITCHED_ACK_EVENT
     /// </summary>
     [DataContract(IsReference=true)]
-    [ContextID(101, 1000, 119)]
+    [ContextID(Context.SoftwareModels, 1000, 119)]
     public class BswModeSwitchedAckEvent : torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior.BswScheduleEvent, IBswModeSwitchedAckEvent
     {
         [GeneratedCode("AR", "")]

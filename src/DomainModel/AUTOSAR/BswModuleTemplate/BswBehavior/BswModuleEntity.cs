@@ -23,7 +23,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     using System.Xml.Linq;
     
     
-    [ContextID(0x65, 0x3e8, 0x6b)]
+    [ContextID(Context.SoftwareModels, 0x3e8, 0x6b)]
     [DataContract(IsReference=true)]
     public abstract class BswModuleEntity : ExecutableEntity, ISupportsDependencyDeletion, IBswModuleEntity {
         

@@ -13,7 +13,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
   using System.Xml.Linq;
 
   [DataContract(IsReference = true)]
-  [ContextIDAttribute(101, 1000, 199)]
+  [ContextIDAttribute(Context.SoftwareModels, 1000, 199)]
   public class BswOperationInvokedEvent : BswEvent, IBswOperationInvokedEvent
   {
     [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 4)]

@@ -20,7 +20,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 	#region Entity
 
 	[DataContract(IsReference=true)]
-	[ContextIDAttribute(101, 1000, 208)]
+	[ContextIDAttribute(Context.SoftwareModels, 1000, 208)]
 	public class BswParameterPolicy : BswApiOptions, IBswParameterPolicy
 	{
 		#region Properties

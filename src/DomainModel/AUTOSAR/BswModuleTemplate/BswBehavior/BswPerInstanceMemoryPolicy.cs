@@ -14,7 +14,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
 	[DataContractAttribute(IsReference=true)]
-	[ContextIDAttribute(101, 1000, 219)]
+	[ContextIDAttribute(Context.SoftwareModels, 1000, 219)]
 	public class BswPerInstanceMemoryPolicy : BswApiOptions, IBswPerInstanceMemoryPolicy
 	{
 		[GeneratedCode("AR", "")]

@@ -16,7 +16,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 	/// <summary>
 	/// AUTOSAR element BSW-QUEUED-DATA-RECEPTION-POLICY
 	/// </summary>
-	[ContextID(101, 1000, 200)]
+	[ContextID(Context.SoftwareModels, 1000, 200)]
 	[DataContract(IsReference = true)]
 	public class BswQueuedDataReceptionPolicy : BswDataReceptionPolicy, IBswQueuedDataReceptionPolicy
 	{

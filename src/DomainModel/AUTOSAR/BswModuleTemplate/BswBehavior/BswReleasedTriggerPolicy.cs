@@ -25,7 +25,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     /// function invocation (release approach).</para>
     /// </summary>
     [DataContract(IsReference = true)]
-    [ContextID(101, 1000, 209)]
+    [ContextID(Context.SoftwareModels, 1000, 209)]
     public partial class BswReleasedTriggerPolicy : BswApiOptions, IBswReleasedTriggerPolicy
     {
         #region Fields

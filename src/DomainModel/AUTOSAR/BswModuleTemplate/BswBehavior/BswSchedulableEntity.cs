@@ -14,7 +14,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
 
   [DataContract(IsReference = true)]
-  [ContextID(contextID: 101, contextPath: 1000, atPosition: 112)]
+  [ContextID(contextID: Context.SoftwareModels, contextPath: 1000, atPosition: 112)]
   public partial class BswSchedulableEntity : BswModuleEntity, IBswSchedulableEntity
   {
          [GeneratedCode("AR", "")]

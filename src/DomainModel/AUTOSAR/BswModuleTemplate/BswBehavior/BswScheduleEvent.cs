@@ -11,7 +11,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.InternalBehavior;
 
   [DataContract(IsReference = true)]
-  [ContextID(contextID: 101, contextPath: 1000, atPosition: 196)]
+  [ContextID(contextID: Context.SoftwareModels, contextPath: 1000, atPosition: 196)]
   public abstract class BswScheduleEvent : BswEvent, IBswScheduleEvent
   {
          [GeneratedCode("AR", "")]

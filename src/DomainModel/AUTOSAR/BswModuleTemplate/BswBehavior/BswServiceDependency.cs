@@ -13,7 +13,7 @@ using System.CodeDom.Compiler;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
-   [ContextID(101, 1000, 125)]
+   [ContextID(Context.SoftwareModels, 1000, 125)]
    [DataContract(IsReference=true)]
    public partial class BswServiceDependency : ARObject, IBswServiceDependency
    {

@@ -29,7 +29,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 	/// A BSW Scheduler will execute a BswSchedulableObject cyclically according to a Period value configured in the BswTimingEvent. It will be activated according to the startOnEvent setting in the BswSchedulableObject.
 	/// </summary>
 	[DataContract(IsReference = true)]
-	[ContextID(101, 1000, 120)]
+	[ContextID(Context.SoftwareModels, 1000, 120)]
 	public class BswTimingEvent : BswScheduleEvent, IBswTimingEvent
 	{
 		[CodeDom.Compiler.GeneratedCode("AR", "")]

@@ -25,7 +25,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 	/// for Cat-2-ISRs or for Tasks depending on the content of this role element.
 	/// </summary>
 	[DataContract(IsReference=true)]
-	[ContextID(101, 1000, 121)]
+	[ContextID(Context.SoftwareModels, 1000, 121)]
 	public class BswTriggerDirectImplementation :
 			ARObject,
 			IBswTriggerDirectImplementation

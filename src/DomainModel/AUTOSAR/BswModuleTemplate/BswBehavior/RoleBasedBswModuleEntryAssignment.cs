@@ -26,7 +26,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
     /// <seealso cref="ARObject" />
     /// <seealso cref="IRoleBasedBswModuleEntryAssignment" />
     [DataContract(IsReference = true)]
-    [ContextID(101, 1000, 126)]
+    [ContextID(Context.SoftwareModels, 1000, 126)]
     public class RoleBasedBswModuleEntryAssignment : ARObject, IRoleBasedBswModuleEntryAssignment, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, ISplitCarrier, ISplittable
     {
         #region Attributes

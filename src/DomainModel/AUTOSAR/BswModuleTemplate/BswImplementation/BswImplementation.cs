@@ -22,7 +22,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplement
     /// <summary>
     /// Class representing the AUTOSAR element 'BswImplementation'.
     /// </summary>
-    [ContextIDAttribute(101,1000,174), GeneratedCode("AR", "")]
+    [ContextIDAttribute(Context.SoftwareModels,1000,174), GeneratedCode("AR", "")]
     [DataContract(IsReference = true)]
     public class BswImplementation : torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation.Implementation, ISupportsDependencyDeletion, IBswImplementation
     {

@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     [System.Runtime.Serialization.DataContract(IsReference = true)]
-    [torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.ContextID(101, 1000, 221)]
+    [torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.ContextID(torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.Context.SoftwareModels, 1000, 221)]
     public class BswEntryRelationship : ARObject, IBswEntryRelationship, IARObject, IEntityInRootAutosar, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId
     {
 		[System.CodeDom.Compiler.GeneratedCode("AR", "")]

@@ -29,7 +29,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterfaces
 {
 	/// <summary>BswModuleClientServerEntry</summary>
-	[ContextID(101,1000,190)]
+	[ContextID(Context.SoftwareModels,1000,190)]
 	[DataContract(IsReference = true)]
 	public class BswModuleClientServerEntry : Referrable, IBswModuleClientServerEntry
 	{

@@ -37,7 +37,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterface
     /// IBswModuleEntry (atptype  BswModuleEntry).
     /// </summary>
     [DataContract(IsReference = true)]
-    [ContextIDAttribute(101, 1000, 103)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 103)]
     public class BswModuleEntry : ARElement, IBswModuleEntry
     {
         #region Fields

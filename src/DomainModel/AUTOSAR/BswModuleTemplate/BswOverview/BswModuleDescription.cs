@@ -39,7 +39,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     
     
-    [ContextIDAttribute(101, 1000, 101)]
+    [ContextIDAttribute(Context.SoftwareModels, 1000, 101)]
     [DataContractAttribute(IsReference=true)]
     public partial class BswModuleDescription : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARElement, ISupportsDependencyDeletion, IBswModuleDescription, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEntityId
     {

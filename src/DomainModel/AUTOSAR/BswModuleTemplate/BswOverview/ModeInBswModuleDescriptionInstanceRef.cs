@@ -35,7 +35,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswOverview
   /// RootEntity: False
   /// </summary>
   [DataContract(IsReference = true)]
-  [ContextIDAttribute(101, 1000, 115)]
+  [ContextIDAttribute(Context.SoftwareModels, 1000, 115)]
   public class ModeInBswModuleDescriptionInstanceRef : ARObject, IModeInBswModuleDescriptionInstanceRef
   {
 
