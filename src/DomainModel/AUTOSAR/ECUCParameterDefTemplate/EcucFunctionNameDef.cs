@@ -92,7 +92,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
                     {
                         variant = (ARObject)EcucFunctionNameDefVariants.AddNew(false);
                         variants.AddSplittable(variant);
-                        index = EcucFunctionNameDefVariants.Count - 1;
                     }
 
                     variant.TouchedByXmlRead = true;

@@ -92,7 +92,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
                     {
                         variant = (ARObject)EcucLinkerSymbolDefVariants.AddNew(false);
                         variants.AddSplittable(variant);
-                        index = EcucLinkerSymbolDefVariants.Count - 1;
                     }
 
                     variant.TouchedByXmlRead = true;

@@ -92,7 +92,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
                     {
                         variant = (ARObject)EcucMultilineStringParamDefVariants.AddNew(false);
                         variants.AddSplittable(variant);
-                        index = EcucMultilineStringParamDefVariants.Count - 1;
                     }
 
                     variant.TouchedByXmlRead = true;

@@ -92,7 +92,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate
                     {
                         variant = (ARObject)EcucStringParamDefVariants.AddNew(false);
                         variants.AddSplittable(variant);
-                        index = EcucStringParamDefVariants.Count - 1;
                     }
 
                     variant.TouchedByXmlRead = true;

@@ -89,7 +89,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation
                     {
                         item = (ARObject)SubElements.AddNew();
                         existing.AddReferrable(item);
-                        index = SubElements.Count - 1;
                     }
 
                     item.TouchedByXmlRead = true;
