@@ -80,6 +80,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate {
     /// <param name="copyProtocol">To perform copying.</param>
     protected EcucChoiceReferenceDef(EcucChoiceReferenceDef source, IBaseElement newOwner, ICopyProtocol copyProtocol) : base(source, newOwner, copyProtocol)
     {
+        OpenAccessEnhancedSetdestinationRefs(this, new List<ObjectReference>(OpenAccessEnhancedGetdestinationRefs(source)));
     }
     #endregion
     #region Attribute accessors

@@ -54,6 +54,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 		protected EcucReferenceDef(EcucReferenceDef source, IBaseElement newOwner,
 		                                 ICopyProtocol copyProtocol) : base(source, newOwner, copyProtocol)
 		{
+			OpenAccessEnhancedSetdestinationRef(this, OpenAccessEnhancedGetdestinationRef(source));
 		}
 
 		// Start of user code Additions

@@ -75,6 +75,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate {
 
         protected EcucSymbolicNameReferenceDef(EcucSymbolicNameReferenceDef source, IBaseElement newOwner, ICopyProtocol copyProtocol) : 
                 base(source, newOwner, copyProtocol) {
+            OpenAccessEnhancedSetdestinationRef(this, OpenAccessEnhancedGetdestinationRef(source));
         }
 
         [UncheckedGetterAttribute()]
