@@ -80,12 +80,22 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         }
 
         /// <summary>
-        /// This is a copy constructor. This class adds no copying of its own fields here, and
-        /// everything is passed to the base.
+        /// This is a copy constructor. The base copies the inherited fields, and this class copies
+        /// its own, the owned elements under the new element.
         /// </summary>
         protected EcucCommonAttributes(EcucCommonAttributes source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
+            if (source.configurationClassAffection != null)
+            {
+                this.configurationClassAffection = (EcucConfigurationClassAffection)source.configurationClassAffection.CreateElementForCopy(this, copyProtocol);
+            }
+            foreach (EcucImplementationConfigurationClass implementationConfigClass in source.implementationConfigClasses)
+            {
+                this.implementationConfigClasses.Add((EcucImplementationConfigurationClass)implementationConfigClass.CreateElementForCopy(this, copyProtocol));
+            }
+            this.origin = source.origin;
+            this.requiresIndex = source.requiresIndex;
         }
 
 

@@ -307,6 +307,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         protected EcucBooleanParamDef(EcucBooleanParamDef source, torneTec.SystemDesk.Entities.EntityFoundation.Core.IBaseElement newOwner, torneTec.SystemDesk.Entities.EntityFoundation.Core.ICopyProtocol copyProtocol) : 
                 base(source, newOwner, copyProtocol)
         {
+            if ((EcucBooleanParamDef.OpenAccessEnhancedGetdefaultValue(source) != null))
+            {
+                EcucBooleanParamDef.OpenAccessEnhancedSetdefaultValue(this, ((torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.VariantHandling.BooleanValueVariationPoint)(EcucBooleanParamDef.OpenAccessEnhancedGetdefaultValue(source).CreateElementForCopy(this, copyProtocol))));
+            }
         }
 
         /// <summary>

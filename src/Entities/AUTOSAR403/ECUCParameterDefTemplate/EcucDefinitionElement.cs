@@ -57,12 +57,28 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 		}
 		
 		/// <summary>
-		/// Copy constructor chained to the base copy logic. The four property values are not copied
-		/// here.
+		/// Copy constructor chained to the base copy logic. The four property values are copied
+		/// under the new element.
 		/// </summary>
 		protected EcucDefinitionElement(EcucDefinitionElement source, torneTec.SystemDesk.Entities.EntityFoundation.Core.IBaseElement newOwner, torneTec.SystemDesk.Entities.EntityFoundation.Core.ICopyProtocol copyProtocol)
 			: base(source, newOwner, copyProtocol)
 		{
+			if (OpenAccessEnhancedGetecucCond(source) != null)
+			{
+				OpenAccessEnhancedSetecucCond(this, (EcucConditionSpecification)OpenAccessEnhancedGetecucCond(source).CreateElementForCopy(this, copyProtocol));
+			}
+			if (OpenAccessEnhancedGetlowerMultiplicity(source) != null)
+			{
+				OpenAccessEnhancedSetlowerMultiplicity(this, (PositiveIntegerValueVariationPoint)OpenAccessEnhancedGetlowerMultiplicity(source).CreateElementForCopy(this, copyProtocol));
+			}
+			if (OpenAccessEnhancedGetupperMultiplicity(source) != null)
+			{
+				OpenAccessEnhancedSetupperMultiplicity(this, (PositiveIntegerValueVariationPoint)OpenAccessEnhancedGetupperMultiplicity(source).CreateElementForCopy(this, copyProtocol));
+			}
+			if (OpenAccessEnhancedGetupperMultiplicityInfinite(source) != null)
+			{
+				OpenAccessEnhancedSetupperMultiplicityInfinite(this, (BooleanValueVariationPoint)OpenAccessEnhancedGetupperMultiplicityInfinite(source).CreateElementForCopy(this, copyProtocol));
+			}
 		}
 		
 		private EcucConditionSpecification ecucCond;

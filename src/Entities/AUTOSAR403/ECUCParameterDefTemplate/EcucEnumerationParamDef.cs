@@ -78,6 +78,11 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         protected EcucEnumerationParamDef(EcucEnumerationParamDef source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
+            this.defaultValue = source.defaultValue;
+            foreach (EcucEnumerationLiteralDef literal in source.literals)
+            {
+                this.literals.Add((EcucEnumerationLiteralDef)literal.CreateElementForCopy(this, copyProtocol));
+            }
         }
 
         #endregion Constructors

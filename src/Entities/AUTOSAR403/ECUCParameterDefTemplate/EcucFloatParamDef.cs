@@ -294,6 +294,18 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 			: 
 				base(source, newOwner, copyProtocol)
 		{
+			if (OpenAccessEnhancedGetdefaultValue(source) != null)
+			{
+				OpenAccessEnhancedSetdefaultValue(this, (FloatValueVariationPoint)OpenAccessEnhancedGetdefaultValue(source).CreateElementForCopy(this, copyProtocol));
+			}
+			if (OpenAccessEnhancedGetmax(source) != null)
+			{
+				OpenAccessEnhancedSetmax(this, (FloatValueVariationPoint)OpenAccessEnhancedGetmax(source).CreateElementForCopy(this, copyProtocol));
+			}
+			if (OpenAccessEnhancedGetmin(source) != null)
+			{
+				OpenAccessEnhancedSetmin(this, (FloatValueVariationPoint)OpenAccessEnhancedGetmin(source).CreateElementForCopy(this, copyProtocol));
+			}
 		}
 		#endregion
 		#region Copy"

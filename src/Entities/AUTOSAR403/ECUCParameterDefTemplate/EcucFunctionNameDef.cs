@@ -70,6 +70,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         protected EcucFunctionNameDef(EcucFunctionNameDef source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
+            foreach (EcucFunctionNameDefConditional variant in OpenAccessEnhancedGetecucFunctionNameDefVariants(source))
+            {
+                OpenAccessEnhancedGetecucFunctionNameDefVariants(this).Add((EcucFunctionNameDefConditional)variant.CreateElementForCopy(this, copyProtocol));
+            }
         }
 
         #endregion Constructors

@@ -86,7 +86,20 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
     /// <param name="copyProtocol">Info is copied into it about the copy process.</param>
     protected EcucIntegerParamDef(EcucIntegerParamDef source, IBaseElement newOwner, ICopyProtocol copyProtocol)
       : base(source, newOwner, copyProtocol)
-    {}
+    {
+      if (OpenAccessEnhancedGetdefaultValue(source) != null)
+      {
+        OpenAccessEnhancedSetdefaultValue(this, (UnlimitedIntegerValueVariationPoint)OpenAccessEnhancedGetdefaultValue(source).CreateElementForCopy(this, copyProtocol));
+      }
+      if (OpenAccessEnhancedGetmax(source) != null)
+      {
+        OpenAccessEnhancedSetmax(this, (UnlimitedIntegerValueVariationPoint)OpenAccessEnhancedGetmax(source).CreateElementForCopy(this, copyProtocol));
+      }
+      if (OpenAccessEnhancedGetmin(source) != null)
+      {
+        OpenAccessEnhancedSetmin(this, (UnlimitedIntegerValueVariationPoint)OpenAccessEnhancedGetmin(source).CreateElementForCopy(this, copyProtocol));
+      }
+    }
     #endregion constructor/destructor
     #region getter
     /// <summary>

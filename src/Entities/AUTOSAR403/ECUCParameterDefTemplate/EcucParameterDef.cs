@@ -63,11 +63,17 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
         }
         
         /// <summary>
-        /// Copy constructor; the fields declared here are not copied in this body.
+        /// Copy constructor; copies the two flags, and the derivation under the new element.
         /// </summary>
         protected EcucParameterDef(EcucParameterDef source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
+            if (source.derivation != null)
+            {
+                this.derivation = (EcucDerivationSpecification)source.derivation.CreateElementForCopy(this, copyProtocol);
+            }
+            this.symbolicNameValue = source.symbolicNameValue;
+            this.withAuto = source.withAuto;
         }
 
         #region Public properties

@@ -46,6 +46,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.ECUCParameterDefTemplate
 		protected EcucStringParamDef(EcucStringParamDef source, IBaseElement newOwner,
 		                             ICopyProtocol copyProtocol) : base(source, newOwner, copyProtocol)
 		{
+			foreach (EcucStringParamDefConditional variant in OpenAccessEnhancedGetecucStringParamDefVariants(source))
+			{
+				OpenAccessEnhancedGetecucStringParamDefVariants(this).Add((EcucStringParamDefConditional)variant.CreateElementForCopy(this, copyProtocol));
+			}
 		}
 		
 		// Start of user code Additions
